@@ -1,0 +1,1714 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Text;
+using System.Windows.Forms;
+
+namespace 要録シューターJH
+{
+
+
+	public class FormYoshiki2JH1Print : Form
+	{
+		private GrapeCity.Win.MultiRow.GcMultiRow gcMultiRow1;
+		private tempShido1 tempShido11;
+		private System.Windows.Forms.Button btnCard;
+		private System.Windows.Forms.GroupBox groupBox2;
+		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.ComboBox cmbKyushi;
+		private System.Windows.Forms.ComboBox cmbPrinter;
+		private System.Windows.Forms.GroupBox groupBox1;
+		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button btnPagePrintCancell;
+		private System.Windows.Forms.ProgressBar prbPrintAll;
+		private System.Windows.Forms.NumericUpDown numEnd;
+		private System.Windows.Forms.NumericUpDown numBegin;
+		private System.Windows.Forms.Label label12;
+		private System.Windows.Forms.Label label8;
+		private System.Windows.Forms.Label label6;
+		private System.Windows.Forms.Label label10;
+		private System.Windows.Forms.Label label9;
+		private System.Windows.Forms.Label label11;
+		private System.Windows.Forms.Label label7;
+		private System.Windows.Forms.Label label5;
+		private System.Windows.Forms.Button btnAllPrint;
+		private System.Windows.Forms.Button btnPagePrint;
+		private System.Windows.Forms.Button btnPrintNow;
+		private System.Windows.Forms.Panel panel1;
+		private System.Windows.Forms.TextBox 学年TextBox;
+		private System.Windows.Forms.TextBox 番号TextBox;
+		private System.Windows.Forms.TextBox 児童名TextBox;
+		private System.Windows.Forms.TextBox 組TextBox;
+		private System.Windows.Forms.Label label37;
+		private System.Windows.Forms.Button btnAll;
+		private System.Windows.Forms.ComboBox cmbClass;
+		private System.Windows.Forms.ComboBox cmbGrade;
+		private System.Windows.Forms.Label label34;
+		private System.Windows.Forms.Label label35;
+		private System.Windows.Forms.TrackBar trackBar1;
+		private dataJHDataSet dataJHDataSet;
+		private System.Windows.Forms.BindingSource 学籍BindingSource;
+		private 要録シューターJH.dataJHDataSetTableAdapters.学籍TableAdapter 学籍TableAdapter;
+		private 要録シューターJH.dataJHDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+		private System.Windows.Forms.BindingNavigator bindingNavigator1;
+		private System.Windows.Forms.ToolStripLabel bindingNavigatorCountItem;
+		private System.Windows.Forms.ToolStripButton bindingNavigatorMoveFirstItem;
+		private System.Windows.Forms.ToolStripButton bindingNavigatorMovePreviousItem;
+		private System.Windows.Forms.ToolStripSeparator bindingNavigatorSeparator;
+		private System.Windows.Forms.ToolStripTextBox bindingNavigatorPositionItem;
+		private System.Windows.Forms.ToolStripSeparator bindingNavigatorSeparator1;
+		private System.Windows.Forms.ToolStripButton bindingNavigatorMoveNextItem;
+		private System.Windows.Forms.ToolStripButton bindingNavigatorMoveLastItem;
+		private System.Windows.Forms.ToolStripSeparator bindingNavigatorSeparator2;
+		private System.Windows.Forms.ToolStripButton prtPreview;
+		private System.Windows.Forms.BindingSource 項目BindingSource;
+		private 要録シューターJH.dataJHDataSetTableAdapters.項目TableAdapter 項目TableAdapter;
+		private System.Windows.Forms.BindingSource 指導１年記述BindingSource;
+		private 要録シューターJH.dataJHDataSetTableAdapters.指導１年記述TableAdapter 指導１年記述TableAdapter;
+		private System.Windows.Forms.BindingSource 指導１年成績BindingSource;
+		private 要録シューターJH.dataJHDataSetTableAdapters.指導１年成績TableAdapter 指導１年成績TableAdapter;
+		private System.Windows.Forms.BindingSource 基本情報BindingSource;
+		private 要録シューターJH.dataJHDataSetTableAdapters.基本情報TableAdapter 基本情報TableAdapter;
+		private System.Windows.Forms.ToolTip toolTip1;
+		private string printerName;
+		private int m;
+		private int p;
+		private int mSei1nen;
+		private int mShok1nen;
+
+		private System.ComponentModel.IContainer components = null;
+
+		private bool canceled = false;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			System.Windows.Forms.Label label13;
+			System.Windows.Forms.Label 番号Label;
+			System.Windows.Forms.Label 児童名Label;
+			System.Windows.Forms.Label 組Label;
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormYoshiki2JH1Print));
+			this.gcMultiRow1 = new GrapeCity.Win.MultiRow.GcMultiRow();
+			this.項目BindingSource = new System.Windows.Forms.BindingSource(this.components);
+			this.dataJHDataSet = new dataJHDataSet();
+			this.tempShido11 = new tempShido1();
+			this.btnCard = new System.Windows.Forms.Button();
+			this.groupBox2 = new System.Windows.Forms.GroupBox();
+			this.label2 = new System.Windows.Forms.Label();
+			this.label1 = new System.Windows.Forms.Label();
+			this.cmbKyushi = new System.Windows.Forms.ComboBox();
+			this.cmbPrinter = new System.Windows.Forms.ComboBox();
+			this.groupBox1 = new System.Windows.Forms.GroupBox();
+			this.button1 = new System.Windows.Forms.Button();
+			this.btnPagePrintCancell = new System.Windows.Forms.Button();
+			this.prbPrintAll = new System.Windows.Forms.ProgressBar();
+			this.numEnd = new System.Windows.Forms.NumericUpDown();
+			this.numBegin = new System.Windows.Forms.NumericUpDown();
+			this.label12 = new System.Windows.Forms.Label();
+			this.label8 = new System.Windows.Forms.Label();
+			this.label6 = new System.Windows.Forms.Label();
+			this.label10 = new System.Windows.Forms.Label();
+			this.label9 = new System.Windows.Forms.Label();
+			this.label11 = new System.Windows.Forms.Label();
+			this.label7 = new System.Windows.Forms.Label();
+			this.label5 = new System.Windows.Forms.Label();
+			this.btnAllPrint = new System.Windows.Forms.Button();
+			this.btnPagePrint = new System.Windows.Forms.Button();
+			this.btnPrintNow = new System.Windows.Forms.Button();
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.学年TextBox = new System.Windows.Forms.TextBox();
+			this.学籍BindingSource = new System.Windows.Forms.BindingSource(this.components);
+			this.番号TextBox = new System.Windows.Forms.TextBox();
+			this.児童名TextBox = new System.Windows.Forms.TextBox();
+			this.組TextBox = new System.Windows.Forms.TextBox();
+			this.label37 = new System.Windows.Forms.Label();
+			this.btnAll = new System.Windows.Forms.Button();
+			this.cmbClass = new System.Windows.Forms.ComboBox();
+			this.cmbGrade = new System.Windows.Forms.ComboBox();
+			this.label34 = new System.Windows.Forms.Label();
+			this.label35 = new System.Windows.Forms.Label();
+			this.trackBar1 = new System.Windows.Forms.TrackBar();
+			this.学籍TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.学籍TableAdapter();
+			this.tableAdapterManager = new 要録シューターJH.dataJHDataSetTableAdapters.TableAdapterManager();
+			this.指導１年成績TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.指導１年成績TableAdapter();
+			this.指導１年記述TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.指導１年記述TableAdapter();
+			this.bindingNavigator1 = new System.Windows.Forms.BindingNavigator(this.components);
+			this.bindingNavigatorCountItem = new System.Windows.Forms.ToolStripLabel();
+			this.bindingNavigatorMoveFirstItem = new System.Windows.Forms.ToolStripButton();
+			this.bindingNavigatorMovePreviousItem = new System.Windows.Forms.ToolStripButton();
+			this.bindingNavigatorSeparator = new System.Windows.Forms.ToolStripSeparator();
+			this.bindingNavigatorPositionItem = new System.Windows.Forms.ToolStripTextBox();
+			this.bindingNavigatorSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+			this.bindingNavigatorMoveNextItem = new System.Windows.Forms.ToolStripButton();
+			this.bindingNavigatorMoveLastItem = new System.Windows.Forms.ToolStripButton();
+			this.bindingNavigatorSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+			this.prtPreview = new System.Windows.Forms.ToolStripButton();
+			this.項目TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.項目TableAdapter();
+			this.指導１年記述BindingSource = new System.Windows.Forms.BindingSource(this.components);
+			this.指導１年成績BindingSource = new System.Windows.Forms.BindingSource(this.components);
+			this.基本情報BindingSource = new System.Windows.Forms.BindingSource(this.components);
+			this.基本情報TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.基本情報TableAdapter();
+			this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+			label13 = new System.Windows.Forms.Label();
+			番号Label = new System.Windows.Forms.Label();
+			児童名Label = new System.Windows.Forms.Label();
+			組Label = new System.Windows.Forms.Label();
+			((System.ComponentModel.ISupportInitialize)(this.項目BindingSource)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.dataJHDataSet)).BeginInit();
+			this.groupBox2.SuspendLayout();
+			this.groupBox1.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numEnd)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numBegin)).BeginInit();
+			this.panel1.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.学籍BindingSource)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.trackBar1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.bindingNavigator1)).BeginInit();
+			this.bindingNavigator1.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.指導１年記述BindingSource)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.指導１年成績BindingSource)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.基本情報BindingSource)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// label13
+			// 
+			label13.AutoSize = true;
+			label13.Location = new System.Drawing.Point(61, 9);
+			label13.Name = "label13";
+			label13.Size = new System.Drawing.Size(17, 12);
+			label13.TabIndex = 124;
+			label13.Text = "年";
+			// 
+			// 番号Label
+			// 
+			番号Label.AutoSize = true;
+			番号Label.Location = new System.Drawing.Point(204, 9);
+			番号Label.Name = "番号Label";
+			番号Label.Size = new System.Drawing.Size(17, 12);
+			番号Label.TabIndex = 126;
+			番号Label.Text = "番";
+			// 
+			// 児童名Label
+			// 
+			児童名Label.AutoSize = true;
+			児童名Label.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			児童名Label.Location = new System.Drawing.Point(12, 44);
+			児童名Label.Name = "児童名Label";
+			児童名Label.Size = new System.Drawing.Size(49, 13);
+			児童名Label.TabIndex = 127;
+			児童名Label.Text = "名\u3000前：";
+			// 
+			// 組Label
+			// 
+			組Label.AutoSize = true;
+			組Label.Location = new System.Drawing.Point(124, 9);
+			組Label.Name = "組Label";
+			組Label.Size = new System.Drawing.Size(17, 12);
+			組Label.TabIndex = 125;
+			組Label.Text = "組";
+			// 
+			// gcMultiRow1
+			// 
+			this.gcMultiRow1.AllowUserToAddRows = false;
+			this.gcMultiRow1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+						| System.Windows.Forms.AnchorStyles.Left)
+						| System.Windows.Forms.AnchorStyles.Right)));
+			this.gcMultiRow1.DataSource = this.項目BindingSource;
+			this.gcMultiRow1.Location = new System.Drawing.Point(0, 27);
+			this.gcMultiRow1.MouseWheelCount = 50;
+			this.gcMultiRow1.MultiSelect = false;
+			this.gcMultiRow1.Name = "gcMultiRow1";
+			this.gcMultiRow1.PrintSettings.Alignment = GrapeCity.Win.MultiRow.MultiRowContentAlignment.MiddleCenter;
+			this.gcMultiRow1.PrintSettings.HorizontalPageBreak = false;
+			this.gcMultiRow1.PrintSettings.PrintFooter = GrapeCity.Win.MultiRow.PrintFooter.None;
+			this.gcMultiRow1.PrintSettings.PrintHeader = GrapeCity.Win.MultiRow.PrintHeader.None;
+			this.gcMultiRow1.ReadOnly = true;
+			this.gcMultiRow1.ScrollBarMode = GrapeCity.Win.MultiRow.ScrollBarMode.Automatic;
+			this.gcMultiRow1.Size = new System.Drawing.Size(718, 622);
+			this.gcMultiRow1.SplitMode = GrapeCity.Win.MultiRow.SplitMode.None;
+			this.gcMultiRow1.TabIndex = 0;
+			this.gcMultiRow1.Template = this.tempShido11;
+			this.gcMultiRow1.Text = "gcMultiRow1";
+			this.gcMultiRow1.VerticalScrollMode = GrapeCity.Win.MultiRow.ScrollMode.Pixel;
+			this.gcMultiRow1.ViewMode = GrapeCity.Win.MultiRow.ViewMode.ListView;
+			// 
+			// 項目BindingSource
+			// 
+			this.項目BindingSource.DataMember = "項目";
+			this.項目BindingSource.DataSource = this.dataJHDataSet;
+			// 
+			// dataJHDataSet
+			// 
+			this.dataJHDataSet.DataSetName = "dataJHDataSet";
+			this.dataJHDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+			// 
+			// btnCard
+			// 
+			this.btnCard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnCard.Location = new System.Drawing.Point(783, 615);
+			this.btnCard.Name = "btnCard";
+			this.btnCard.Size = new System.Drawing.Size(146, 30);
+			this.btnCard.TabIndex = 167;
+			this.btnCard.Text = "カード型に戻る";
+			this.btnCard.UseVisualStyleBackColor = true;
+			this.btnCard.Click += new System.EventHandler(this.btnCard_Click);
+			// 
+			// groupBox2
+			// 
+			this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.groupBox2.Controls.Add(this.label2);
+			this.groupBox2.Controls.Add(this.label1);
+			this.groupBox2.Controls.Add(this.cmbKyushi);
+			this.groupBox2.Controls.Add(this.cmbPrinter);
+			this.groupBox2.Location = new System.Drawing.Point(729, 511);
+			this.groupBox2.Name = "groupBox2";
+			this.groupBox2.Size = new System.Drawing.Size(236, 95);
+			this.groupBox2.TabIndex = 166;
+			this.groupBox2.TabStop = false;
+			this.groupBox2.Text = "プリンタと給紙方法";
+			// 
+			// label2
+			// 
+			this.label2.AutoSize = true;
+			this.label2.Location = new System.Drawing.Point(5, 60);
+			this.label2.Name = "label2";
+			this.label2.Size = new System.Drawing.Size(53, 12);
+			this.label2.TabIndex = 126;
+			this.label2.Text = "給紙方法";
+			// 
+			// label1
+			// 
+			this.label1.AutoSize = true;
+			this.label1.Location = new System.Drawing.Point(14, 29);
+			this.label1.Name = "label1";
+			this.label1.Size = new System.Drawing.Size(38, 12);
+			this.label1.TabIndex = 125;
+			this.label1.Text = "プリンタ";
+			// 
+			// cmbKyushi
+			// 
+			this.cmbKyushi.BackColor = System.Drawing.Color.White;
+			this.cmbKyushi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbKyushi.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.cmbKyushi.FormattingEnabled = true;
+			this.cmbKyushi.Location = new System.Drawing.Point(66, 58);
+			this.cmbKyushi.Name = "cmbKyushi";
+			this.cmbKyushi.Size = new System.Drawing.Size(162, 20);
+			this.cmbKyushi.TabIndex = 122;
+			// 
+			// cmbPrinter
+			// 
+			this.cmbPrinter.BackColor = System.Drawing.Color.White;
+			this.cmbPrinter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbPrinter.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.cmbPrinter.FormattingEnabled = true;
+			this.cmbPrinter.Location = new System.Drawing.Point(66, 25);
+			this.cmbPrinter.Name = "cmbPrinter";
+			this.cmbPrinter.Size = new System.Drawing.Size(162, 20);
+			this.cmbPrinter.TabIndex = 121;
+			this.cmbPrinter.SelectedIndexChanged += new System.EventHandler(this.cmbPrinter_SelectedIndexChanged);
+			// 
+			// groupBox1
+			// 
+			this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.groupBox1.Controls.Add(this.button1);
+			this.groupBox1.Controls.Add(this.btnPagePrintCancell);
+			this.groupBox1.Controls.Add(this.prbPrintAll);
+			this.groupBox1.Controls.Add(this.numEnd);
+			this.groupBox1.Controls.Add(this.numBegin);
+			this.groupBox1.Controls.Add(this.label12);
+			this.groupBox1.Controls.Add(this.label8);
+			this.groupBox1.Controls.Add(this.label6);
+			this.groupBox1.Controls.Add(this.label10);
+			this.groupBox1.Controls.Add(this.label9);
+			this.groupBox1.Controls.Add(this.label11);
+			this.groupBox1.Controls.Add(this.label7);
+			this.groupBox1.Controls.Add(this.label5);
+			this.groupBox1.Controls.Add(this.btnAllPrint);
+			this.groupBox1.Controls.Add(this.btnPagePrint);
+			this.groupBox1.Controls.Add(this.btnPrintNow);
+			this.groupBox1.Location = new System.Drawing.Point(729, 201);
+			this.groupBox1.Name = "groupBox1";
+			this.groupBox1.Size = new System.Drawing.Size(236, 304);
+			this.groupBox1.TabIndex = 165;
+			this.groupBox1.TabStop = false;
+			this.groupBox1.Text = "印刷処理";
+			// 
+			// button1
+			// 
+			this.button1.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+			this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.button1.Location = new System.Drawing.Point(147, 237);
+			this.button1.Name = "button1";
+			this.button1.Size = new System.Drawing.Size(60, 23);
+			this.button1.TabIndex = 120;
+			this.button1.Text = "中断";
+			this.button1.UseVisualStyleBackColor = true;
+			this.button1.Click += new System.EventHandler(this.btnPagePrintCancell_Click);
+			// 
+			// btnPagePrintCancell
+			// 
+			this.btnPagePrintCancell.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+			this.btnPagePrintCancell.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.btnPagePrintCancell.Location = new System.Drawing.Point(147, 155);
+			this.btnPagePrintCancell.Name = "btnPagePrintCancell";
+			this.btnPagePrintCancell.Size = new System.Drawing.Size(60, 23);
+			this.btnPagePrintCancell.TabIndex = 119;
+			this.btnPagePrintCancell.Text = "中断";
+			this.btnPagePrintCancell.UseVisualStyleBackColor = true;
+			this.btnPagePrintCancell.Click += new System.EventHandler(this.btnPagePrintCancell_Click);
+			// 
+			// prbPrintAll
+			// 
+			this.prbPrintAll.Location = new System.Drawing.Point(16, 273);
+			this.prbPrintAll.Name = "prbPrintAll";
+			this.prbPrintAll.Size = new System.Drawing.Size(207, 15);
+			this.prbPrintAll.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
+			this.prbPrintAll.TabIndex = 9;
+			// 
+			// numEnd
+			// 
+			this.numEnd.Location = new System.Drawing.Point(126, 122);
+			this.numEnd.Maximum = new decimal(new int[] {
+			500,
+			0,
+			0,
+			0});
+			this.numEnd.Minimum = new decimal(new int[] {
+			1,
+			0,
+			0,
+			0});
+			this.numEnd.Name = "numEnd";
+			this.numEnd.Size = new System.Drawing.Size(42, 19);
+			this.numEnd.TabIndex = 116;
+			this.numEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.numEnd.Value = new decimal(new int[] {
+			1,
+			0,
+			0,
+			0});
+			this.numEnd.ValueChanged += new System.EventHandler(this.numEnd_ValueChanged);
+			// 
+			// numBegin
+			// 
+			this.numBegin.Location = new System.Drawing.Point(29, 122);
+			this.numBegin.Maximum = new decimal(new int[] {
+			500,
+			0,
+			0,
+			0});
+			this.numBegin.Minimum = new decimal(new int[] {
+			1,
+			0,
+			0,
+			0});
+			this.numBegin.Name = "numBegin";
+			this.numBegin.Size = new System.Drawing.Size(42, 19);
+			this.numBegin.TabIndex = 115;
+			this.numBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.numBegin.Value = new decimal(new int[] {
+			1,
+			0,
+			0,
+			0});
+			this.numBegin.ValueChanged += new System.EventHandler(this.numBegin_ValueChanged);
+			// 
+			// label12
+			// 
+			this.label12.AutoSize = true;
+			this.label12.Location = new System.Drawing.Point(5, 213);
+			this.label12.Name = "label12";
+			this.label12.Size = new System.Drawing.Size(17, 12);
+			this.label12.TabIndex = 3;
+			this.label12.Text = "③";
+			// 
+			// label8
+			// 
+			this.label8.AutoSize = true;
+			this.label8.Location = new System.Drawing.Point(5, 94);
+			this.label8.Name = "label8";
+			this.label8.Size = new System.Drawing.Size(17, 12);
+			this.label8.TabIndex = 3;
+			this.label8.Text = "②";
+			// 
+			// label6
+			// 
+			this.label6.AutoSize = true;
+			this.label6.Location = new System.Drawing.Point(5, 24);
+			this.label6.Name = "label6";
+			this.label6.Size = new System.Drawing.Size(17, 12);
+			this.label6.TabIndex = 3;
+			this.label6.Text = "①";
+			// 
+			// label10
+			// 
+			this.label10.AutoSize = true;
+			this.label10.Location = new System.Drawing.Point(172, 127);
+			this.label10.Name = "label10";
+			this.label10.Size = new System.Drawing.Size(35, 12);
+			this.label10.TabIndex = 3;
+			this.label10.Text = "ページ";
+			// 
+			// label9
+			// 
+			this.label9.AutoSize = true;
+			this.label9.Location = new System.Drawing.Point(73, 125);
+			this.label9.Name = "label9";
+			this.label9.Size = new System.Drawing.Size(51, 12);
+			this.label9.TabIndex = 3;
+			this.label9.Text = "ページ ～";
+			// 
+			// label11
+			// 
+			this.label11.AutoSize = true;
+			this.label11.Location = new System.Drawing.Point(26, 213);
+			this.label11.Name = "label11";
+			this.label11.Size = new System.Drawing.Size(141, 12);
+			this.label11.TabIndex = 3;
+			this.label11.Text = "全てのページを一括して印刷";
+			// 
+			// label7
+			// 
+			this.label7.AutoSize = true;
+			this.label7.Location = new System.Drawing.Point(26, 94);
+			this.label7.Name = "label7";
+			this.label7.Size = new System.Drawing.Size(110, 12);
+			this.label7.TabIndex = 3;
+			this.label7.Text = "ページを指定して印刷";
+			// 
+			// label5
+			// 
+			this.label5.AutoSize = true;
+			this.label5.Location = new System.Drawing.Point(26, 24);
+			this.label5.Name = "label5";
+			this.label5.Size = new System.Drawing.Size(180, 12);
+			this.label5.TabIndex = 3;
+			this.label5.Text = "現在表示中のデータを印刷（１名分）";
+			// 
+			// btnAllPrint
+			// 
+			this.btnAllPrint.FlatAppearance.BorderColor = System.Drawing.Color.Red;
+			this.btnAllPrint.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.btnAllPrint.Location = new System.Drawing.Point(28, 237);
+			this.btnAllPrint.Name = "btnAllPrint";
+			this.btnAllPrint.Size = new System.Drawing.Size(113, 23);
+			this.btnAllPrint.TabIndex = 118;
+			this.btnAllPrint.Text = "全ページ印刷";
+			this.btnAllPrint.UseVisualStyleBackColor = true;
+			this.btnAllPrint.Click += new System.EventHandler(this.btnAllPrint_Click);
+			// 
+			// btnPagePrint
+			// 
+			this.btnPagePrint.FlatAppearance.BorderColor = System.Drawing.Color.Red;
+			this.btnPagePrint.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.btnPagePrint.Location = new System.Drawing.Point(28, 155);
+			this.btnPagePrint.Name = "btnPagePrint";
+			this.btnPagePrint.Size = new System.Drawing.Size(113, 23);
+			this.btnPagePrint.TabIndex = 117;
+			this.btnPagePrint.Text = "ページ指定印刷";
+			this.btnPagePrint.UseVisualStyleBackColor = true;
+			this.btnPagePrint.Click += new System.EventHandler(this.btnPagePrint_Click);
+			// 
+			// btnPrintNow
+			// 
+			this.btnPrintNow.FlatAppearance.BorderColor = System.Drawing.Color.Red;
+			this.btnPrintNow.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.btnPrintNow.Location = new System.Drawing.Point(28, 47);
+			this.btnPrintNow.Name = "btnPrintNow";
+			this.btnPrintNow.Size = new System.Drawing.Size(179, 22);
+			this.btnPrintNow.TabIndex = 114;
+			this.btnPrintNow.Text = "現在のページを印刷";
+			this.btnPrintNow.UseVisualStyleBackColor = true;
+			this.btnPrintNow.Click += new System.EventHandler(this.btnPrintNow_Click);
+			// 
+			// panel1
+			// 
+			this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.panel1.Controls.Add(this.学年TextBox);
+			this.panel1.Controls.Add(label13);
+			this.panel1.Controls.Add(番号Label);
+			this.panel1.Controls.Add(児童名Label);
+			this.panel1.Controls.Add(this.番号TextBox);
+			this.panel1.Controls.Add(this.児童名TextBox);
+			this.panel1.Controls.Add(this.組TextBox);
+			this.panel1.Controls.Add(組Label);
+			this.panel1.Location = new System.Drawing.Point(729, 118);
+			this.panel1.Name = "panel1";
+			this.panel1.Size = new System.Drawing.Size(236, 69);
+			this.panel1.TabIndex = 164;
+			// 
+			// 学年TextBox
+			// 
+			this.学年TextBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+			this.学年TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.学籍BindingSource, "学年", true));
+			this.学年TextBox.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.学年TextBox.Location = new System.Drawing.Point(19, 6);
+			this.学年TextBox.Name = "学年TextBox";
+			this.学年TextBox.ReadOnly = true;
+			this.学年TextBox.Size = new System.Drawing.Size(40, 20);
+			this.学年TextBox.TabIndex = 128;
+			this.学年TextBox.TabStop = false;
+			this.学年TextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// 学籍BindingSource
+			// 
+			this.学籍BindingSource.DataMember = "学籍";
+			this.学籍BindingSource.DataSource = this.dataJHDataSet;
+			this.学籍BindingSource.CurrentChanged += new System.EventHandler(this.学籍BindingSource_CurrentChanged);
+			this.学籍BindingSource.PositionChanged += new System.EventHandler(this.学籍BindingSource_PositionChanged);
+			// 
+			// 番号TextBox
+			// 
+			this.番号TextBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+			this.番号TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.学籍BindingSource, "番号", true));
+			this.番号TextBox.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.番号TextBox.Location = new System.Drawing.Point(150, 6);
+			this.番号TextBox.Name = "番号TextBox";
+			this.番号TextBox.ReadOnly = true;
+			this.番号TextBox.Size = new System.Drawing.Size(50, 20);
+			this.番号TextBox.TabIndex = 130;
+			this.番号TextBox.TabStop = false;
+			this.番号TextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// 児童名TextBox
+			// 
+			this.児童名TextBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+			this.児童名TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.学籍BindingSource, "名前（生徒）", true));
+			this.児童名TextBox.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.児童名TextBox.Location = new System.Drawing.Point(66, 41);
+			this.児童名TextBox.Name = "児童名TextBox";
+			this.児童名TextBox.ReadOnly = true;
+			this.児童名TextBox.Size = new System.Drawing.Size(155, 20);
+			this.児童名TextBox.TabIndex = 131;
+			this.児童名TextBox.TabStop = false;
+			// 
+			// 組TextBox
+			// 
+			this.組TextBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+			this.組TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.学籍BindingSource, "学級", true));
+			this.組TextBox.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.組TextBox.Location = new System.Drawing.Point(83, 6);
+			this.組TextBox.Name = "組TextBox";
+			this.組TextBox.ReadOnly = true;
+			this.組TextBox.Size = new System.Drawing.Size(40, 20);
+			this.組TextBox.TabIndex = 129;
+			this.組TextBox.TabStop = false;
+			this.組TextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			// 
+			// label37
+			// 
+			this.label37.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.label37.AutoSize = true;
+			this.label37.Location = new System.Drawing.Point(876, 84);
+			this.label37.Name = "label37";
+			this.label37.Size = new System.Drawing.Size(11, 12);
+			this.label37.TabIndex = 163;
+			this.label37.Text = "/";
+			// 
+			// btnAll
+			// 
+			this.btnAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnAll.Location = new System.Drawing.Point(894, 78);
+			this.btnAll.Name = "btnAll";
+			this.btnAll.Size = new System.Drawing.Size(70, 22);
+			this.btnAll.TabIndex = 162;
+			this.btnAll.Text = "全表示";
+			this.toolTip1.SetToolTip(this.btnAll, "全学級の生徒情報を表示します");
+			this.btnAll.UseVisualStyleBackColor = true;
+			this.btnAll.Click += new System.EventHandler(this.btnAll_Click);
+			// 
+			// cmbClass
+			// 
+			this.cmbClass.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.cmbClass.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.cmbClass.FormattingEnabled = true;
+			this.cmbClass.Location = new System.Drawing.Point(805, 79);
+			this.cmbClass.Name = "cmbClass";
+			this.cmbClass.Size = new System.Drawing.Size(45, 21);
+			this.cmbClass.TabIndex = 160;
+			this.cmbClass.SelectedIndexChanged += new System.EventHandler(this.cmbClass_SelectedIndexChanged);
+			// 
+			// cmbGrade
+			// 
+			this.cmbGrade.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.cmbGrade.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.cmbGrade.FormattingEnabled = true;
+			this.cmbGrade.Items.AddRange(new object[] {
+			"1",
+			"2",
+			"3"});
+			this.cmbGrade.Location = new System.Drawing.Point(728, 78);
+			this.cmbGrade.Name = "cmbGrade";
+			this.cmbGrade.Size = new System.Drawing.Size(45, 21);
+			this.cmbGrade.TabIndex = 157;
+			this.cmbGrade.SelectedIndexChanged += new System.EventHandler(this.cmbGrade_SelectedIndexChanged);
+			// 
+			// label34
+			// 
+			this.label34.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.label34.AutoSize = true;
+			this.label34.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.label34.Location = new System.Drawing.Point(781, 84);
+			this.label34.Name = "label34";
+			this.label34.Size = new System.Drawing.Size(17, 12);
+			this.label34.TabIndex = 159;
+			this.label34.Text = "年";
+			// 
+			// label35
+			// 
+			this.label35.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.label35.AutoSize = true;
+			this.label35.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.label35.Location = new System.Drawing.Point(855, 84);
+			this.label35.Name = "label35";
+			this.label35.Size = new System.Drawing.Size(17, 12);
+			this.label35.TabIndex = 158;
+			this.label35.Text = "組";
+			// 
+			// trackBar1
+			// 
+			this.trackBar1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.trackBar1.Location = new System.Drawing.Point(736, 27);
+			this.trackBar1.Maximum = 150;
+			this.trackBar1.Minimum = 50;
+			this.trackBar1.Name = "trackBar1";
+			this.trackBar1.Size = new System.Drawing.Size(216, 45);
+			this.trackBar1.TabIndex = 168;
+			this.trackBar1.TickFrequency = 10;
+			this.trackBar1.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
+			this.trackBar1.Value = 50;
+			this.trackBar1.Scroll += new System.EventHandler(this.trackBar1_Scroll);
+			this.trackBar1.ValueChanged += new System.EventHandler(this.trackBar1_Scroll);
+			// 
+			// 学籍TableAdapter
+			// 
+			this.学籍TableAdapter.ClearBeforeFill = true;
+			// 
+			// tableAdapterManager
+			// 
+			this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
+			this.tableAdapterManager.UpdateOrder = 要録シューターJH.dataJHDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+			this.tableAdapterManager.コンピュータTableAdapter = null;
+			this.tableAdapterManager.予備TableAdapter = null;
+			this.tableAdapterManager.基本情報TableAdapter = null;
+			this.tableAdapterManager.学年評定TableAdapter = null;
+			this.tableAdapterManager.学籍TableAdapter = this.学籍TableAdapter;
+			this.tableAdapterManager.指導１年成績TableAdapter = this.指導１年成績TableAdapter;
+			this.tableAdapterManager.指導１年記述TableAdapter = this.指導１年記述TableAdapter;
+			this.tableAdapterManager.指導２年成績TableAdapter = null;
+			this.tableAdapterManager.指導２年記述TableAdapter = null;
+			this.tableAdapterManager.指導３年成績TableAdapter = null;
+			this.tableAdapterManager.指導３年記述TableAdapter = null;
+			this.tableAdapterManager.調査書TableAdapter = null;
+			this.tableAdapterManager.調査書成績TableAdapter = null;
+			this.tableAdapterManager.項目TableAdapter = null;
+			// 
+			// 指導１年成績TableAdapter
+			// 
+			this.指導１年成績TableAdapter.ClearBeforeFill = true;
+			// 
+			// 指導１年記述TableAdapter
+			// 
+			this.指導１年記述TableAdapter.ClearBeforeFill = true;
+			// 
+			// bindingNavigator1
+			// 
+			this.bindingNavigator1.AddNewItem = null;
+			this.bindingNavigator1.BindingSource = this.学籍BindingSource;
+			this.bindingNavigator1.CountItem = this.bindingNavigatorCountItem;
+			this.bindingNavigator1.DeleteItem = null;
+			this.bindingNavigator1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+			this.bindingNavigator1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.bindingNavigatorMoveFirstItem,
+			this.bindingNavigatorMovePreviousItem,
+			this.bindingNavigatorSeparator,
+			this.bindingNavigatorPositionItem,
+			this.bindingNavigatorCountItem,
+			this.bindingNavigatorSeparator1,
+			this.bindingNavigatorMoveNextItem,
+			this.bindingNavigatorMoveLastItem,
+			this.bindingNavigatorSeparator2,
+			this.prtPreview});
+			this.bindingNavigator1.Location = new System.Drawing.Point(0, 0);
+			this.bindingNavigator1.MoveFirstItem = this.bindingNavigatorMoveFirstItem;
+			this.bindingNavigator1.MoveLastItem = this.bindingNavigatorMoveLastItem;
+			this.bindingNavigator1.MoveNextItem = this.bindingNavigatorMoveNextItem;
+			this.bindingNavigator1.MovePreviousItem = this.bindingNavigatorMovePreviousItem;
+			this.bindingNavigator1.Name = "bindingNavigator1";
+			this.bindingNavigator1.PositionItem = this.bindingNavigatorPositionItem;
+			this.bindingNavigator1.Size = new System.Drawing.Size(974, 25);
+			this.bindingNavigator1.TabIndex = 169;
+			this.bindingNavigator1.Text = "bindingNavigator1";
+			// 
+			// bindingNavigatorCountItem
+			// 
+			this.bindingNavigatorCountItem.Name = "bindingNavigatorCountItem";
+			this.bindingNavigatorCountItem.Size = new System.Drawing.Size(38, 22);
+			this.bindingNavigatorCountItem.Text = "/ {0}";
+			this.bindingNavigatorCountItem.ToolTipText = "項目の総数";
+			// 
+			// bindingNavigatorMoveFirstItem
+			// 
+			this.bindingNavigatorMoveFirstItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+			this.bindingNavigatorMoveFirstItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorMoveFirstItem.Image")));
+			this.bindingNavigatorMoveFirstItem.Name = "bindingNavigatorMoveFirstItem";
+			this.bindingNavigatorMoveFirstItem.RightToLeftAutoMirrorImage = true;
+			this.bindingNavigatorMoveFirstItem.Size = new System.Drawing.Size(23, 22);
+			this.bindingNavigatorMoveFirstItem.Text = "最初に移動";
+			// 
+			// bindingNavigatorMovePreviousItem
+			// 
+			this.bindingNavigatorMovePreviousItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+			this.bindingNavigatorMovePreviousItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorMovePreviousItem.Image")));
+			this.bindingNavigatorMovePreviousItem.Name = "bindingNavigatorMovePreviousItem";
+			this.bindingNavigatorMovePreviousItem.RightToLeftAutoMirrorImage = true;
+			this.bindingNavigatorMovePreviousItem.Size = new System.Drawing.Size(23, 22);
+			this.bindingNavigatorMovePreviousItem.Text = "前に戻る";
+			// 
+			// bindingNavigatorSeparator
+			// 
+			this.bindingNavigatorSeparator.Name = "bindingNavigatorSeparator";
+			this.bindingNavigatorSeparator.Size = new System.Drawing.Size(6, 25);
+			// 
+			// bindingNavigatorPositionItem
+			// 
+			this.bindingNavigatorPositionItem.AccessibleName = "位置";
+			this.bindingNavigatorPositionItem.AutoSize = false;
+			this.bindingNavigatorPositionItem.Name = "bindingNavigatorPositionItem";
+			this.bindingNavigatorPositionItem.Size = new System.Drawing.Size(50, 25);
+			this.bindingNavigatorPositionItem.Text = "0";
+			this.bindingNavigatorPositionItem.ToolTipText = "現在の場所";
+			this.bindingNavigatorPositionItem.TextChanged += new System.EventHandler(this.bindingNavigatorPositionItem_TextChanged);
+			// 
+			// bindingNavigatorSeparator1
+			// 
+			this.bindingNavigatorSeparator1.Name = "bindingNavigatorSeparator1";
+			this.bindingNavigatorSeparator1.Size = new System.Drawing.Size(6, 25);
+			// 
+			// bindingNavigatorMoveNextItem
+			// 
+			this.bindingNavigatorMoveNextItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+			this.bindingNavigatorMoveNextItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorMoveNextItem.Image")));
+			this.bindingNavigatorMoveNextItem.Name = "bindingNavigatorMoveNextItem";
+			this.bindingNavigatorMoveNextItem.RightToLeftAutoMirrorImage = true;
+			this.bindingNavigatorMoveNextItem.Size = new System.Drawing.Size(23, 22);
+			this.bindingNavigatorMoveNextItem.Text = "次に移動";
+			// 
+			// bindingNavigatorMoveLastItem
+			// 
+			this.bindingNavigatorMoveLastItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+			this.bindingNavigatorMoveLastItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorMoveLastItem.Image")));
+			this.bindingNavigatorMoveLastItem.Name = "bindingNavigatorMoveLastItem";
+			this.bindingNavigatorMoveLastItem.RightToLeftAutoMirrorImage = true;
+			this.bindingNavigatorMoveLastItem.Size = new System.Drawing.Size(23, 22);
+			this.bindingNavigatorMoveLastItem.Text = "最後に移動";
+			// 
+			// bindingNavigatorSeparator2
+			// 
+			this.bindingNavigatorSeparator2.Name = "bindingNavigatorSeparator2";
+			this.bindingNavigatorSeparator2.Size = new System.Drawing.Size(6, 25);
+			// 
+			// prtPreview
+			// 
+			this.prtPreview.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+			this.prtPreview.Image = ((System.Drawing.Image)(resources.GetObject("prtPreview.Image")));
+			this.prtPreview.ImageTransparentColor = System.Drawing.Color.Magenta;
+			this.prtPreview.Name = "prtPreview";
+			this.prtPreview.Size = new System.Drawing.Size(23, 22);
+			this.prtPreview.Text = "印刷プレビュー";
+			this.prtPreview.Click += new System.EventHandler(this.prtPreview_Click);
+			// 
+			// 項目TableAdapter
+			// 
+			this.項目TableAdapter.ClearBeforeFill = true;
+			// 
+			// 指導１年記述BindingSource
+			// 
+			this.指導１年記述BindingSource.DataMember = "学籍指導１年記述";
+			this.指導１年記述BindingSource.DataSource = this.学籍BindingSource;
+			// 
+			// 指導１年成績BindingSource
+			// 
+			this.指導１年成績BindingSource.DataMember = "学籍指導１年成績";
+			this.指導１年成績BindingSource.DataSource = this.学籍BindingSource;
+			// 
+			// 基本情報BindingSource
+			// 
+			this.基本情報BindingSource.DataMember = "基本情報";
+			this.基本情報BindingSource.DataSource = this.dataJHDataSet;
+			// 
+			// 基本情報TableAdapter
+			// 
+			this.基本情報TableAdapter.ClearBeforeFill = true;
+			// 
+			// FormYoshiki2JH1Print
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.ClientSize = new System.Drawing.Size(974, 669);
+			this.Controls.Add(this.bindingNavigator1);
+			this.Controls.Add(this.btnCard);
+			this.Controls.Add(this.groupBox2);
+			this.Controls.Add(this.groupBox1);
+			this.Controls.Add(this.panel1);
+			this.Controls.Add(this.label37);
+			this.Controls.Add(this.btnAll);
+			this.Controls.Add(this.cmbClass);
+			this.Controls.Add(this.cmbGrade);
+			this.Controls.Add(this.label34);
+			this.Controls.Add(this.label35);
+			this.Controls.Add(this.trackBar1);
+			this.Controls.Add(this.gcMultiRow1);
+			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+			this.MinimumSize = new System.Drawing.Size(523, 255);
+			this.Name = "FormYoshiki2JH1Print";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.Text = "様式２（第１学年）【印刷処理】";
+			this.Load += new System.EventHandler(this.FormYoshiki2JH1Print_Load);
+			((System.ComponentModel.ISupportInitialize)(this.項目BindingSource)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dataJHDataSet)).EndInit();
+			this.groupBox2.ResumeLayout(false);
+			this.groupBox2.PerformLayout();
+			this.groupBox1.ResumeLayout(false);
+			this.groupBox1.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.numEnd)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.numBegin)).EndInit();
+			this.panel1.ResumeLayout(false);
+			this.panel1.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.学籍BindingSource)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.trackBar1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.bindingNavigator1)).EndInit();
+			this.bindingNavigator1.ResumeLayout(false);
+			this.bindingNavigator1.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.指導１年記述BindingSource)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.指導１年成績BindingSource)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.基本情報BindingSource)).EndInit();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		public FormYoshiki2JH1Print()
+		{
+			this.InitializeComponent();
+		}
+
+		/// <summary>
+		/// Runs on load: fills the lookup tables, lists grades, printers and paper trays, and
+		/// leaves the record controls disabled until a class or "全表示" has been chosen.
+		/// </summary>
+		private void FormYoshiki2JH1Print_Load(object sender, EventArgs e)
+		{
+
+			// The connection string must be in the settings before any Fill, because the table
+			// adapters read it from there when they open their connection.
+			Properties.Settings.Default["dataJHConnectionString"] = pwGen.DecryptDefault();
+			this.基本情報TableAdapter.Fill(this.dataJHDataSet.基本情報);
+			this.項目TableAdapter.Fill(this.dataJHDataSet.項目);
+
+			// The record panel and both print groups stay disabled until
+			// cmbClass_SelectedIndexChanged or btnAll_Click enables them.
+			this.enabledKirikae(false);
+			this.setValueGrade();
+
+			foreach (String p in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
+			{
+				this.cmbPrinter.Items.Add(p);
+			}
+			// デフォルトプリンタで初期化
+			System.Drawing.Printing.PrintDocument pr = new System.Drawing.Printing.PrintDocument();
+			string defaultPrinter = pr.PrinterSettings.PrinterName;
+			// If the default printer is not among the installed names, SelectedItem does not
+			// change and the combo stays empty.
+			this.cmbPrinter.SelectedItem = defaultPrinter;
+			// プリンタに対応する給紙方法一覧を表示
+			System.Drawing.Printing.PrinterSettings settings = new System.Drawing.Printing.PrinterSettings();
+			settings.PrinterName = defaultPrinter;
+
+			this.cmbKyushi.Items.Clear();
+			foreach (System.Drawing.Printing.PaperSource k in settings.PaperSources)
+			{
+				this.cmbKyushi.Items.Add(k.SourceName);
+			}
+			// A printer with no paper sources leaves cmbKyushi unselected, so its Text is "" and
+			// no tray is set when printing.
+			if (this.cmbKyushi.Items.Count != 0)
+			{
+				this.cmbKyushi.SelectedIndex = 0;
+			}
+
+			this.prbPrintAll.Visible = false;
+
+			this.gcMultiRow1.AllowUserToAddRows = false;
+			// OS種類の取得
+			System.OperatingSystem c = System.Environment.OSVersion;
+			// Major version 6 of Win32NT is the only case that gets a new Font object built from
+			// the current family and size.
+			if (c.Platform == System.PlatformID.Win32NT && c.Version.Major == 6)
+			{
+				// フォントの設定
+				this.Font = new System.Drawing.Font( this.Font.FontFamily, this.Font.Size);
+			}
+
+			// Setting Value raises ValueChanged, which calls trackBar1_Scroll, so the grid starts
+			// at zoom 1.0 rather than at the designer value of 50.
+			trackBar1.Value = 100;
+
+			// Assumes 基本情報 has at least one row; Rows[0] throws on an empty table.
+			string honkou = this.dataJHDataSet.Tables["基本情報"].Rows[0]["学校名"].ToString(); 
+			string bunkou = this.dataJHDataSet.Tables["基本情報"].Rows[0]["分校名"].ToString(); 
+			// A non-empty branch school name takes precedence over the main school name in cell
+			// txt005.
+			if (bunkou != "")
+				gcMultiRow1.Rows[0].Cells["txt005"].Value = bunkou ;
+			else
+				gcMultiRow1.Rows[0].Cells["txt005"].Value = honkou ;
+
+
+		}
+
+		private void btnPart_Click(object sender, EventArgs e)
+		{
+
+		}
+
+		/// <summary>
+		/// Filters the loaded 学籍 rows to one grade and class, reloads the three tables, shows the
+		/// current record and limits the page range to the number of students shown.
+		/// </summary>
+		private void cmbClass_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			// Constraints are switched off so each table can be filled on its own without a
+			// relation or key check failing between fills.
+			this.dataJHDataSet.EnforceConstraints = false;
+			enabledKirikae(true);
+
+			if (this.cmbGrade.Text == "" || cmbClass.Text == "")
+			{
+				MessageBox.Show("学年、組をドロップダウンリストから選択してください。", "注意");
+			}
+			else
+			{
+				try
+				{
+					// Only the first-year tables are loaded, so any other grade is still shown
+					// with its first-year data.
+					if (this.cmbGrade.Text != "1")
+					{
+						MessageBox.Show("学年が異なる生徒を表示しようとしていますが、\n表示されるデータは「１年次」のものとなります。", "注意");
+					}
+					// Single quotes are doubled so a grade or class value containing one stays a
+					// literal inside the filter expression.
+					学籍BindingSource.Filter = "学年='" + cmbGrade.Text.Replace("'", "''") + "' AND 学級='" + cmbClass.Text.Replace("'", "''") + "'";
+
+					this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
+					this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
+					this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
+
+					// Sorting by grade, class and number makes the binding position match the page
+					// numbers used by the range and all-page print loops.
+					学籍BindingSource.Sort = "学年 ASC,学級 ASC,番号 ASC";
+					指導１年記述BindingSource.Sort = "学年 ASC,学級 ASC,番号 ASC";
+				}
+				catch (Exception h)
+				{
+					MessageBox.Show(h.ToString());
+				}
+				// Called even after a caught error so the grid reflects whatever is current.
+				SendNow();
+				this.numBegin.Minimum = 1;
+				// Page numbers are 1-based and end at the filtered row count, e.g. 35 students
+				// give a range of 1 to 35.
+				this.numBegin.Maximum = 学籍BindingSource.Count;
+				this.numEnd.Minimum = 1;
+				this.numEnd.Maximum = 学籍BindingSource.Count;
+			}
+		}
+
+		private void btnAll_Click(object sender, EventArgs e)
+		{
+			this.dataJHDataSet.EnforceConstraints = false;
+			enabledKirikae(true);
+
+			// An empty filter shows every row loaded into 学籍, across all grades and classes.
+			学籍BindingSource.Filter = "";
+
+			this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
+			this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
+			this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
+
+			// The combos are cleared as text only; their items stay in place.
+			this.cmbGrade.Text = "";
+			this.cmbClass.Text = "";
+
+			学籍BindingSource.Sort = "学年 ASC,学級 ASC,番号 ASC";
+			指導１年記述BindingSource.Sort = "学年 ASC,学級 ASC,番号 ASC";
+
+			this.numBegin.Minimum = 1;
+			this.numBegin.Maximum = 学籍BindingSource.Count;
+			this.numEnd.Minimum = 1;
+			this.numEnd.Maximum = 学籍BindingSource.Count;
+			SendNow();
+		}
+
+		/// <summary>
+		/// Fills the class list with the distinct classes of the chosen grade, read straight from
+		/// the database.
+		/// </summary>
+		private void cmbGrade_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			this.cmbClass.Items.Clear();
+			this.cmbClass.Text = "";
+			System.Data.OleDb.OleDbConnection oleDbConnection1 = new System.Data.OleDb.OleDbConnection();
+			oleDbConnection1.ConnectionString = pwGen.DecryptDefault();
+			oleDbConnection1.Open();
+			System.Data.OleDb.OleDbCommand oleCom;
+			System.Data.OleDb.OleDbDataReader oleDbDataReader1;
+			string sql = "SELECT DISTINCT 学級 FROM 学籍 WHERE 学年=?";
+			oleCom = new System.Data.OleDb.OleDbCommand(sql, oleDbConnection1);
+			// The grade is passed as a positional OLE DB parameter; the name given here is not
+			// used to match the "?".
+			oleCom.Parameters.AddWithValue("@学年", this.cmbGrade.Text);
+			oleDbDataReader1 = oleCom.ExecuteReader();
+			// s grows by one slot after every row, so it always holds one unused slot at the end;
+			// only cmbClass.Items is used afterwards.
+			string[] s = new string[1];
+			int DataCount = 0;
+			while (oleDbDataReader1.Read())
+			{
+				// GetString requires the 学級 column to be a text column; another type raises an
+				// exception here.
+				s[DataCount] = oleDbDataReader1.GetString(0);
+				this.cmbClass.Items.Add(s[DataCount]);
+				++DataCount;
+				Array.Resize<string>(ref s, DataCount + 1);
+			}
+			oleDbDataReader1.Close();
+			oleDbConnection1.Close();
+		}
+
+		/// <summary>
+		/// Builds a new document with 50-hundredths-of-an-inch margins, attaches it to the grid and
+		/// shows it in a 600 by 800 preview window.
+		/// </summary>
+		private void prtPreview_Click(object sender, EventArgs e)
+		{
+			System.Drawing.Printing.PrintDocument printDocument1 = new System.Drawing.Printing.PrintDocument();
+			printDocument1.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
+			this.gcMultiRow1.Document = printDocument1;
+
+
+			PrintPreviewDialog printPreviewDialog1 = new PrintPreviewDialog();
+			printPreviewDialog1.Document = printDocument1;
+			printPreviewDialog1.Width = 600;
+			printPreviewDialog1.Height = 800;
+
+			printPreviewDialog1.ShowDialog();
+		}
+
+		private void bindingNavigatorPositionItem_TextChanged(object sender, EventArgs e)
+		{
+		}
+
+
+
+		private void btnCard_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+
+		private void trackBar1_Scroll(object sender, EventArgs e)
+		{
+			// trackBar1 runs from 50 to 150, so the zoom factor runs from 0.5 to 1.5; e.g. 120
+			// gives 1.2.
+			this.gcMultiRow1.ZoomFactor = float.Parse(this.trackBar1.Value.ToString()) / 100;
+		}
+
+		/// <summary>
+		/// Runs when the student changes; "0" in the position box means the navigator has no rows,
+		/// so nothing is looked up.
+		/// </summary>
+		private void 学籍BindingSource_PositionChanged(object sender, EventArgs e)
+		{
+			if (bindingNavigatorPositionItem.Text != "0")
+			{
+				try
+				{
+					System.Data.DataTable mytable;
+					System.Data.DataRow myrow;
+					mytable = this.dataJHDataSet.Tables["指導１年記述"];
+					// The child source follows the current 学籍 row through its relation, so its
+					// Position indexes the child view, not the table.
+					myrow = ((DataRowView)指導１年記述BindingSource[指導１年記述BindingSource.Position]).Row;
+					// m is the row index in the underlying table, which differs from the view
+					// position once a filter or sort applies.
+					m = mytable.Rows.IndexOf(myrow);
+
+					SendNow();
+
+				}
+				catch
+				{
+				}
+			}
+
+		}
+
+		private void 学籍BindingSource_CurrentChanged(object sender, EventArgs e)
+		{
+			// Position -1 means the current student has no 指導１年記述 row.
+			if (指導１年記述BindingSource.Position != -1)
+			{
+				System.Data.DataTable mytable;
+				System.Data.DataRow myrow;
+				mytable = this.dataJHDataSet.Tables["指導１年記述"];
+				myrow = ((DataRowView)指導１年記述BindingSource[指導１年記述BindingSource.Position]).Row;
+				m = mytable.Rows.IndexOf(myrow);
+			}
+		}
+
+		/// <summary>
+		/// Rebuilds the tray list for the chosen printer and selects the first tray when there is
+		/// one.
+		/// </summary>
+		private void cmbPrinter_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			this.cmbKyushi.Items.Clear();
+			System.Drawing.Printing.PrinterSettings settings = new System.Drawing.Printing.PrinterSettings();
+			settings.PrinterName = this.cmbPrinter.Text;
+
+			foreach (System.Drawing.Printing.PaperSource k in settings.PaperSources)
+			{
+				this.cmbKyushi.Items.Add(k.SourceName);
+			}
+			try
+			{
+				// SelectedIndex = 0 throws when the printer reports no trays; the catch leaves the
+				// combo empty.
+				this.cmbKyushi.SelectedIndex = 0;
+			}
+			catch
+			{ }
+		}
+
+		/// <summary>
+		/// true enables the student panel and both print groups, false disables all three together.
+		/// </summary>
+		private void enabledKirikae(bool bl)
+		{
+			if (bl)
+			{
+				this.panel1.Enabled = true;
+				this.groupBox1.Enabled = true;
+				this.groupBox2.Enabled = true;
+
+			}
+			else
+			{
+				this.panel1.Enabled = false;
+				this.groupBox1.Enabled = false;
+				this.groupBox2.Enabled = false;
+			}
+		}
+
+
+		/// <summary>
+		/// Fills cmbGrade with the distinct grades stored in 学籍, replacing the designer list of 1
+		/// to 3.
+		/// </summary>
+		private void setValueGrade()
+		{
+			this.cmbGrade.Items.Clear();
+			this.cmbGrade.Text = "";
+			System.Data.OleDb.OleDbConnection oleDbConnection1 = new System.Data.OleDb.OleDbConnection();
+			oleDbConnection1.ConnectionString = pwGen.DecryptDefault();
+			oleDbConnection1.Open();
+			System.Data.OleDb.OleDbCommand oleCom;
+			System.Data.OleDb.OleDbDataReader oleDbDataReader1;
+			string sql = "SELECT DISTINCT 学年 FROM 学籍";
+			oleCom = new System.Data.OleDb.OleDbCommand(sql, oleDbConnection1);
+			oleDbDataReader1 = oleCom.ExecuteReader();
+			string[] s = new string[1];
+			int DataCount = 0;
+			while (oleDbDataReader1.Read())
+			{
+				// GetString requires 学年 to be a text column, matching the string comparisons with
+				// "1" elsewhere.
+				s[DataCount] = oleDbDataReader1.GetString(0);
+				this.cmbGrade.Items.Add(s[DataCount]);
+				++DataCount;
+				Array.Resize<string>(ref s, DataCount + 1);
+			}
+			oleDbDataReader1.Close();
+			oleDbConnection1.Close();
+		}
+
+
+		// 送り関数
+		private void SendNow()
+		{
+			try
+			{
+				// txt001 is cleared first so it is blank if anything below fails before it is
+				// written again.
+				gcMultiRow1.Rows[0].Cells["txt001"].Value = "";
+
+				// '学年'が選択されていなければ指標位置を更新しない
+				if (学籍BindingSource.Position != -1)
+				{
+					System.Data.DataTable mytable;
+					System.Data.DataRow myrow;
+					mytable = this.dataJHDataSet.Tables["学籍"];
+					myrow = ((DataRowView)学籍BindingSource[学籍BindingSource.Position]).Row;
+					// p, mSei1nen and mShok1nen are underlying table indexes; when a source has no
+					// current row the index from the previous student is kept.
+					p = mytable.Rows.IndexOf(myrow);
+				}
+
+				if (指導１年成績BindingSource.Position != -1)
+				{
+					System.Data.DataTable mytable;
+					System.Data.DataRow myrow;
+					mytable = this.dataJHDataSet.Tables["指導１年成績"];
+					myrow = ((DataRowView)指導１年成績BindingSource[指導１年成績BindingSource.Position]).Row;
+					mSei1nen = mytable.Rows.IndexOf(myrow);
+				}
+
+				if (指導１年記述BindingSource.Position != -1)
+				{
+					System.Data.DataTable mytable;
+					System.Data.DataRow myrow;
+					mytable = this.dataJHDataSet.Tables["指導１年記述"];
+					myrow = ((DataRowView)指導１年記述BindingSource[指導１年記述BindingSource.Position]).Row;
+					mShok1nen = mytable.Rows.IndexOf(myrow);
+				}
+
+
+				// Only grade "1" shows grade, class and number; any other grade prints "-" in
+				// those three cells.
+				string gakunen = this.dataJHDataSet.Tables["学籍"].Rows[p]["学年"].ToString();
+				string gakunen1 = "1";
+				if (gakunen == gakunen1)
+				{
+					gcMultiRow1.Rows[0].Cells["txt001"].Value = this.dataJHDataSet.Tables["学籍"].Rows[p]["学年"].ToString();
+					gcMultiRow1.Rows[0].Cells["txt002"].Value = this.dataJHDataSet.Tables["学籍"].Rows[p]["学級"].ToString();
+					gcMultiRow1.Rows[0].Cells["txt003"].Value = this.dataJHDataSet.Tables["学籍"].Rows[p]["番号"].ToString();
+				}
+				else
+				{
+					gcMultiRow1.Rows[0].Cells["txt001"].Value = "-";
+					gcMultiRow1.Rows[0].Cells["txt002"].Value = "-";
+					gcMultiRow1.Rows[0].Cells["txt003"].Value = "-";
+				}
+				gcMultiRow1.Rows[0].Cells["txt004"].Value = this.dataJHDataSet.Tables["学籍"].Rows[p]["名前（生徒）"].ToString();
+				string honkou = this.dataJHDataSet.Tables["基本情報"].Rows[0]["学校名"].ToString(); 
+				string bunkou = this.dataJHDataSet.Tables["基本情報"].Rows[0]["分校名"].ToString(); 
+				// Same school name rule as at load: the branch name wins when it is not empty.
+				if (bunkou == "")
+					gcMultiRow1.Rows[0].Cells["txt005"].Value = honkou ;
+				else
+					gcMultiRow1.Rows[0].Cells["txt005"].Value = bunkou ;
+
+
+				gcMultiRow1.Rows[0].Cells["txt006"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["授業日数"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt007"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["出席停止・忌引き"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt008"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["要出席日数"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt009"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["欠席日数"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt010"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["出席日数"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt011"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["欠席備考"].ToString();
+
+				// 数を表示
+				gcMultiRow1.Rows[0].Cells["txt012"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["国語１"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt013"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["国語２"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt014"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["国語３"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt015"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["国語４"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt016"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["国語５"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt017"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["国語６"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt018"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["国語評定"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt019"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["社会１"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt020"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["社会２"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt021"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["社会３"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt022"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["社会４"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt023"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["社会５"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt024"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["社会j評定"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt025"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["数学１"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt026"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["数学２"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt027"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["数学３"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt028"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["数学４"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt029"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["数学５"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt030"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["数学評定"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt031"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["理科１"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt032"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["理科２"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt033"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["理科３"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt034"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["理科４"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt035"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["理科５"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt036"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["理科評定"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt037"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["音楽１"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt038"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["音楽２"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt039"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["音楽３"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt040"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["音楽４"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt041"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["音楽５"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt042"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["音楽評定"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt043"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["美術１"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt044"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["美術２"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt045"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["美術３"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt046"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["美術４"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt047"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["美術５"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt048"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["美術評定"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt049"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["保体１"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt050"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["保体２"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt051"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["保体３"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt052"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["保体４"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt053"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["保体５"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt054"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["保体評定"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt055"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["技家１"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt056"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["技家２"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt057"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["技家３"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt058"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["技家４"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt059"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["技家５"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt060"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["技家評定"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt061"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["外国語１"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt062"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["外国語２"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt063"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["外国語３"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt064"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["外国語４"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt065"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["外国語５"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt066"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["外国語評定"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt067"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["行動1基本的な生活"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt068"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["行動2健康・体力"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt069"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["行動3自主・自律"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt070"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["行動4責任感"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt071"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["行動5創意工夫"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt072"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["行動6思いやり・協力"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt073"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["行動7生命尊重"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt074"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["行動8勤労・奉仕"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt075"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["行動9公正・公平"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt076"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["行動10公共心・公徳心"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt077"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["行動11予備"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt078"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["予教A１"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt079"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["予教A２"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt080"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["予教A３"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt081"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["予教A４"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt082"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["予教A５"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt083"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["予教A評定"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt084"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["予教B１"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt085"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["予教B２"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt086"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["予教B３"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt087"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["予教B４"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt088"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["予教B５"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt089"].Value = this.dataJHDataSet.Tables["指導１年成績"].Rows[mSei1nen]["予教B評定"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt090"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["特活1学活"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt091"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["特活2生徒会"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt092"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["特活3学校行事"].ToString();
+
+				gcMultiRow1.Rows[0].Cells["txt093"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["総合学習1学習活動"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt094"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["総合学習2観点"].ToString();
+				gcMultiRow1.Rows[0].Cells["txt095"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["総合学習3評価"].ToString();
+				// The stored font size must parse as an integer; an empty or non-numeric value
+				// throws and the remaining cells are not updated.
+				int sougakFontSize = int.Parse(this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["文字サイズ（総合)"].ToString());
+				gcMultiRow1.Rows[0].Cells["txt093"].Style.Font = new Font("ＭＳ 明朝", sougakFontSize, System.Drawing.FontStyle.Regular);
+				gcMultiRow1.Rows[0].Cells["txt094"].Style.Font = new Font("ＭＳ 明朝", sougakFontSize, System.Drawing.FontStyle.Regular);
+				gcMultiRow1.Rows[0].Cells["txt095"].Style.Font = new Font("ＭＳ 明朝", sougakFontSize, System.Drawing.FontStyle.Regular);
+
+				gcMultiRow1.Rows[0].Cells["txt096"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["総合所見"].ToString();
+				int shoFontSize = int.Parse(this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["文字サイズ（所見)"].ToString());
+				gcMultiRow1.Rows[0].Cells["txt096"].Style.Font = new Font("ＭＳ 明朝", shoFontSize, System.Drawing.FontStyle.Regular);
+
+			}
+			catch
+			{ }
+
+		}
+
+
+
+
+		/// <summary>
+		/// Prints the record now on screen as one job after confirmation.
+		/// </summary>
+		private void btnPrintNow_Click(object sender, EventArgs e)
+		{
+			if (MessageBox.Show("現在表示されているページを印刷します。\n\nプリンタと給紙方法の指定はよろしいですか。", "確認",
+				MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
+			{
+				// The dialog is never shown; it only carries the printer name chosen in
+				// cmbPrinter.
+				System.Windows.Forms.PrintDialog printDialog = new PrintDialog();
+				printDialog.PrinterSettings = new System.Drawing.Printing.PrinterSettings();
+				this.printerName = this.cmbPrinter.Text;
+				if (this.printerName != null)
+				{
+					printDialog.PrinterSettings.PrinterName = this.printerName;
+				}
+
+
+				System.Drawing.Printing.PrintDocument printDocument1 = new System.Drawing.Printing.PrintDocument();
+				printDocument1.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
+				// The grid prints through whichever document is attached last, so each print path
+				// attaches its own new one.
+				this.gcMultiRow1.Document = printDocument1;
+
+
+				this.printerName = printDialog.PrinterSettings.PrinterName.ToString();
+				printDocument1.PrinterSettings.PrinterName = this.printerName;
+				// 印刷コントローラ　表示なし
+				printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
+				// 給紙方法の選択
+				System.Drawing.Printing.PrinterSettings settings = new System.Drawing.Printing.PrinterSettings();
+				settings.PrinterName = this.printerName;
+				// The tray is matched by its display name; when none matches, the printer's
+				// default tray is used.
+				foreach (System.Drawing.Printing.PaperSource k in settings.PaperSources)
+				{
+					if (k.SourceName == this.cmbKyushi.Text)
+					{
+						printDocument1.DefaultPageSettings.PaperSource = k;
+					}
+				}
+				try
+				{
+					if (this.cmbKyushi.Text != "")
+					{
+					}
+				}
+				catch
+				{
+					MessageBox.Show("印刷処理に失敗しました。", "注意");
+				}
+
+				printDocument1.Print();
+			}
+		}
+
+		private void numBegin_ValueChanged(object sender, EventArgs e)
+		{
+			// Raising the start page pulls the end page up with it, so the range never runs
+			// backwards.
+			if (this.numBegin.Value >= this.numEnd.Value)
+			{
+				this.numEnd.Value = this.numBegin.Value;
+			}
+		}
+
+		private void numEnd_ValueChanged(object sender, EventArgs e)
+		{
+			// The end page cannot go below the start page; it snaps back to the start value.
+			if (this.numEnd.Value <= this.numBegin.Value)
+			{
+				this.numEnd.Value = this.numBegin.Value;
+			}
+		}
+
+		/// <summary>
+		/// Prints pages numBegin to numEnd, one print job per student, moving the binding position
+		/// to each page in turn.
+		/// </summary>
+		private void btnPagePrint_Click(object sender, EventArgs e)
+		{
+			// Reset before the loop so a cancel left over from an earlier run does not stop this
+			// one.
+			this.canceled = false;
+			// SelectedItem is null when no printer is selected, and ToString then throws before
+			// any dialog appears.
+			string printersx = this.cmbPrinter.SelectedItem.ToString();
+
+			if (MessageBox.Show(this.numBegin.Value + " ページ ～ " + this.numEnd.Value + " ページまでを印刷します。\n\nプリンタと給紙方法の指定はよろしいですか。", "確認",
+				MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
+			{
+				System.Windows.Forms.PrintDialog printDialog = new PrintDialog();
+				printDialog.PrinterSettings = new System.Drawing.Printing.PrinterSettings();
+				this.printerName = this.cmbPrinter.Text;
+				if (this.printerName != null)
+				{
+					printDialog.PrinterSettings.PrinterName = this.printerName;
+				}
+
+
+				System.Drawing.Printing.PrintDocument printDocument1 = new System.Drawing.Printing.PrintDocument();
+				printDocument1.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
+				this.gcMultiRow1.Document = printDocument1;
+
+				// テキストのページ指標値ではじき
+				int iBegin = int.Parse(this.numBegin.Value.ToString());
+				int iEnd = int.Parse(this.numEnd.Value.ToString());
+
+				printDialog.AllowPrintToFile = false;
+				printDialog.PrinterSettings.Collate = false;
+				this.printerName = printDialog.PrinterSettings.PrinterName.ToString();
+				printDocument1.PrinterSettings.PrinterName = this.printerName;
+				// 印刷コントローラ　表示なし
+				printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
+				for (int j = iBegin; j <= iEnd; j++)
+				{
+					// DoEvents lets a click on "中断" run and set canceled between pages.
+					System.Windows.Forms.Application.DoEvents();
+					//中止？
+					if (this.canceled)
+					{
+						System.Windows.Forms.MessageBox.Show(this, "ユーザーにより中止されました。");
+						break;
+					}
+					// Pages are 1-based and positions 0-based: page 3 is position 2 in the sorted
+					// view.
+					this.学籍BindingSource.Position = (j - 1);
+
+					// 給紙方法の選択
+					System.Drawing.Printing.PrinterSettings settings = new System.Drawing.Printing.PrinterSettings();
+					settings.PrinterName = this.printerName;
+					foreach (System.Drawing.Printing.PaperSource k in settings.PaperSources)
+					{
+						if (k.SourceName == this.cmbKyushi.Text)
+						{
+							printDocument1.DefaultPageSettings.PaperSource = k;
+						}
+					}
+					try
+					{
+						if (this.cmbKyushi.Text != "")
+						{
+						}
+					}
+					catch
+					{
+						MessageBox.Show("印刷処理に失敗しました。", "注意");
+					}
+
+                    // Must follow the position change so the grid holds this page's student before
+                    // Print.
+                    SendNow();
+					// Each page becomes its own spooled job, e.g. page 7 is named iRisPrint7.
+					printDocument1.DocumentName = "iRisPrint" + j;
+					// プリントメソッド
+					printDocument1.Print();
+				}
+
+			}
+
+
+
+		}
+
+
+		/// <summary>
+		/// Shared by both "中断" buttons; the flag is checked only at the start of each page.
+		/// </summary>
+		private void btnPagePrintCancell_Click(object sender, EventArgs e)
+		{
+			this.canceled = true;
+
+		}
+
+		/// <summary>
+		/// Prints every student in the current view, from position 0 to Count - 1, showing progress
+		/// on prbPrintAll.
+		/// </summary>
+		private void btnAllPrint_Click(object sender, EventArgs e)
+		{
+			this.canceled = false;
+			string printersx = this.cmbPrinter.SelectedItem.ToString();
+			if (MessageBox.Show("全てのページを印刷します。\n\nプリンタと給紙方法の指定はよろしいですか。", "確認",
+				MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
+			{
+				System.Windows.Forms.PrintDialog printDialog = new PrintDialog();
+				printDialog.PrinterSettings = new System.Drawing.Printing.PrinterSettings();
+				this.printerName = this.cmbPrinter.Text;
+				if (this.printerName != null)
+				{
+					printDialog.PrinterSettings.PrinterName = this.printerName;
+				}
+
+
+				System.Drawing.Printing.PrintDocument printDocument1 = new System.Drawing.Printing.PrintDocument();
+				printDocument1.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
+				this.gcMultiRow1.Document = printDocument1;
+
+				// テキストのページ指標値ではじき
+				int iBegin = 1;
+				// With no students iEnd is 0, the loop does not run and the completion message
+				// still appears.
+				int iEnd = this.学籍BindingSource.Count;
+
+				printDialog.AllowPrintToFile = false;
+
+				this.prbPrintAll.Visible = true;
+				// The bar runs from 0 to the student count, so after page j of 40 it stands at j
+				// of 40.
+				this.prbPrintAll.Maximum = iEnd;
+				this.prbPrintAll.Minimum = 0;
+				this.printerName = printDialog.PrinterSettings.PrinterName.ToString();
+				printDocument1.PrinterSettings.PrinterName = this.printerName;
+				// 印刷コントローラ　表示なし
+				printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
+				for (int j = iBegin; j <= iEnd; j++)
+				{
+					System.Windows.Forms.Application.DoEvents();
+					if (this.canceled)
+					{
+						System.Windows.Forms.MessageBox.Show(this, "ユーザーにより中止されました。");
+						this.prbPrintAll.Value = 0;
+						break;
+					}
+					this.学籍BindingSource.Position = (j - 1);
+					// 給紙方法の選択
+					System.Drawing.Printing.PrinterSettings settings = new System.Drawing.Printing.PrinterSettings();
+					settings.PrinterName = this.printerName;
+					foreach (System.Drawing.Printing.PaperSource k in settings.PaperSources)
+					{
+						if (k.SourceName == this.cmbKyushi.Text)
+						{
+							printDocument1.DefaultPageSettings.PaperSource = k;
+						}
+					}
+					try
+					{
+						if (this.cmbKyushi.Text != "")
+						{
+						}
+					}
+					catch
+					{
+						MessageBox.Show("印刷処理に失敗しました。", "注意");
+					}
+
+					SendNow();
+					printDocument1.DocumentName = "iRisPrint" + j;
+					// プリントメソッド
+					printDocument1.Print();
+
+					// Set after Print, so the bar counts finished pages.
+					this.prbPrintAll.Value = j;
+				}
+				// A cancelled run skips the completion message; the bar is hidden either way.
+				if (canceled == false)
+				{
+					MessageBox.Show("全ページ一括印刷 が完了しました。", "確認", MessageBoxButtons.OK);
+				}
+				this.prbPrintAll.Visible = false;
+			}
+
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using GrapeCity.Win.MultiRow;
+
+namespace 要録シューターJH
+{
+    public sealed partial class tempChosaPart5 : Template
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        public tempChosaPart5()
+        {
+            // The template's layout comes only from InitializeComponent, so keep this call first.
+            this.InitializeComponent();
+        }
+    }
+}

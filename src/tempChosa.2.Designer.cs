@@ -1,5 +1,4 @@
 namespace 要録シューターJH {
-    [System.ComponentModel.ToolboxItem(true)]
     public sealed partial class tempChosa : GrapeCity.Win.MultiRow.Template {
 
         private void InitializeComponentPart2() {

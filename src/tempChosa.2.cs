@@ -1,7 +1,6 @@
 using System.ComponentModel;
 
 namespace 要録シューターJH {
-    [ToolboxItem(true)]
     public sealed partial class tempChosa :GrapeCity.Win.MultiRow.Template {
         /// <summary>
         /// このメソッドの内容をコード エディタで変更しないでください。

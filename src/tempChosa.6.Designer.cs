@@ -9,7 +9,6 @@ namespace 要録シューターJH
     /// <summary>
     /// テンプレートデザイナ
     /// </summary>
-    [ToolboxItem(true)]
 	public sealed partial class tempChosa : GrapeCity.Win.MultiRow.Template
 	{
 		/// <summary>

@@ -6,7 +6,6 @@ namespace 要録シューターJH
 {
     public sealed partial class tempChosaPart5 : Template
     {
-        private System.ComponentModel.IContainer components = null;
 
         public tempChosaPart5()
         {

@@ -566,9 +566,9 @@ namespace 要録シューターJH {
             this.textBoxCell377.Style = cellStyle191;
             this.textBoxCell377.TabIndex = 383;
             this.textBoxCell377.Value = "観\u3000点";
-            this.txt048.Location = new System.Drawing.Point(312, 571);
-            this.txt048.Name = "txt048";
-            this.txt048.Size = new System.Drawing.Size(32, 67);
+            this.entryText048.Location = new System.Drawing.Point(312, 571);
+            this.entryText048.Name = "txt048";
+            this.entryText048.Size = new System.Drawing.Size(32, 67);
         }
     }
 }

@@ -6,8 +6,6 @@ namespace 要録シューターJH
     ///</summary>
     public sealed partial class tempShido1 : GrapeCity.Win.MultiRow.Template
     {
-        /// <summary>Required designer variable.</summary>
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Layout and cells come from the designer part via InitializeComponent, so edit them in

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 namespace 要録シューターJH.dataJHDataSetTableAdapters {
-    public partial class FirstYearGuidanceGradeTableAdapter : global::System.ComponentModel.Component {
+    public partial class 指導１年成績TableAdapter : global::System.ComponentModel.Component {
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

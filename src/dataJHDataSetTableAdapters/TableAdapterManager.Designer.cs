@@ -335,7 +335,7 @@ namespace 要録シューターJH.dataJHDataSetTableAdapters {
                 workConnection.Open();
                 workConnOpened = true;
             }
-            global::System.Data.OleDb.OleDbTransaction workTransaction = workConnection.BeginTransaction();
+            global::System.Data.OleDb.OleDbTransaction workTransaction = ((global::System.Data.OleDb.OleDbTransaction)(workConnection.BeginTransaction()));
             global::System.Collections.Generic.List<global::System.Data.DataRow> allChangedRows = new global::System.Collections.Generic.List<global::System.Data.DataRow>();
             global::System.Data.DataSet backupDataSet = null;
             if (this.BackupDataSetBeforeUpdate) {

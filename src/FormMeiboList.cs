@@ -21,13 +21,13 @@ namespace 要録シューターJH
         private readonly string tableName;
         private bool loaded = false;
 
-        protected FormMeiboList(string title, Component adapter, string columns, int width)
+        protected FormMeiboList(string title, string tableName, Component adapter, string columns, int width)
         {
             InitializeComponent();
             this.Text = title;
+            this.tableName = tableName;
             this.adapter = adapter;
             components.Add(adapter);
-            tableName = adapter.GetType().Name.Replace("TableAdapter", "");
             typeof(TableAdapterManager).GetProperty(tableName + "TableAdapter").SetValue(tableAdapterManager, adapter, null);
 
             // The register's grade, class, number and name, read through the relation 学籍<table>.
@@ -203,48 +203,48 @@ namespace 要録シューターJH
     /// <summary>調査書の成績一覧 (調査書成績), opened from FormChosa.</summary>
     public class FormChosaSeiseki : FormMeiboList
     {
-        public FormChosaSeiseki() : base("調査書【成績一覧】", new 調査書成績TableAdapter(), ChosaSeisekiColumns, 56) { }
+        public FormChosaSeiseki() : base("調査書【成績一覧】", "調査書成績", new 調査書成績TableAdapter(), ChosaSeisekiColumns, 56) { }
     }
 
     /// <summary>調査書の所見一覧 (調査書), opened from FormChosa.</summary>
     public class FormChosaShoken : FormMeiboList
     {
-        public FormChosaShoken() : base("調査書【所見一覧】", new 調査書TableAdapter(), ChosaColumns, 160) { }
+        public FormChosaShoken() : base("調査書【所見一覧】", "調査書", new 調査書TableAdapter(), ChosaColumns, 160) { }
     }
 
     /// <summary>様式2 1年の成績一覧 (指導１年成績).</summary>
     public class FormYoshiki2JH1Seiseki : FormMeiboList
     {
-        public FormYoshiki2JH1Seiseki() : base("様式2 1年【成績一覧】", new 指導１年成績TableAdapter(), ShidoSeisekiColumns, 48) { }
+        public FormYoshiki2JH1Seiseki() : base("様式2 1年【成績一覧】", "指導１年成績", new 指導１年成績TableAdapter(), ShidoSeisekiColumns, 48) { }
     }
 
     /// <summary>様式2 1年の所見一覧 (指導１年記述).</summary>
     public class FormYoshiki2JH1Shoken : FormMeiboList
     {
-        public FormYoshiki2JH1Shoken() : base("様式2 1年【所見一覧】", new 指導１年記述TableAdapter(), ShidoKijutsuColumns, 160) { }
+        public FormYoshiki2JH1Shoken() : base("様式2 1年【所見一覧】", "指導１年記述", new 指導１年記述TableAdapter(), ShidoKijutsuColumns, 160) { }
     }
 
     /// <summary>様式2 2年の成績一覧 (指導２年成績).</summary>
     public class FormYoshiki2JH2Seiseki : FormMeiboList
     {
-        public FormYoshiki2JH2Seiseki() : base("様式2 2年【成績一覧】", new 指導２年成績TableAdapter(), ShidoSeisekiColumns, 48) { }
+        public FormYoshiki2JH2Seiseki() : base("様式2 2年【成績一覧】", "指導２年成績", new 指導２年成績TableAdapter(), ShidoSeisekiColumns, 48) { }
     }
 
     /// <summary>様式2 2年の所見一覧 (指導２年記述).</summary>
     public class FormYoshiki2JH2Shoken : FormMeiboList
     {
-        public FormYoshiki2JH2Shoken() : base("様式2 2年【所見一覧】", new 指導２年記述TableAdapter(), ShidoKijutsuColumns, 160) { }
+        public FormYoshiki2JH2Shoken() : base("様式2 2年【所見一覧】", "指導２年記述", new 指導２年記述TableAdapter(), ShidoKijutsuColumns, 160) { }
     }
 
     /// <summary>様式2 3年の成績一覧 (指導３年成績).</summary>
     public class FormYoshiki2JH3Seiseki : FormMeiboList
     {
-        public FormYoshiki2JH3Seiseki() : base("様式2 3年【成績一覧】", new 指導３年成績TableAdapter(), ShidoSeisekiColumns, 48) { }
+        public FormYoshiki2JH3Seiseki() : base("様式2 3年【成績一覧】", "指導３年成績", new Year3GradesTableAdapter(), ShidoSeisekiColumns, 48) { }
     }
 
     /// <summary>様式2 3年の所見一覧 (指導３年記述).</summary>
     public class FormYoshiki2JH3Shoken : FormMeiboList
     {
-        public FormYoshiki2JH3Shoken() : base("様式2 3年【所見一覧】", new 指導３年記述TableAdapter(), ShidoKijutsuColumns, 160) { }
+        public FormYoshiki2JH3Shoken() : base("様式2 3年【所見一覧】", "指導３年記述", new 指導３年記述TableAdapter(), ShidoKijutsuColumns, 160) { }
     }
 }

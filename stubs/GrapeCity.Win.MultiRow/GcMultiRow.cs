@@ -79,7 +79,7 @@ namespace GrapeCity.Win.MultiRow
             actions.TryGetValue(key, out var registered) && registered == action;
     }
 
-    public partial class GcMultiRow : Control
+    public partial class GcMultiRow : ScrollableControl
     {
         private Template template;
         private object dataSource;
@@ -122,7 +122,9 @@ namespace GrapeCity.Win.MultiRow
                 EndEdit();
                 template = value;
                 Rows.Clear();
+                currentCellIndex = -1;
                 BindRows();
+                UpdateScrollSize();
                 Invalidate();
             }
         }
@@ -170,7 +172,11 @@ namespace GrapeCity.Win.MultiRow
             Invalidate();
         }
 
-        private void DataSource_CurrentChanged(object sender, EventArgs e) => Invalidate();
+        private void DataSource_CurrentChanged(object sender, EventArgs e)
+        {
+            EndEdit();
+            Invalidate();
+        }
 
         /// <summary>The row shown and printed: the data source's current item, otherwise the first row.</summary>
         internal Row CurrentRow
@@ -189,6 +195,7 @@ namespace GrapeCity.Win.MultiRow
         {
             if (disposing)
             {
+                EndEdit();
                 DataSource = null;
                 Document = null;
             }

@@ -43,7 +43,7 @@ namespace 要録シューターJH {
             this.指導１年成績BindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.指導２年成績TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.指導２年成績TableAdapter();
             this.指導２年成績BindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.指導３年成績TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.指導３年成績TableAdapter();
+            this.指導３年成績TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.Year3GradesTableAdapter();
             this.指導３年成績BindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.指導１年記述TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.指導１年記述TableAdapter();
             this.指導１年記述BindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -627,9 +627,9 @@ namespace 要録シューターJH {
             // lblClass
             // 
             this.lblClass.Font = new System.Drawing.Font("ＭＳ Ｐ明朝", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblClass.Location = new System.Drawing.Point(3, 9);
+            this.lblClass.Location = new System.Drawing.Point(3, 4);
             this.lblClass.Name = "lblClass";
-            this.lblClass.Size = new System.Drawing.Size(220, 16);
+            this.lblClass.Size = new System.Drawing.Size(220, 26);
             this.lblClass.TabIndex = 0;
             this.lblClass.Text = "- 年 - 組 - 番";
             this.lblClass.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -806,7 +806,7 @@ namespace 要録シューターJH {
         private System.Windows.Forms.BindingSource 指導１年成績BindingSource;
         private 要録シューターJH.dataJHDataSetTableAdapters.指導２年成績TableAdapter 指導２年成績TableAdapter;
         private System.Windows.Forms.BindingSource 指導２年成績BindingSource;
-        private 要録シューターJH.dataJHDataSetTableAdapters.指導３年成績TableAdapter 指導３年成績TableAdapter;
+        private 要録シューターJH.dataJHDataSetTableAdapters.Year3GradesTableAdapter 指導３年成績TableAdapter;
         private System.Windows.Forms.BindingSource 指導３年成績BindingSource;
         private 要録シューターJH.dataJHDataSetTableAdapters.指導１年記述TableAdapter 指導１年記述TableAdapter;
         private System.Windows.Forms.BindingSource 指導１年記述BindingSource;

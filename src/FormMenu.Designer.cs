@@ -15,8 +15,28 @@ namespace 要録シューターJH
 
         private void InitializeComponent()
         {
+            this.btnYoshiki1 = new System.Windows.Forms.Button();
+            this.btnKomoku = new System.Windows.Forms.Button();
             this.btnEnd = new System.Windows.Forms.Button();
             this.SuspendLayout();
+            // 
+            // btnYoshiki1
+            // 
+            this.btnYoshiki1.Location = new System.Drawing.Point(20, 60);
+            this.btnYoshiki1.Name = "btnYoshiki1";
+            this.btnYoshiki1.Size = new System.Drawing.Size(240, 32);
+            this.btnYoshiki1.TabIndex = 1;
+            this.btnYoshiki1.Text = "様式1";
+            this.btnYoshiki1.Click += new System.EventHandler(this.btnYoshiki1_Click);
+            // 
+            // btnKomoku
+            // 
+            this.btnKomoku.Location = new System.Drawing.Point(20, 220);
+            this.btnKomoku.Name = "btnKomoku";
+            this.btnKomoku.Size = new System.Drawing.Size(240, 32);
+            this.btnKomoku.TabIndex = 5;
+            this.btnKomoku.Text = "項目";
+            this.btnKomoku.Click += new System.EventHandler(this.btnKomoku_Click);
             // 
             // btnEnd
             // 
@@ -30,6 +50,8 @@ namespace 要録シューターJH
             // FormMenu
             // 
             this.ClientSize = new System.Drawing.Size(280, 312);
+            this.Controls.Add(this.btnYoshiki1);
+            this.Controls.Add(this.btnKomoku);
             this.Controls.Add(this.btnEnd);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
@@ -39,6 +61,8 @@ namespace 要録シューターJH
             this.ResumeLayout(false);
         }
 
+        private System.Windows.Forms.Button btnYoshiki1;
+        private System.Windows.Forms.Button btnKomoku;
         private System.Windows.Forms.Button btnEnd;
     }
 }

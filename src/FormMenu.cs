@@ -11,6 +11,25 @@ namespace 要録シューターJH
 			InitializeComponent();
 		}
 
+		// 開いたフォームを閉じるまで待ち、閉じたら破棄する。
+		private void openForm(Form f)
+		{
+			using (f)
+			{
+				f.ShowDialog(this);
+			}
+		}
+
+		private void btnYoshiki1_Click(object sender, EventArgs e)
+		{
+			openForm(new FormYoshiki1Print());
+		}
+
+		private void btnKomoku_Click(object sender, EventArgs e)
+		{
+			openForm(new FormKomoku());
+		}
+
 		private void btnEnd_Click(object sender, EventArgs e)
 		{
 			this.Close();

@@ -57,7 +57,7 @@ namespace 要録シューターJH
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FormAskSave";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "データ保存確認";
             this.ResumeLayout(false);
         }

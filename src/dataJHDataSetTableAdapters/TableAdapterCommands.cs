@@ -23,6 +23,12 @@ namespace 要録シューターJH.dataJHDataSetTableAdapters {
             adapter.UpdateCommand = new global::System.Data.OleDb.OleDbCommand();
             adapter.DeleteCommand = new global::System.Data.OleDb.OleDbCommand();
             SetConnection(adapter, connection, null);
+            // Jet's commands return no rows to read back, and under Mono a command that may (the
+            // default, Both) has the adapter accept its row's changes even when the manager asks it
+            // not to (AcceptChangesDuringUpdate false).
+            adapter.InsertCommand.UpdatedRowSource = global::System.Data.UpdateRowSource.None;
+            adapter.UpdateCommand.UpdatedRowSource = global::System.Data.UpdateRowSource.None;
+            adapter.DeleteCommand.UpdatedRowSource = global::System.Data.UpdateRowSource.None;
             string columns = "`ID`";
             string insertColumns = "";
             string insertValues = "";
@@ -58,6 +64,18 @@ namespace 要録シューターJH.dataJHDataSetTableAdapters {
             adapter.InsertCommand.CommandText = ("INSERT INTO `" + table.TableName + "` (" + insertColumns + ") VALUES (" + insertValues + ")");
             adapter.UpdateCommand.CommandText = ("UPDATE `" + table.TableName + "` SET " + set + " WHERE " + where);
             adapter.DeleteCommand.CommandText = ("DELETE FROM `" + table.TableName + "` WHERE " + where);
+        }
+        
+        /// <summary>
+        ///Puts into a row just inserted through the adapter the autonumber ID the database gave it: the
+        ///highest ID of its table, read on the insert's connection and in its transaction.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal static void ReadNewID(global::System.Data.OleDb.OleDbDataAdapter adapter, global::System.Data.DataRow row) {
+            global::System.Data.OleDb.OleDbCommand command = new global::System.Data.OleDb.OleDbCommand(("SELECT MAX(`ID`) FROM `" + row.Table.TableName + "`"), adapter.InsertCommand.Connection);
+            command.Transaction = adapter.InsertCommand.Transaction;
+            row["ID"] = command.ExecuteScalar();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -395,7 +395,18 @@ namespace 要録シューターJH.dataJHDataSetTableAdapters {
             for (int i = 0; (i < adapters.Count); i = (i + 1)) {
                 global::System.Data.DataRow[] rows = tables[i].Select(null, null, state);
                 if (((rows != null) && (0 < rows.Length))) {
-                    result = (result + adapters[i].Update(rows));
+                    if ((state == global::System.Data.DataViewRowState.Added)) {
+                        // One row at a time, so that each new row takes the autonumber ID the
+                        // database gave it (and its child rows, through the relations, the link).
+                        for (int j = 0; (j < rows.Length); j = (j + 1)) {
+                            result = (result + adapters[i].Update(new global::System.Data.DataRow[] {
+                                            rows[j]}));
+                            global::要録シューターJH.dataJHDataSetTableAdapters.TableAdapterCommands.ReadNewID(adapters[i], rows[j]);
+                        }
+                    }
+                    else {
+                        result = (result + adapters[i].Update(rows));
+                    }
                     allChangedRows.AddRange(rows);
                 }
             }

@@ -48,7 +48,11 @@ namespace GrapeCity.Win.MultiRow
         /// <summary>One row per item, keeping the rows that are there (and their unbound values).</summary>
         internal void BindTo(IList items)
         {
-            while (rows.Count > items.Count) rows.RemoveAt(rows.Count - 1);
+            while (rows.Count > items.Count)
+            {
+                rows[rows.Count - 1].DataItem = null;
+                rows.RemoveAt(rows.Count - 1);
+            }
             while (rows.Count < items.Count) rows.Add(grid.Template.Row.CopyFor(grid));
             for (int i = 0; i < items.Count; i++) rows[i].DataItem = items[i];
         }

@@ -48,7 +48,11 @@ namespace GrapeCity.Win.MultiRow
         /// <summary>One row per item, keeping the rows that are there (and their unbound values).</summary>
         internal void BindTo(IList items)
         {
-            while (rows.Count > items.Count) rows.RemoveAt(rows.Count - 1);
+            while (rows.Count > items.Count)
+            {
+                rows[rows.Count - 1].DataItem = null;
+                rows.RemoveAt(rows.Count - 1);
+            }
             while (rows.Count < items.Count) rows.Add(grid.Template.Row.CopyFor(grid));
             for (int i = 0; i < items.Count; i++) rows[i].DataItem = items[i];
         }
@@ -79,7 +83,7 @@ namespace GrapeCity.Win.MultiRow
             actions.TryGetValue(key, out var registered) && registered == action;
     }
 
-    public partial class GcMultiRow : Control
+    public partial class GcMultiRow : ScrollableControl
     {
         private Template template;
         private object dataSource;
@@ -122,7 +126,9 @@ namespace GrapeCity.Win.MultiRow
                 EndEdit();
                 template = value;
                 Rows.Clear();
+                currentCellIndex = -1;
                 BindRows();
+                UpdateScrollSize();
                 Invalidate();
             }
         }
@@ -170,7 +176,11 @@ namespace GrapeCity.Win.MultiRow
             Invalidate();
         }
 
-        private void DataSource_CurrentChanged(object sender, EventArgs e) => Invalidate();
+        private void DataSource_CurrentChanged(object sender, EventArgs e)
+        {
+            EndEdit();
+            Invalidate();
+        }
 
         /// <summary>The row shown and printed: the data source's current item, otherwise the first row.</summary>
         internal Row CurrentRow
@@ -189,6 +199,7 @@ namespace GrapeCity.Win.MultiRow
         {
             if (disposing)
             {
+                EndEdit();
                 DataSource = null;
                 Document = null;
             }

@@ -21,6 +21,12 @@ namespace 要録シューターJH {
 
         public FormChosaPrint() {
             InitializeComponent();
+            // Mono's BindingSource drops a DataMember that the designer sets before the DataSource while
+            // BeginInit holds, leaving the whole 学籍 list there; the child lists follow their relations again.
+            this.調査書成績BindingSource.DataMember = "学籍調査書成績";
+            this.調査書BindingSource.DataMember = "学籍調査書";
+            this.指導２年成績BindingSource.DataMember = "学籍指導２年成績";
+            this.指導１年成績BindingSource.DataMember = "学籍指導１年成績";
         }
 
         private void FormChosaPrint_Load(object sender, EventArgs e) {

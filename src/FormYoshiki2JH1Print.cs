@@ -902,6 +902,10 @@ namespace 要録シューターJH
 		public FormYoshiki2JH1Print()
 		{
 			this.InitializeComponent();
+			// Mono's BindingSource drops a DataMember that the designer sets before the DataSource while
+			// BeginInit holds, leaving the whole 学籍 list there; the child lists follow their relations again.
+			this.指導１年記述BindingSource.DataMember = "学籍指導１年記述";
+			this.指導１年成績BindingSource.DataMember = "学籍指導１年成績";
 		}
 
 		/// <summary>

@@ -892,6 +892,10 @@ namespace 要録シューターJH {
 
         public FormYoshiki2JH3Print() {
             InitializeComponent();
+            // Mono's BindingSource drops a DataMember that the designer sets before the DataSource while
+            // BeginInit holds, leaving the whole 学籍 list there; the child lists follow their relations again.
+            this.指導３年記述BindingSource.DataMember = "学籍指導３年記述";
+            this.指導３年成績BindingSource.DataMember = "学籍指導３年成績";
         }
 
         private void FormYoshiki2JH3Print_Load(object sender, EventArgs e) {

@@ -1,0 +1,98 @@
+extern alias app;
+
+using System.Windows.Forms;
+using app::System.Data.OleDb;
+using GrapeCity.Win.MultiRow;
+using Xunit;
+
+namespace 要録シューターJH.Tests
+{
+    // The print forms: a page per student of the chosen class.
+    public class PrintTests
+    {
+        private static void AddStudent(OleDbConnection cn, string grade, string klass, int number, string name)
+        {
+            OleDbCommand cm = new OleDbCommand("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）], 生年月日) VALUES (?, ?, ?, ?, ?)", cn);
+            cm.Parameters.AddWithValue("?", grade);
+            cm.Parameters.AddWithValue("?", klass);
+            cm.Parameters.AddWithValue("?", number);
+            cm.Parameters.AddWithValue("?", name);
+            cm.Parameters.AddWithValue("?", "平成20年4月5日");
+            cm.ExecuteNonQuery();
+        }
+
+        private static void Exec(OleDbConnection cn, string sql, params object[] values)
+        {
+            OleDbCommand cm = new OleDbCommand(sql, cn);
+            foreach (object value in values)
+            {
+                cm.Parameters.AddWithValue("?", value);
+            }
+            cm.ExecuteNonQuery();
+        }
+
+        [Fact]
+        public void Yoshiki1ShowsTheChosenClassOneByOne()
+        {
+            TestDatabase.Reset();
+            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            {
+                cn.Open();
+                AddStudent(cn, "2", "1", 5, "他組生徒");
+                AddStudent(cn, "2", "3", 7, "山田太郎");
+                AddStudent(cn, "2", "3", 8, "鈴木花子");
+            }
+
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormYoshiki1Print form = new FormYoshiki1Print())
+            {
+                form.Show();
+                ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "2";
+                ((ComboBox)form.Controls["cmbClass"]).SelectedItem = "3";
+                Row page = ((GcMultiRow)form.Controls["gcMultiRow1"]).Rows[0];
+                Assert.Equal("3", page.Cells["txt02"].Value);
+                Assert.Equal("7", page.Cells["txt05"].Value);
+                Assert.Equal("山田太郎", page.Cells["txt08"].Value);
+                Assert.Equal("平成20年4月5日生", page.Cells["txt09"].Value);
+
+                ((BindingNavigator)form.Controls["学籍BindingNavigator"]).MoveNextItem.PerformClick();
+                Assert.Equal("鈴木花子", page.Cells["txt08"].Value);
+                Assert.Empty(answerer.Captions);
+            }
+        }
+
+        // The grade rows hang on 学籍 through the relation 学籍指導１年成績; they are stored in the
+        // opposite order so that a page showing another student's row is seen.
+        [Fact]
+        public void Yoshiki2JH1ShowsEachStudentsOwnGrades()
+        {
+            TestDatabase.Reset();
+            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            {
+                cn.Open();
+                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (1, '1', '4', 1, '山田太郎')");
+                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (2, '1', '4', 2, '鈴木花子')");
+                Exec(cn, "INSERT INTO 指導１年成績 (指導1成績ID, 学年, 学級, 番号, 国語評定) VALUES (2, '1', '4', 2, '3')");
+                Exec(cn, "INSERT INTO 指導１年成績 (指導1成績ID, 学年, 学級, 番号, 国語評定) VALUES (1, '1', '4', 1, '5')");
+                Exec(cn, "INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号) VALUES (1, '1', '4', 1)");
+                Exec(cn, "INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号) VALUES (2, '1', '4', 2)");
+            }
+
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormYoshiki2JH1Print form = new FormYoshiki2JH1Print())
+            {
+                form.Show();
+                ((ComboBox)form.Controls.Find("cmbGrade", true)[0]).SelectedItem = "1";
+                ((ComboBox)form.Controls.Find("cmbClass", true)[0]).SelectedItem = "4";
+                Row page = ((GcMultiRow)form.Controls.Find("gcMultiRow1", true)[0]).Rows[0];
+                Assert.Equal("山田太郎", page.Cells["txt004"].Value);
+                Assert.Equal("5", page.Cells["txt018"].Value);
+
+                ((BindingNavigator)form.Controls.Find("bindingNavigator1", true)[0]).MoveNextItem.PerformClick();
+                Assert.Equal("鈴木花子", page.Cells["txt004"].Value);
+                Assert.Equal("3", page.Cells["txt018"].Value);
+                Assert.Empty(answerer.Captions);
+            }
+        }
+    }
+}

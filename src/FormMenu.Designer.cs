@@ -17,6 +17,8 @@ namespace 要録シューターJH
         {
             this.btnYoshiki1 = new System.Windows.Forms.Button();
             this.btnKomoku = new System.Windows.Forms.Button();
+            this.btnYoshiki2JH1 = new System.Windows.Forms.Button();
+            this.btnYoshiki2JH3 = new System.Windows.Forms.Button();
             this.btnEnd = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -38,6 +40,24 @@ namespace 要録シューターJH
             this.btnKomoku.Text = "項目";
             this.btnKomoku.Click += new System.EventHandler(this.btnKomoku_Click);
             // 
+            // btnYoshiki2JH1
+            // 
+            this.btnYoshiki2JH1.Location = new System.Drawing.Point(20, 100);
+            this.btnYoshiki2JH1.Name = "btnYoshiki2JH1";
+            this.btnYoshiki2JH1.Size = new System.Drawing.Size(240, 32);
+            this.btnYoshiki2JH1.TabIndex = 2;
+            this.btnYoshiki2JH1.Text = "様式2 1年";
+            this.btnYoshiki2JH1.Click += new System.EventHandler(this.btnYoshiki2JH1_Click);
+            // 
+            // btnYoshiki2JH3
+            // 
+            this.btnYoshiki2JH3.Location = new System.Drawing.Point(20, 180);
+            this.btnYoshiki2JH3.Name = "btnYoshiki2JH3";
+            this.btnYoshiki2JH3.Size = new System.Drawing.Size(240, 32);
+            this.btnYoshiki2JH3.TabIndex = 4;
+            this.btnYoshiki2JH3.Text = "様式2 3年";
+            this.btnYoshiki2JH3.Click += new System.EventHandler(this.btnYoshiki2JH3_Click);
+            // 
             // btnEnd
             // 
             this.btnEnd.Location = new System.Drawing.Point(20, 260);
@@ -53,6 +73,8 @@ namespace 要録シューターJH
             this.Controls.Add(this.btnYoshiki1);
             this.Controls.Add(this.btnKomoku);
             this.Controls.Add(this.btnEnd);
+            this.Controls.Add(this.btnYoshiki2JH3);
+            this.Controls.Add(this.btnYoshiki2JH1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "FormMenu";
@@ -64,5 +86,7 @@ namespace 要録シューターJH
         private System.Windows.Forms.Button btnYoshiki1;
         private System.Windows.Forms.Button btnKomoku;
         private System.Windows.Forms.Button btnEnd;
+        private System.Windows.Forms.Button btnYoshiki2JH1;
+        private System.Windows.Forms.Button btnYoshiki2JH3;
     }
 }

@@ -30,6 +30,17 @@ namespace 要録シューターJH
 			openForm(new FormKomoku());
 		}
 
+		// 様式2 のカードは一覧や印刷を開く間、自身を隠すので、モーダルにはしない（閉じるときに自ら破棄する）。
+		private void btnYoshiki2JH1_Click(object sender, EventArgs e)
+		{
+			new FormYoshiki2JH1().Show();
+		}
+
+		private void btnYoshiki2JH3_Click(object sender, EventArgs e)
+		{
+			new FormYoshiki2JH3().Show();
+		}
+
 		private void btnEnd_Click(object sender, EventArgs e)
 		{
 			this.Close();

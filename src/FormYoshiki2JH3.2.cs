@@ -7,7 +7,6 @@ namespace 要録シューターJH
 {
     public partial class FormYoshiki2JH3 : Form
     {
-        private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// This is set only while cmbClass_SelectedIndexChanged restores the previous class after a
         /// declined save prompt.

@@ -1,0 +1,111 @@
+extern alias app;
+
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using app::System.Data.OleDb;
+using GrapeCity.Win.MultiRow;
+using 要録シューターJH.Properties;
+using Xunit;
+
+namespace 要録シューターJH.Tests
+{
+    // A 様式2 entry card of one year (n = 1, 2, 3: tables 指導n年成績 / 指導n年記述), driven through its own
+    // handlers on a fresh data file that holds one student of that year, class 1, 一郎 (ID 1).
+    internal static class Yoshiki2Card
+    {
+        private static string Z(int year)
+        {
+            return "０１２３"[year].ToString();
+        }
+
+        private static void OneStudent(int year)
+        {
+            TestDatabase.Reset();
+            using (OleDbConnection cn = new OleDbConnection())
+            {
+                cn.ConnectionString = pwGen.DecryptDefault();
+                cn.Open();
+                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (1, ?, '1', 1, '一郎')", year);
+                Exec(cn, "INSERT INTO 指導" + Z(year) + "年成績 (指導" + year + "成績ID, 学年, 学級, 番号) VALUES (1, ?, '1', 1)", year);
+                Exec(cn, "INSERT INTO 指導" + Z(year) + "年記述 (指導" + year + "記述ID, 学年, 学級, 番号) VALUES (1, ?, '1', 1)", year);
+            }
+        }
+
+        private static void Exec(OleDbConnection cn, string sql, int year)
+        {
+            OleDbCommand cm = new OleDbCommand(sql, cn);
+            cm.Parameters.AddWithValue("?", year.ToString());
+            cm.ExecuteNonQuery();
+        }
+
+        private static object Read(string sql)
+        {
+            using (OleDbConnection cn = new OleDbConnection())
+            {
+                cn.ConnectionString = pwGen.DecryptDefault();
+                cn.Open();
+                return new OleDbCommand(sql, cn).ExecuteScalar();
+            }
+        }
+
+        public static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void Call(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        // Shows the card and loads the class through its grade and class boxes, whose handlers do the loading.
+        private static Form OpenClass(Func<Form> create, int year)
+        {
+            Form card = create();
+            card.Show();
+            Field<ComboBox>(card, "cmbGrade").SelectedItem = year.ToString();
+            Field<ComboBox>(card, "cmbClass").SelectedItem = "1";
+            return card;
+        }
+
+        // A viewpoint mark (国語１), a 評定 (国語評定) and the 所見 are entered with the card's buttons and grid
+        // and saved; they are in the data file and on a card opened afterwards, which fills anew.
+        public static void MarksGradeAndShokenSavedAndShownAgain(Func<Form> create, int year)
+        {
+            OneStudent(year);
+            Settings.Default.dbSaveAsk01 = true;
+            try
+            {
+                using (DialogAnswerer answerer = new DialogAnswerer())
+                {
+                    using (Form card = OpenClass(create, year))
+                    {
+                        Assert.Equal("一郎", Field<TextBox>(card, "txtName").Text);
+                        Call(card, "btnKo1_Click");
+                        Call(card, "btnKoH_Click");
+                        Field<GcMultiRow>(card, "gcMultiRow2").Rows[0].Cells["txtShoken"].Value = "よく考えて発言する。";
+                        Call(card, "btnDataSave_Click");
+                    }
+                    string grades = " FROM 指導" + Z(year) + "年成績 WHERE 指導" + year + "成績ID = 1";
+                    Assert.Equal("A", Read("SELECT 国語１" + grades));
+                    Assert.Equal("5", Read("SELECT 国語評定" + grades));
+                    Assert.Equal("よく考えて発言する。", Read("SELECT 総合所見 FROM 指導" + Z(year) + "年記述 WHERE 指導" + year + "記述ID = 1"));
+
+                    using (Form card = OpenClass(create, year))
+                    {
+                        Assert.Equal("A", Field<TextBox>(card, "txtKokugo1").Text);
+                        Assert.Equal("5", Field<TextBox>(card, "txtKokugoResult").Text);
+                        Assert.Equal("よく考えて発言する。", Field<GcMultiRow>(card, "gcMultiRow2").Rows[0].Cells["txtShoken"].Value);
+                    }
+                    // Only the save's own confirmation: no error was shown on the way.
+                    Assert.Equal(new[] { "確認" }, answerer.Captions.ToArray());
+                }
+            }
+            finally
+            {
+                Settings.Default.dbSaveAsk01 = false;
+            }
+        }
+    }
+}

@@ -1,0 +1,87 @@
+extern alias app;
+
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using app::System.Data.OleDb;
+using GrapeCity.Win.MultiRow;
+using Xunit;
+
+namespace 要録シューターJH.Tests
+{
+    // FormChosaIchiran: the class grade list on the tempIchiran sheet.
+    public class ChosaIchiranTests
+    {
+        // 学級, 番号, 名前, 性別, 評定（国語）, 評定（保健体育）, all in year 3; the list is of class 1.
+        private static readonly object[][] Students =
+        {
+            new object[] { "1", 1, "一郎", "男", "5", "3" },
+            new object[] { "1", 2, "花子", "女", "4", "5" },
+            new object[] { "1", 4, "次郎", "男", "4", "3" },
+            new object[] { "2", 1, "三郎", "男", "3", "4" },
+        };
+
+        [Fact]
+        public void ClassListShowsGradesCountsAndPercentages()
+        {
+            TestDatabase.Reset();
+            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            {
+                cn.Open();
+                foreach (object[] s in Students)
+                {
+                    Run(cn, "INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）], 性別) VALUES ('3', ?, ?, ?, ?)", s[0], s[1], s[2], s[3]);
+                    Run(cn, "INSERT INTO 調査書成績 (調査書成績ID, 学年, 学級, 番号, [評定（国語）], [評定（保健体育）]) VALUES ((SELECT MAX(ID) FROM 学籍), '3', ?, ?, ?, ?)", s[0], s[1], s[4], s[5]);
+                }
+                Run(cn, "INSERT INTO 学年評定 (学級の状況1, 学年の状況) VALUES (?, ?)", "まとまりのある学級", "落ち着いた学年");
+            }
+
+            using (FormChosaIchiran form = new FormChosaIchiran())
+            {
+                form.Show();
+                ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "3";
+                ((ComboBox)form.Controls["cmbClass"]).SelectedItem = "1";
+                Row row = ((GcMultiRow)form.Controls["gcMultiRow1"]).Rows[0];
+
+                object[][] class1 = Students.Where(s => (string)s[0] == "1").ToArray();
+
+                // Slot j holds the student numbered j: 3 is empty, 4 is 次郎; 保体 goes to the boys' column.
+                foreach (object[] s in class1)
+                {
+                    int j = (int)s[1];
+                    Assert.Equal(s[2], row[j * 17 - 15].Value);
+                    Assert.Equal(s[4], row[j * 17 - 13].Value);
+                    Assert.Equal(s[5], row[j * 17 - 7].Value);
+                    Assert.Equal((int.Parse((string)s[4]) + int.Parse((string)s[5])).ToString(), row[j * 17 - 3].Value);
+                }
+                Assert.Equal("", row[3 * 17 - 15].Value);
+
+                // 国語 in the class: grades 5..1 and the total (1016..1021).
+                for (int g = 5; g >= 1; g--)
+                {
+                    Assert.Equal(class1.Count(s => (string)s[4] == g.ToString()).ToString(), row[1016 + 5 - g].Value);
+                }
+                Assert.Equal(class1.Length.ToString(), row[1021].Value);
+
+                // 国語 in the year, as a percentage of the year's students (1076..1080).
+                string[] year = Students.Select(s => (string)s[4]).ToArray();
+                for (int g = 5; g >= 1; g--)
+                {
+                    double percent = Math.Round(100.0 * year.Count(v => v == g.ToString()) / year.Length, MidpointRounding.AwayFromZero);
+                    Assert.Equal(percent.ToString(), Convert.ToString(row[1076 + 5 - g].Value));
+                }
+                Assert.Equal("まとまりのある学級", row["txtGakkyu"].Value);
+            }
+        }
+
+        private static void Run(OleDbConnection cn, string sql, params object[] values)
+        {
+            OleDbCommand cm = new OleDbCommand(sql, cn);
+            foreach (object value in values)
+            {
+                cm.Parameters.AddWithValue("?", value);
+            }
+            cm.ExecuteNonQuery();
+        }
+    }
+}

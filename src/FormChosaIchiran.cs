@@ -23,6 +23,10 @@ namespace 要録シューターJH
         public FormChosaIchiran()
         {
             InitializeComponent();
+            // Mono's BindingSource drops a DataMember set before the DataSource while BeginInit holds,
+            // leaving the whole 学籍 list there; the child lists follow their relations again.
+            this.調査書成績BindingSource.DataMember = "学籍調査書成績";
+            this.調査書BindingSource.DataMember = "学籍調査書";
         }
 
         private void FormChosaIchiran_Load(object sender, EventArgs e)

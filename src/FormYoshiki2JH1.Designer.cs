@@ -557,6 +557,7 @@ namespace 要録シューターJH
             // cmbGrade
             // 
             this.cmbGrade.FormattingEnabled = true;
+            this.cmbGrade.ItemHeight = 20;
             this.cmbGrade.Location = new System.Drawing.Point(46, 32);
             this.cmbGrade.Name = "cmbGrade";
             this.cmbGrade.Size = new System.Drawing.Size(48, 20);
@@ -575,6 +576,7 @@ namespace 要録シューターJH
             // cmbClass
             // 
             this.cmbClass.FormattingEnabled = true;
+            this.cmbClass.ItemHeight = 20;
             this.cmbClass.Location = new System.Drawing.Point(128, 32);
             this.cmbClass.Name = "cmbClass";
             this.cmbClass.Size = new System.Drawing.Size(60, 20);
@@ -740,7 +742,6 @@ namespace 要録シューターJH
             this.panel3.Controls.Add(this.txtKokugo1);
             this.panel3.Controls.Add(this.label32);
             this.panel3.Controls.Add(this.label31);
-            this.panel3.BackColor = System.Drawing.SystemColors.ControlLight;
             this.panel3.Location = new System.Drawing.Point(1, 1);
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(526, 46);
@@ -991,7 +992,6 @@ namespace 要録シューターJH
             this.panel2.Controls.Add(this.txtShakai1);
             this.panel2.Controls.Add(this.label16);
             this.panel2.Controls.Add(this.label14);
-            this.panel2.BackColor = System.Drawing.SystemColors.Control;
             this.panel2.Location = new System.Drawing.Point(1, 48);
             this.panel2.Name = "panel2";
             this.panel2.Size = new System.Drawing.Size(526, 46);
@@ -1211,7 +1211,6 @@ namespace 要録シューターJH
             this.panel5.Controls.Add(this.txtSugaku1);
             this.panel5.Controls.Add(this.label20);
             this.panel5.Controls.Add(this.label17);
-            this.panel5.BackColor = System.Drawing.SystemColors.ControlLight;
             this.panel5.Location = new System.Drawing.Point(1, 95);
             this.panel5.Name = "panel5";
             this.panel5.Size = new System.Drawing.Size(526, 46);
@@ -1431,7 +1430,6 @@ namespace 要録シューターJH
             this.panel6.Controls.Add(this.txtRika1);
             this.panel6.Controls.Add(this.label26);
             this.panel6.Controls.Add(this.label24);
-            this.panel6.BackColor = System.Drawing.SystemColors.Control;
             this.panel6.Location = new System.Drawing.Point(1, 142);
             this.panel6.Name = "panel6";
             this.panel6.Size = new System.Drawing.Size(526, 46);
@@ -1651,7 +1649,6 @@ namespace 要録シューターJH
             this.panel9.Controls.Add(this.txtOngaku1);
             this.panel9.Controls.Add(this.label45);
             this.panel9.Controls.Add(this.label43);
-            this.panel9.BackColor = System.Drawing.SystemColors.ControlLight;
             this.panel9.Location = new System.Drawing.Point(1, 189);
             this.panel9.Name = "panel9";
             this.panel9.Size = new System.Drawing.Size(526, 46);
@@ -1871,7 +1868,6 @@ namespace 要録シューターJH
             this.panel8.Controls.Add(this.txtBijutsu1);
             this.panel8.Controls.Add(this.label49);
             this.panel8.Controls.Add(this.label47);
-            this.panel8.BackColor = System.Drawing.SystemColors.Control;
             this.panel8.Location = new System.Drawing.Point(1, 236);
             this.panel8.Name = "panel8";
             this.panel8.Size = new System.Drawing.Size(526, 46);
@@ -2091,7 +2087,6 @@ namespace 要録シューターJH
             this.panel7.Controls.Add(this.txtHotai1);
             this.panel7.Controls.Add(this.label65);
             this.panel7.Controls.Add(this.label63);
-            this.panel7.BackColor = System.Drawing.SystemColors.ControlLight;
             this.panel7.Location = new System.Drawing.Point(1, 283);
             this.panel7.Name = "panel7";
             this.panel7.Size = new System.Drawing.Size(526, 46);
@@ -2311,7 +2306,6 @@ namespace 要録シューターJH
             this.panel11.Controls.Add(this.txtGika1);
             this.panel11.Controls.Add(this.label100);
             this.panel11.Controls.Add(this.label98);
-            this.panel11.BackColor = System.Drawing.SystemColors.Control;
             this.panel11.Location = new System.Drawing.Point(1, 330);
             this.panel11.Name = "panel11";
             this.panel11.Size = new System.Drawing.Size(526, 46);
@@ -2531,7 +2525,6 @@ namespace 要録シューターJH
             this.panel13.Controls.Add(this.txtGaikoku1);
             this.panel13.Controls.Add(this.label114);
             this.panel13.Controls.Add(this.label112);
-            this.panel13.BackColor = System.Drawing.SystemColors.ControlLight;
             this.panel13.Location = new System.Drawing.Point(1, 377);
             this.panel13.Name = "panel13";
             this.panel13.Size = new System.Drawing.Size(526, 46);
@@ -2751,7 +2744,6 @@ namespace 要録シューターJH
             this.panel14.Controls.Add(this.txtYobiA1);
             this.panel14.Controls.Add(this.label119);
             this.panel14.Controls.Add(this.lblYA);
-            this.panel14.BackColor = System.Drawing.SystemColors.Control;
             this.panel14.Location = new System.Drawing.Point(1, 424);
             this.panel14.Name = "panel14";
             this.panel14.Size = new System.Drawing.Size(526, 46);
@@ -2972,7 +2964,6 @@ namespace 要録シューターJH
             this.panel15.Controls.Add(this.txtYobiB1);
             this.panel15.Controls.Add(this.label126);
             this.panel15.Controls.Add(this.lblYB);
-            this.panel15.BackColor = System.Drawing.SystemColors.ControlLight;
             this.panel15.Location = new System.Drawing.Point(1, 471);
             this.panel15.Name = "panel15";
             this.panel15.Size = new System.Drawing.Size(526, 46);
@@ -3184,6 +3175,7 @@ namespace 要録シューターJH
             // cmbSpace
             // 
             this.cmbSpace.FormattingEnabled = true;
+            this.cmbSpace.ItemHeight = 20;
             this.cmbSpace.Items.AddRange(new object[] {
             "A",
             "B",
@@ -3330,6 +3322,7 @@ namespace 要録シューターJH
             // 
             this.comboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.指導１年記述BindingSource, "文字サイズ（総合)", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.comboBox1.FormattingEnabled = true;
+            this.comboBox1.ItemHeight = 20;
             this.comboBox1.Items.AddRange(new object[] {
             "8",
             "9",
@@ -3393,7 +3386,7 @@ namespace 要録シューターJH
             // txtDayAll
             // 
             this.txtDayAll.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.指導１年記述BindingSource, "授業日数", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.txtDayAll.Location = new System.Drawing.Point(150, 24);
+            this.txtDayAll.Location = new System.Drawing.Point(168, 24);
             this.txtDayAll.Name = "txtDayAll";
             this.txtDayAll.Size = new System.Drawing.Size(44, 19);
             this.txtDayAll.TabIndex = 253;
@@ -3411,7 +3404,7 @@ namespace 要録シューターJH
             // txtSPAbsence
             // 
             this.txtSPAbsence.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.指導１年記述BindingSource, "出席停止・忌引き", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.txtSPAbsence.Location = new System.Drawing.Point(150, 48);
+            this.txtSPAbsence.Location = new System.Drawing.Point(168, 48);
             this.txtSPAbsence.Name = "txtSPAbsence";
             this.txtSPAbsence.Size = new System.Drawing.Size(44, 19);
             this.txtSPAbsence.TabIndex = 255;
@@ -3429,7 +3422,7 @@ namespace 要録シューターJH
             // txtDay1
             // 
             this.txtDay1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.指導１年記述BindingSource, "要出席日数", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.txtDay1.Location = new System.Drawing.Point(150, 72);
+            this.txtDay1.Location = new System.Drawing.Point(168, 72);
             this.txtDay1.Name = "txtDay1";
             this.txtDay1.Size = new System.Drawing.Size(44, 19);
             this.txtDay1.TabIndex = 257;
@@ -3438,7 +3431,7 @@ namespace 要録シューターJH
             // label7
             // 
             this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(206, 28);
+            this.label7.Location = new System.Drawing.Point(224, 28);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(48, 12);
             this.label7.TabIndex = 258;
@@ -3447,7 +3440,7 @@ namespace 要録シューターJH
             // txtAbsence
             // 
             this.txtAbsence.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.指導１年記述BindingSource, "欠席日数", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.txtAbsence.Location = new System.Drawing.Point(290, 24);
+            this.txtAbsence.Location = new System.Drawing.Point(296, 24);
             this.txtAbsence.Name = "txtAbsence";
             this.txtAbsence.Size = new System.Drawing.Size(44, 19);
             this.txtAbsence.TabIndex = 259;
@@ -3456,7 +3449,7 @@ namespace 要録シューターJH
             // label8
             // 
             this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(206, 52);
+            this.label8.Location = new System.Drawing.Point(224, 52);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(48, 12);
             this.label8.TabIndex = 260;
@@ -3465,7 +3458,7 @@ namespace 要録シューターJH
             // txtDay2
             // 
             this.txtDay2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.指導１年記述BindingSource, "出席日数", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.txtDay2.Location = new System.Drawing.Point(290, 48);
+            this.txtDay2.Location = new System.Drawing.Point(296, 48);
             this.txtDay2.Name = "txtDay2";
             this.txtDay2.Size = new System.Drawing.Size(44, 19);
             this.txtDay2.TabIndex = 261;
@@ -3474,11 +3467,11 @@ namespace 要録シューターJH
             // label9
             // 
             this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(206, 76);
+            this.label9.Location = new System.Drawing.Point(224, 76);
             this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(108, 12);
+            this.label9.Size = new System.Drawing.Size(72, 12);
             this.label9.TabIndex = 262;
-            this.label9.Text = "（日数は半角数字）";
+            this.label9.Text = "（半角数字）";
             // 
             // label40
             // 
@@ -3544,6 +3537,7 @@ namespace 要録シューターJH
             // cmb1
             // 
             this.cmb1.FormattingEnabled = true;
+            this.cmb1.ItemHeight = 20;
             this.cmb1.Items.AddRange(new object[] {
             "出席停止",
             "忌引き",
@@ -3567,6 +3561,7 @@ namespace 要録シューターJH
             // cmbDay
             // 
             this.cmbDay.FormattingEnabled = true;
+            this.cmbDay.ItemHeight = 20;
             this.cmbDay.Items.AddRange(new object[] {
             "1日",
             "2日",
@@ -3642,6 +3637,7 @@ namespace 要録シューターJH
             // cmb2
             // 
             this.cmb2.FormattingEnabled = true;
+            this.cmb2.ItemHeight = 20;
             this.cmb2.Location = new System.Drawing.Point(60, 56);
             this.cmb2.Name = "cmb2";
             this.cmb2.Size = new System.Drawing.Size(140, 20);
@@ -3650,6 +3646,7 @@ namespace 要録シューターJH
             // cmb3
             // 
             this.cmb3.FormattingEnabled = true;
+            this.cmb3.ItemHeight = 20;
             this.cmb3.Items.AddRange(new object[] {
             "1日",
             "2日",
@@ -3687,6 +3684,7 @@ namespace 要録シューターJH
             // cmb2b
             // 
             this.cmb2b.FormattingEnabled = true;
+            this.cmb2b.ItemHeight = 20;
             this.cmb2b.Location = new System.Drawing.Point(60, 82);
             this.cmb2b.Name = "cmb2b";
             this.cmb2b.Size = new System.Drawing.Size(140, 20);
@@ -3695,6 +3693,7 @@ namespace 要録シューターJH
             // cmb3b
             // 
             this.cmb3b.FormattingEnabled = true;
+            this.cmb3b.ItemHeight = 20;
             this.cmb3b.Items.AddRange(new object[] {
             "1日",
             "2日",
@@ -3732,6 +3731,7 @@ namespace 要録シューターJH
             // cmb2c
             // 
             this.cmb2c.FormattingEnabled = true;
+            this.cmb2c.ItemHeight = 20;
             this.cmb2c.Location = new System.Drawing.Point(60, 108);
             this.cmb2c.Name = "cmb2c";
             this.cmb2c.Size = new System.Drawing.Size(140, 20);
@@ -3740,6 +3740,7 @@ namespace 要録シューターJH
             // cmb3c
             // 
             this.cmb3c.FormattingEnabled = true;
+            this.cmb3c.ItemHeight = 20;
             this.cmb3c.Items.AddRange(new object[] {
             "1日",
             "2日",
@@ -3777,6 +3778,7 @@ namespace 要録シューターJH
             // cmb2d
             // 
             this.cmb2d.FormattingEnabled = true;
+            this.cmb2d.ItemHeight = 20;
             this.cmb2d.Location = new System.Drawing.Point(60, 134);
             this.cmb2d.Name = "cmb2d";
             this.cmb2d.Size = new System.Drawing.Size(140, 20);
@@ -3785,6 +3787,7 @@ namespace 要録シューターJH
             // cmb3d
             // 
             this.cmb3d.FormattingEnabled = true;
+            this.cmb3d.ItemHeight = 20;
             this.cmb3d.Items.AddRange(new object[] {
             "1日",
             "2日",
@@ -4362,6 +4365,7 @@ namespace 要録シューターJH
             // 
             this.comboBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.指導１年記述BindingSource, "文字サイズ（所見)", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.comboBox2.FormattingEnabled = true;
+            this.comboBox2.ItemHeight = 20;
             this.comboBox2.Items.AddRange(new object[] {
             "8",
             "9",

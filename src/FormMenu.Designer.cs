@@ -18,6 +18,7 @@ namespace 要録シューターJH
             this.btnYoshiki1 = new System.Windows.Forms.Button();
             this.btnKomoku = new System.Windows.Forms.Button();
             this.btnYoshiki2JH1 = new System.Windows.Forms.Button();
+            this.btnYoshiki2JH2 = new System.Windows.Forms.Button();
             this.btnYoshiki2JH3 = new System.Windows.Forms.Button();
             this.btnEnd = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -49,6 +50,15 @@ namespace 要録シューターJH
             this.btnYoshiki2JH1.Text = "様式2 1年";
             this.btnYoshiki2JH1.Click += new System.EventHandler(this.btnYoshiki2JH1_Click);
             // 
+            // btnYoshiki2JH2
+            // 
+            this.btnYoshiki2JH2.Location = new System.Drawing.Point(20, 140);
+            this.btnYoshiki2JH2.Name = "btnYoshiki2JH2";
+            this.btnYoshiki2JH2.Size = new System.Drawing.Size(240, 32);
+            this.btnYoshiki2JH2.TabIndex = 3;
+            this.btnYoshiki2JH2.Text = "様式2 2年";
+            this.btnYoshiki2JH2.Click += new System.EventHandler(this.btnYoshiki2JH2_Click);
+            // 
             // btnYoshiki2JH3
             // 
             this.btnYoshiki2JH3.Location = new System.Drawing.Point(20, 180);
@@ -74,6 +84,7 @@ namespace 要録シューターJH
             this.Controls.Add(this.btnKomoku);
             this.Controls.Add(this.btnEnd);
             this.Controls.Add(this.btnYoshiki2JH3);
+            this.Controls.Add(this.btnYoshiki2JH2);
             this.Controls.Add(this.btnYoshiki2JH1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
@@ -87,6 +98,7 @@ namespace 要録シューターJH
         private System.Windows.Forms.Button btnKomoku;
         private System.Windows.Forms.Button btnEnd;
         private System.Windows.Forms.Button btnYoshiki2JH1;
+        private System.Windows.Forms.Button btnYoshiki2JH2;
         private System.Windows.Forms.Button btnYoshiki2JH3;
     }
 }

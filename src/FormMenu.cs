@@ -36,6 +36,11 @@ namespace 要録シューターJH
 			new FormYoshiki2JH1().Show();
 		}
 
+		private void btnYoshiki2JH2_Click(object sender, EventArgs e)
+		{
+			new FormYoshiki2JH2().Show();
+		}
+
 		private void btnYoshiki2JH3_Click(object sender, EventArgs e)
 		{
 			new FormYoshiki2JH3().Show();

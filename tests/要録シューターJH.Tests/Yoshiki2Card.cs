@@ -19,7 +19,7 @@ namespace 要録シューターJH.Tests
             return "０１２３"[year].ToString();
         }
 
-        private static void OneStudent(int year)
+        internal static void OneStudent(int year)
         {
             TestDatabase.Reset();
             using (OleDbConnection cn = new OleDbConnection())
@@ -60,7 +60,7 @@ namespace 要録シューターJH.Tests
         }
 
         // Shows the card and loads the class through its grade and class boxes, whose handlers do the loading.
-        private static Form OpenClass(Func<Form> create, int year)
+        internal static Form OpenClass(Func<Form> create, int year)
         {
             Form card = create();
             card.Show();

@@ -4481,6 +4481,7 @@ namespace 要録シューターJH
             // 
             // 指導１年記述BindingSource
             // 
+            // DataSource を DataMember より先に: Mono の BindingSource は初期化中、BindingSource を DataSource にすると先に入れた DataMember を捨てる。
             this.指導１年記述BindingSource.DataSource = this.学籍BindingSource;
             this.指導１年記述BindingSource.DataMember = "学籍指導１年記述";
             // 
@@ -4490,6 +4491,7 @@ namespace 要録シューターJH
             // 
             // 指導１年成績BindingSource
             // 
+            // DataSource を DataMember より先に: Mono の BindingSource は初期化中、BindingSource を DataSource にすると先に入れた DataMember を捨てる。
             this.指導１年成績BindingSource.DataSource = this.学籍BindingSource;
             this.指導１年成績BindingSource.DataMember = "学籍指導１年成績";
             // 

@@ -48,7 +48,7 @@ namespace GrapeCity.Win.MultiRow
                     this.value = value;
                 else if (!Equals(field.GetValue(Row.DataItem), value))
                     field.SetValue(Row.DataItem, (value == null || "".Equals(value)) && field.PropertyType != typeof(string) ? DBNull.Value : value);
-                Row?.Grid?.Invalidate();
+                Row?.Grid?.CellValuesChanged(this);
             }
         }
 

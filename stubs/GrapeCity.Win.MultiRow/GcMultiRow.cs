@@ -173,7 +173,7 @@ namespace GrapeCity.Win.MultiRow
         private void DataSource_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType != ListChangedType.ItemChanged) BindRows();
-            Invalidate();
+            CellValuesChanged(null);
         }
 
         private void DataSource_CurrentChanged(object sender, EventArgs e)

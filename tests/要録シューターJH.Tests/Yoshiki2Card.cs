@@ -22,20 +22,26 @@ namespace 要録シューターJH.Tests
         internal static void OneStudent(int year)
         {
             TestDatabase.Reset();
+            AddStudent(year, 1, "一郎");
+        }
+
+        // Student number id of class 1 (ID id), with empty rows of that year.
+        internal static void AddStudent(int year, int id, string name)
+        {
             using (OleDbConnection cn = new OleDbConnection())
             {
                 cn.ConnectionString = pwGen.DecryptDefault();
                 cn.Open();
-                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (1, ?, '1', 1, '一郎')", year);
-                Exec(cn, "INSERT INTO 指導" + Z(year) + "年成績 (指導" + year + "成績ID, 学年, 学級, 番号) VALUES (1, ?, '1', 1)", year);
-                Exec(cn, "INSERT INTO 指導" + Z(year) + "年記述 (指導" + year + "記述ID, 学年, 学級, 番号) VALUES (1, ?, '1', 1)", year);
+                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (?, ?, '1', ?, ?)", id, year.ToString(), id, name);
+                Exec(cn, "INSERT INTO 指導" + Z(year) + "年成績 (指導" + year + "成績ID, 学年, 学級, 番号) VALUES (?, ?, '1', ?)", id, year.ToString(), id);
+                Exec(cn, "INSERT INTO 指導" + Z(year) + "年記述 (指導" + year + "記述ID, 学年, 学級, 番号) VALUES (?, ?, '1', ?)", id, year.ToString(), id);
             }
         }
 
-        private static void Exec(OleDbConnection cn, string sql, int year)
+        private static void Exec(OleDbConnection cn, string sql, params object[] values)
         {
             OleDbCommand cm = new OleDbCommand(sql, cn);
-            cm.Parameters.AddWithValue("?", year.ToString());
+            foreach (object value in values) cm.Parameters.AddWithValue("?", value);
             cm.ExecuteNonQuery();
         }
 

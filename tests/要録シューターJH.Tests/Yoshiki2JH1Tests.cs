@@ -1,3 +1,9 @@
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GrapeCity.Win.MultiRow;
 using Xunit;
 
 namespace 要録シューターJH.Tests
@@ -9,6 +15,32 @@ namespace 要録シューターJH.Tests
         public void MarksGradeAndShokenEnteredOnTheCardAreSavedAndShownAgain()
         {
             Yoshiki2Card.MarksGradeAndShokenSavedAndShownAgain(() => new FormYoshiki2JH1(), 1);
+        }
+
+        // 所見 typed into the grid's edit box, then the navigator's ▶ (a tool strip button, which leaves the
+        // edit box focused): the text is saved for the student it was typed for and not shown on the next.
+        [Fact]
+        public void ShokenTypedThenNextStudentStaysWithItsStudent()
+        {
+            Yoshiki2Card.OneStudent(1);
+            Yoshiki2Card.AddStudent(1, 2, "二郎");
+            using (new DialogAnswerer())
+            using (Form card = Yoshiki2Card.OpenClass(() => new FormYoshiki2JH1(), 1))
+            {
+                GcMultiRow grid = Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow2");
+                Cell cell = grid.Rows[0].Cells["txtShoken"];
+                Point at = new Point((int)((cell.Location.X + 5) * grid.ZoomFactor), (int)((cell.Location.Y + 5) * grid.ZoomFactor));
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
+                grid.Controls.OfType<TextBox>().Single().Text = "よく聞く。";
+                Assert.Equal("5", Yoshiki2Card.Field<Label>(card, "lblCount").Text);
+
+                Yoshiki2Card.Field<ToolStripButton>(card, "bindingNavigatorMoveNextItem").PerformClick();
+                Assert.Equal("二郎", Yoshiki2Card.Field<TextBox>(card, "txtName").Text);
+                Assert.Equal("", cell.Value);
+                DataTable kijutsu = Yoshiki2Card.Field<DataSet>(card, "dataJHDataSet").Tables["指導１年記述"];
+                Assert.Equal("よく聞く。", kijutsu.Select("指導1記述ID = 1")[0]["総合所見"]);
+            }
         }
     }
 }

@@ -3495,6 +3495,7 @@ namespace 要録シューターJH
             // 
             // cmb1
             // 
+            this.cmb1.Font = new System.Drawing.Font("Noto Sans CJK JP", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmb1.FormattingEnabled = true;
             this.cmb1.Items.AddRange(new object[] {
             "出席停止",
@@ -3519,6 +3520,7 @@ namespace 要録シューターJH
             // 
             // cmbDay
             // 
+            this.cmbDay.Font = new System.Drawing.Font("Noto Sans CJK JP", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmbDay.FormattingEnabled = true;
             this.cmbDay.Items.AddRange(new object[] {
             "1日",
@@ -3578,6 +3580,7 @@ namespace 要録シューターJH
             // 
             // cmb2
             // 
+            this.cmb2.Font = new System.Drawing.Font("Noto Sans CJK JP", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmb2.FormattingEnabled = true;
             this.cmb2.Location = new System.Drawing.Point(56, 64);
             this.cmb2.Name = "cmb2";
@@ -3596,6 +3599,7 @@ namespace 要録シューターJH
             // 
             // cmb3
             // 
+            this.cmb3.Font = new System.Drawing.Font("Noto Sans CJK JP", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmb3.FormattingEnabled = true;
             this.cmb3.Items.AddRange(new object[] {
             "1日",
@@ -3630,7 +3634,7 @@ namespace 要録シューターJH
             "30日"});
             this.cmb3.Location = new System.Drawing.Point(244, 64);
             this.cmb3.Name = "cmb3";
-            this.cmb3.Size = new System.Drawing.Size(44, 20);
+            this.cmb3.Size = new System.Drawing.Size(50, 20);
             this.cmb3.TabIndex = 9;
             // 
             // label102
@@ -3645,6 +3649,7 @@ namespace 要録シューターJH
             // 
             // cmb2b
             // 
+            this.cmb2b.Font = new System.Drawing.Font("Noto Sans CJK JP", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmb2b.FormattingEnabled = true;
             this.cmb2b.Location = new System.Drawing.Point(346, 64);
             this.cmb2b.Name = "cmb2b";
@@ -3663,6 +3668,7 @@ namespace 要録シューターJH
             // 
             // cmb3b
             // 
+            this.cmb3b.Font = new System.Drawing.Font("Noto Sans CJK JP", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmb3b.FormattingEnabled = true;
             this.cmb3b.Items.AddRange(new object[] {
             "1日",
@@ -3697,7 +3703,7 @@ namespace 要録シューターJH
             "30日"});
             this.cmb3b.Location = new System.Drawing.Point(534, 64);
             this.cmb3b.Name = "cmb3b";
-            this.cmb3b.Size = new System.Drawing.Size(44, 20);
+            this.cmb3b.Size = new System.Drawing.Size(50, 20);
             this.cmb3b.TabIndex = 13;
             // 
             // label80
@@ -3712,6 +3718,7 @@ namespace 要録シューターJH
             // 
             // cmb2c
             // 
+            this.cmb2c.Font = new System.Drawing.Font("Noto Sans CJK JP", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmb2c.FormattingEnabled = true;
             this.cmb2c.Location = new System.Drawing.Point(56, 94);
             this.cmb2c.Name = "cmb2c";
@@ -3730,6 +3737,7 @@ namespace 要録シューターJH
             // 
             // cmb3c
             // 
+            this.cmb3c.Font = new System.Drawing.Font("Noto Sans CJK JP", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmb3c.FormattingEnabled = true;
             this.cmb3c.Items.AddRange(new object[] {
             "1日",
@@ -3764,7 +3772,7 @@ namespace 要録シューターJH
             "30日"});
             this.cmb3c.Location = new System.Drawing.Point(244, 94);
             this.cmb3c.Name = "cmb3c";
-            this.cmb3c.Size = new System.Drawing.Size(44, 20);
+            this.cmb3c.Size = new System.Drawing.Size(50, 20);
             this.cmb3c.TabIndex = 17;
             // 
             // label71
@@ -3779,6 +3787,7 @@ namespace 要録シューターJH
             // 
             // cmb2d
             // 
+            this.cmb2d.Font = new System.Drawing.Font("Noto Sans CJK JP", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmb2d.FormattingEnabled = true;
             this.cmb2d.Location = new System.Drawing.Point(346, 94);
             this.cmb2d.Name = "cmb2d";
@@ -3797,6 +3806,7 @@ namespace 要録シューターJH
             // 
             // cmb3d
             // 
+            this.cmb3d.Font = new System.Drawing.Font("Noto Sans CJK JP", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmb3d.FormattingEnabled = true;
             this.cmb3d.Items.AddRange(new object[] {
             "1日",
@@ -3831,7 +3841,7 @@ namespace 要録シューターJH
             "30日"});
             this.cmb3d.Location = new System.Drawing.Point(534, 94);
             this.cmb3d.Name = "cmb3d";
-            this.cmb3d.Size = new System.Drawing.Size(44, 20);
+            this.cmb3d.Size = new System.Drawing.Size(50, 20);
             this.cmb3d.TabIndex = 21;
             // 
             // btnAdd

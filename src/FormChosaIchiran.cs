@@ -1593,7 +1593,7 @@ namespace 要録シューターJH
             //インストールされているプリンタで 、B4サイズの用紙設定をNewしておく
             foreach (PaperSize ps in pd.PrinterSettings.PaperSizes)
             {
-                if (ps.Kind == PaperKind.B4)
+                if (ps.Kind == PaperKind.B4 || ps.PaperName == "B4 (JIS)")   // Mono names JIS B4 but gives it Kind Custom
                 {
                     pd.DefaultPageSettings.PaperSize = ps;
                     break;
@@ -1738,7 +1738,7 @@ namespace 要録シューターJH
                 //インストールされているプリンタで 、B4サイズの用紙設定をNewしておく
                 foreach (PaperSize pSize in pd.PrinterSettings.PaperSizes)
                 {
-                    if (pSize.Kind == PaperKind.B4)
+                    if (pSize.Kind == PaperKind.B4 || pSize.PaperName == "B4 (JIS)")
                     {
                         pd.DefaultPageSettings.PaperSize = pSize;
                         break;

@@ -24,11 +24,16 @@ namespace 要録シューターJH
 	{
 		private static readonly string[] 見出し = { "番号", "氏　　名", "性別", "国語", "社会", "数学", "理科", "音楽", "美術", "保体男", "保体女", "技家", "外国語", "合計", "進　路", "備　考" };
 		private static readonly string[] 教科 = { "国", "社", "数", "理", "音", "美", "保男", "保女", "技家", "外" };
-		private static readonly int[] 列幅 = { 22, 84, 20, 24, 24, 24, 24, 24, 24, 24, 24, 24, 24, 28, 66, 78, 34 };
-		private static readonly int[] 表左 = { 4, 584 };
-		private const int 行高 = 17;
+		private static readonly int[] 列幅 = { 22, 80, 20, 23, 23, 23, 23, 23, 23, 23, 23, 23, 23, 26, 64, 76, 34 };
+		private static readonly int[] 表左 = { 4, 右表 };
+		// Sized for B4 landscape at the form's print zoom (1.15) with 1/96-inch pixels.
+		private const int 右表 = 562;
+		private const int 評定左 = 右表 + 122;
+		private const int 状況左 = 評定左 + 230;
+		private const int 行高 = 16;
 		private const int 明細上 = 80;
-		private const int 集計上 = 341;
+		private const int 集計上 = 明細上 + 15 * 行高 + 6;
+		private const int 下段 = 636;
 
 		public tempIchiran()
 		{
@@ -47,7 +52,7 @@ namespace 要録シューターJH
 
 		private void InitializeComponent()
 		{
-			Add(new TextBoxCell(), "txtTitle", 4, 6, 1152, 30, null, Style(14f, MultiRowContentAlignment.MiddleCenter, null)).ReadOnly = true;
+			Add(new TextBoxCell(), "txtTitle", 4, 6, 1112, 30, null, Style(14f, MultiRowContentAlignment.MiddleCenter, null)).ReadOnly = true;
 
 			// 55 student slots: 40 rows on the left, 15 on the right.
 			for (int n = 1; n <= 55; n++)
@@ -80,16 +85,16 @@ namespace 要録シューターJH
 				}
 			}
 
-			Add(new LabelCell(), "lblSakusei", 584, 698, 60, 26, "作成者", Style(9f, MultiRowContentAlignment.MiddleCenter, null));
-			Add(new TextBoxCell(), "txtSchool", 644, 698, 300, 26, null, Style(12f, MultiRowContentAlignment.MiddleRight, null)).Style.BackColor = Color.LightGreen;
-			Add(new TextBoxCell(), "txtPrincipal", 950, 698, 170, 26, null, Style(12f, MultiRowContentAlignment.MiddleCenter, null)).Style.BackColor = Color.LightGreen;
-			Add(new LabelCell(), "lblIn", 1122, 698, 30, 26, "印", Style(9f, MultiRowContentAlignment.MiddleCenter, null));
-			Add(new TextBoxCell(), "txtGakkyu", 950, 集計上 + 行高, 206, 145, null, NoteStyle()).Style.BackColor = Color.LemonChiffon;
-			Add(new TextBoxCell(), "txtGakunen", 950, 526, 206, 133, null, NoteStyle()).Style.BackColor = Color.LightCyan;
-			Add(new TextBoxCell(), "txtInputDay", 644, 668, 170, 20, null, Style(9f, MultiRowContentAlignment.MiddleLeft, ThinBorder())).Style.BackColor = Color.LightGreen;
-			Add(new TextBoxCell(), "txtInputmanName", 880, 668, 170, 20, null, Style(9f, MultiRowContentAlignment.MiddleLeft, ThinBorder())).Style.BackColor = Color.LightGreen;
+			Add(new LabelCell(), "lblSakusei", 右表, 下段 + 28, 60, 26, "作成者", Style(9f, MultiRowContentAlignment.MiddleCenter, null));
+			Add(new TextBoxCell(), "txtSchool", 右表 + 60, 下段 + 28, 290, 26, null, Style(12f, MultiRowContentAlignment.MiddleRight, null)).Style.BackColor = Color.LightGreen;
+			Add(new TextBoxCell(), "txtPrincipal", 状況左, 下段 + 28, 170, 26, null, Style(12f, MultiRowContentAlignment.MiddleCenter, null)).Style.BackColor = Color.LightGreen;
+			Add(new LabelCell(), "lblIn", 状況左 + 172, 下段 + 28, 30, 26, "印", Style(9f, MultiRowContentAlignment.MiddleCenter, null));
+			Add(new TextBoxCell(), "txtGakkyu", 状況左, 集計上 + 行高, 200, 140, null, NoteStyle()).Style.BackColor = Color.LemonChiffon;
+			Add(new TextBoxCell(), "txtGakunen", 状況左, 集計上 + 行高 * 2 + 146, 200, 122, null, NoteStyle()).Style.BackColor = Color.LightCyan;
+			Add(new TextBoxCell(), "txtInputDay", 右表 + 60, 下段, 170, 20, null, Style(9f, MultiRowContentAlignment.MiddleLeft, ThinBorder())).Style.BackColor = Color.LightGreen;
+			Add(new TextBoxCell(), "txtInputmanName", 右表 + 296, 下段, 170, 20, null, Style(9f, MultiRowContentAlignment.MiddleLeft, ThinBorder())).Style.BackColor = Color.LightGreen;
 
-			Add(new LabelCell(), "lblMessage1", 4, 766, 572, 24, "※ この一覧表は３年次の成績を表示します。３年以外の学年では印刷しないでください。", Notice());
+			Add(new LabelCell(), "lblMessage1", 4, 明細上 + 40 * 行高 + 6, 552, 24, "※ この一覧表は３年次の成績を表示します。３年以外の学年では印刷しないでください。", Notice());
 
 			// Column headings of the left table, then of the right one (the check column's come later).
 			for (int t = 0; t < 2; t++)
@@ -105,38 +110,38 @@ namespace 要録シューターJH
 				}
 			}
 
-			Add(new LabelCell(), "lblMessage2", 584, 736, 572, 24, "※ 生徒・成績の追加と修正はカード型で行います。ここで入力できるのは進路・備考・状況欄です。", Notice());
+			Add(new LabelCell(), "lblMessage2", 右表, 下段 + 64, 552, 24, "※ 生徒・成績の追加と修正はカード型で行います。ここで入力できるのは進路・備考・状況欄です。", Notice());
 
 			for (int t = 0; t < 2; t++)
 			{
-				Add(new LabelCell(), "lblCheck" + t, 表左[t] + 538, 明細上 - 40, 34, 40, "印刷", Style(8f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
+				Add(new LabelCell(), "lblCheck" + t, 表左[t] + 518, 明細上 - 40, 34, 40, "印刷", Style(8f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
 			}
 
 			// The count area under the right table: a heading row, block titles, then grade labels.
-			Add(new LabelCell(), "lblShukei", 584, 集計上, 106, 行高, "集　計", Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
-			Add(new LabelCell(), "lblHyotei", 690, 集計上, 20, 行高, "評定", Style(7f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
+			Add(new LabelCell(), "lblShukei", 右表, 集計上, 102, 行高, "集　計", Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
+			Add(new LabelCell(), "lblHyotei", 右表 + 102, 集計上, 20, 行高, "評定", Style(7f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
 			for (int k = 0; k < 10; k++)
 			{
-				Add(new LabelCell(), "lblKyoka" + k, 710 + k * 24, 集計上, 24, 行高, 教科[k], Style(7f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
+				Add(new LabelCell(), "lblKyoka" + k, 評定左 + k * 23, 集計上, 23, 行高, 教科[k], Style(7f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
 			}
 			string[] ブロック名 = { "学級\n評定人数", "学年\n評定割合（％）", "学年\n評定人数" };
 			for (int b = 0; b < 3; b++)
 			{
 				CellStyle style = Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder());
 				style.Multiline = MultiRowTriState.True;
-				Add(new LabelCell(), "lblBlock" + b, 584, BlockTop(b), 106, BlockRows(b) * 行高, ブロック名[b], style);
+				Add(new LabelCell(), "lblBlock" + b, 右表, BlockTop(b), 102, BlockRows(b) * 行高, ブロック名[b], style);
 			}
 			for (int b = 0; b < 3; b++)
 			{
 				for (int r = 0; r < BlockRows(b); r++)
 				{
-					Add(new LabelCell(), "lblGrade" + b + "_" + r, 690, BlockTop(b) + r * 行高, 20, 行高, r == 5 ? "計" : (5 - r).ToString(), Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
+					Add(new LabelCell(), "lblGrade" + b + "_" + r, 右表 + 102, BlockTop(b) + r * 行高, 20, 行高, r == 5 ? "計" : (5 - r).ToString(), Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
 				}
 			}
-			Add(new LabelCell(), "lblGakkyu", 950, 集計上, 206, 行高, "学級の状況", Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
-			Add(new LabelCell(), "lblGakunen", 950, 509, 206, 行高, "学年の状況", Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
-			Add(new LabelCell(), "lblInputDay", 584, 668, 60, 20, "記載日", Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
-			Add(new LabelCell(), "lblInputman", 820, 668, 60, 20, "記載者", Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
+			Add(new LabelCell(), "lblGakkyu", 状況左, 集計上, 200, 行高, "学級の状況", Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
+			Add(new LabelCell(), "lblGakunen", 状況左, 集計上 + 行高 + 146, 200, 行高, "学年の状況", Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
+			Add(new LabelCell(), "lblInputDay", 右表, 下段, 60, 20, "記載日", Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
+			Add(new LabelCell(), "lblInputman", 右表 + 236, 下段, 60, 20, "記載者", Style(9f, MultiRowContentAlignment.MiddleCenter, ThinBorder()));
 
 			// Class counts, year percentages, year counts: per subject one column of 6, 5 and 6 cells.
 			for (int b = 0; b < 3; b++)
@@ -153,13 +158,13 @@ namespace 要録シューターJH
 						TextBoxCell cell = new TextBoxCell();
 						cell.ReadOnly = true;
 						cell.Selectable = false;
-						Add(cell, "txtCount" + b + "_" + k + "_" + r, 710 + k * 24, BlockTop(b) + r * 行高, 24, 行高, null, Style(9f, MultiRowContentAlignment.MiddleCenter, border));
+						Add(cell, "txtCount" + b + "_" + k + "_" + r, 評定左 + k * 23, BlockTop(b) + r * 行高, 23, 行高, null, Style(9f, MultiRowContentAlignment.MiddleCenter, border));
 					}
 				}
 			}
 
-			base.Row.Height = 794;
-			base.Width = 1160;
+			base.Row.Height = 752;
+			base.Width = 1120;
 		}
 
 		private static int BlockRows(int b)
@@ -169,7 +174,7 @@ namespace 要録シューターJH
 
 		private static int BlockTop(int b)
 		{
-			return 集計上 + 行高 + (b == 0 ? 0 : b == 1 ? 108 : 199);
+			return 集計上 + 行高 + (b == 0 ? 0 : b == 1 ? 6 * 行高 + 6 : 11 * 行高 + 12);
 		}
 
 		private Cell Add(Cell cell, string name, int x, int y, int width, int height, object value, CellStyle style)

@@ -1,6 +1,7 @@
 extern alias app;
 
 using System;
+using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using app::System.Data.OleDb;
@@ -21,8 +22,8 @@ namespace 要録シューターJH.Tests
             new object[] { "2", 1, "三郎", "男", "3", "4" },
         };
 
-        [Fact]
-        public void ClassListShowsGradesCountsAndPercentages()
+        // A fresh data file with Students, and the form showing the list of 3-1.
+        private static FormChosaIchiran OpenClass1()
         {
             TestDatabase.Reset();
             using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
@@ -35,14 +36,24 @@ namespace 要録シューターJH.Tests
                 }
                 Run(cn, "INSERT INTO 学年評定 (学級の状況1, 学年の状況) VALUES (?, ?)", "まとまりのある学級", "落ち着いた学年");
             }
+            FormChosaIchiran form = new FormChosaIchiran();
+            form.Show();
+            ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "3";
+            ((ComboBox)form.Controls["cmbClass"]).SelectedItem = "1";
+            return form;
+        }
 
-            using (FormChosaIchiran form = new FormChosaIchiran())
+        private static GcMultiRow Grid(Form form)
+        {
+            return (GcMultiRow)form.Controls["gcMultiRow1"];
+        }
+
+        [Fact]
+        public void ClassListShowsGradesCountsAndPercentages()
+        {
+            using (FormChosaIchiran form = OpenClass1())
             {
-                form.Show();
-                ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "3";
-                ((ComboBox)form.Controls["cmbClass"]).SelectedItem = "1";
-                Row row = ((GcMultiRow)form.Controls["gcMultiRow1"]).Rows[0];
-
+                Row row = Grid(form).Rows[0];
                 object[][] class1 = Students.Where(s => (string)s[0] == "1").ToArray();
 
                 // Slot j holds the student numbered j: 3 is empty, 4 is 次郎; 保体 goes to the boys' column.
@@ -71,6 +82,41 @@ namespace 要録シューターJH.Tests
                     Assert.Equal(percent.ToString(), Convert.ToString(row[1076 + 5 - g].Value));
                 }
                 Assert.Equal("まとまりのある学級", row["txtGakkyu"].Value);
+            }
+        }
+
+        [Fact]
+        public void RemarksAreSaved()
+        {
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormChosaIchiran form = OpenClass1())
+            {
+                Row row = Grid(form).Rows[0];
+                row[4 * 17 - 1].Value = "生徒会長";
+                row["txtGakkyu"].Value = "明るい学級";
+                ((Button)form.Controls["btnDataSave"]).PerformClick();
+                Assert.Equal(new[] { "確認" }, answerer.Captions);
+            }
+
+            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            {
+                cn.Open();
+                Assert.Equal("生徒会長", new OleDbCommand("SELECT 予備2 FROM 調査書成績 WHERE 学級 = '1' AND 番号 = 4", cn).ExecuteScalar());
+                Assert.Equal("明るい学級", new OleDbCommand("SELECT 学級の状況1 FROM 学年評定", cn).ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void PreviewIsOnB4Landscape()
+        {
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormChosaIchiran form = OpenClass1())
+            {
+                ((Button)form.Controls["groupBox1"].Controls["btnPrintPreview"]).PerformClick();
+                PageSettings page = Grid(form).Document.DefaultPageSettings;
+                Assert.Equal("B4 (JIS)", page.PaperSize.PaperName);
+                Assert.True(page.Landscape);
+                Assert.True(Grid(form).Rows[0][944].Visible);
             }
         }
 

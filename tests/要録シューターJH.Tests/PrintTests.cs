@@ -1,5 +1,9 @@
 extern alias app;
 
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using app::System.Data.OleDb;
 using GrapeCity.Win.MultiRow;
@@ -93,6 +97,54 @@ namespace 要録シューターJH.Tests
                 Assert.Equal("3", page.Cells["txt018"].Value);
                 Assert.Empty(answerer.Captions);
             }
+        }
+
+        // The PDF printer (cups-pdf, see README) writes each job to $HOME/PDF; the page is found
+        // there by the student's name in its text.
+        private static bool PdfWithText(string text)
+        {
+            string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            foreach (string pdf in Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf") : new string[0])
+            {
+                if (File.GetLastWriteTimeUtc(pdf) < DateTime.UtcNow.AddMinutes(-5)) continue;
+                ProcessStartInfo info = new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -");
+                info.UseShellExecute = false;
+                info.RedirectStandardOutput = true;
+                using (Process process = Process.Start(info))
+                {
+                    if (process.StandardOutput.ReadToEnd().Contains(text)) return true;
+                }
+            }
+            return false;
+        }
+
+        [Fact]
+        public void Yoshiki1PrintsThePageShownOnThePdfPrinter()
+        {
+            TestDatabase.Reset();
+            string name = "印刷" + DateTime.Now.Ticks % 100000;
+            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            {
+                cn.Open();
+                AddStudent(cn, "1", "1", 1, name);
+            }
+
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormYoshiki1Print form = new FormYoshiki1Print())
+            {
+                form.Show();
+                ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "1";
+                ((ComboBox)form.Controls["cmbClass"]).SelectedItem = "1";
+                Assert.Equal("PDF", form.Controls.Find("cmbPrinter", true)[0].Text);
+                ((Button)form.Controls.Find("btnPrintNow", true)[0]).PerformClick();
+                Assert.Equal(new[] { "確認" }, answerer.Captions);
+            }
+
+            for (int i = 0; i < 60 && !PdfWithText(name); i++)
+            {
+                Thread.Sleep(1000);
+            }
+            Assert.True(PdfWithText(name));
         }
     }
 }

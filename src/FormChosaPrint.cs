@@ -27,6 +27,7 @@ namespace 要録シューターJH {
             this.調査書BindingSource.DataMember = "学籍調査書";
             this.指導２年成績BindingSource.DataMember = "学籍指導２年成績";
             this.指導１年成績BindingSource.DataMember = "学籍指導１年成績";
+            NavigatorButtons.ShowText(bindingNavigator1);
         }
 
         private void FormChosaPrint_Load(object sender, EventArgs e) {

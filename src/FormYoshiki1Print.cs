@@ -20,6 +20,7 @@ namespace 要録シューターJH
         public FormYoshiki1Print()
         {
             InitializeComponent();
+            NavigatorButtons.ShowText(学籍BindingNavigator);
         }
 
         private void FormYoshiki1Print_Load(object sender, EventArgs e)

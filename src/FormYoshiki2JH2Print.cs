@@ -20,6 +20,7 @@ namespace 要録シューターJH
             // BeginInit holds, leaving the whole 学籍 list there; the child lists follow their relations again.
             this.指導２年記述BindingSource.DataMember = "学籍指導２年記述";
             this.指導２年成績BindingSource.DataMember = "学籍指導２年成績";
+            NavigatorButtons.ShowText(bindingNavigator1);
         }
 
         /// <summary>

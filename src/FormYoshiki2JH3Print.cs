@@ -896,6 +896,7 @@ namespace 要録シューターJH {
             // BeginInit holds, leaving the whole 学籍 list there; the child lists follow their relations again.
             this.指導３年記述BindingSource.DataMember = "学籍指導３年記述";
             this.指導３年成績BindingSource.DataMember = "学籍指導３年成績";
+            NavigatorButtons.ShowText(bindingNavigator1);
         }
 
         private void FormYoshiki2JH3Print_Load(object sender, EventArgs e) {

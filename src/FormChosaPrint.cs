@@ -376,7 +376,7 @@ namespace 要録シューターJH {
 
                 //override して変更
                 foreach (PaperSize paperSize in objP.PrinterSettings.PaperSizes) {
-                    if (paperSize.Kind == PaperKind.B4) {
+                    if (paperSize.Kind == PaperKind.B4 || paperSize.PaperName == "B4 (JIS)") {   // Mono names JIS B4 but gives it Kind Custom
                         objP.DefaultPageSettings.PaperSize = paperSize;
                         break;
                     }
@@ -996,7 +996,7 @@ namespace 要録シューターJH {
             pd.DefaultPageSettings.Landscape = true;
             //override して変更
             foreach (PaperSize paperSize in pd.PrinterSettings.PaperSizes) {
-                if (paperSize.Kind == PaperKind.B4) {
+                if (paperSize.Kind == PaperKind.B4 || paperSize.PaperName == "B4 (JIS)") {
                     pd.DefaultPageSettings.PaperSize = paperSize;
                     break;
                 }
@@ -1153,7 +1153,7 @@ namespace 要録シューターJH {
                     objP.DefaultPageSettings.Landscape = true;
                     //override して変更
                     foreach (PaperSize paperSize in objP.PrinterSettings.PaperSizes) {
-                        if (paperSize.Kind == PaperKind.B4) {
+                        if (paperSize.Kind == PaperKind.B4 || paperSize.PaperName == "B4 (JIS)") {
                             objP.DefaultPageSettings.PaperSize = paperSize;
                             break;
                         }

@@ -4,6 +4,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using System.Drawing.Printing;
 using System.Windows.Forms;
 using app::System.Data.OleDb;
 using GrapeCity.Win.MultiRow;
@@ -145,6 +146,36 @@ namespace 要録シューターJH.Tests
                 Thread.Sleep(1000);
             }
             Assert.True(PdfWithText(name));
+        }
+
+        // The 調査書 is laid out for B4 landscape; Mono lists JIS B4 as a Custom size by its name.
+        [Fact]
+        public void ChosaPrintsOnB4Landscape()
+        {
+            TestDatabase.Reset();
+            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            {
+                cn.Open();
+                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (1, '3', '1', 1, '山田太郎')");
+                foreach (string table in new[] { "調査書:調査書ID", "調査書成績:調査書成績ID", "指導１年成績:指導1成績ID", "指導２年成績:指導2成績ID" })
+                {
+                    string[] t = table.Split(':');
+                    Exec(cn, "INSERT INTO " + t[0] + " (" + t[1] + ", 学年, 学級, 番号) VALUES (1, '3', '1', 1)");
+                }
+            }
+
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormChosaPrint form = new FormChosaPrint())
+            {
+                form.Show();
+                ((ComboBox)form.Controls.Find("cmbGrade", true)[0]).SelectedItem = "3";
+                ((ComboBox)form.Controls.Find("cmbClass", true)[0]).SelectedItem = "1";
+                ((Button)form.Controls.Find("btnPrintNow", true)[0]).PerformClick();
+                Assert.Equal(new[] { "確認" }, answerer.Captions);
+                PageSettings page = ((GcMultiRow)form.Controls.Find("gcMultiRow1", true)[0]).Document.DefaultPageSettings;
+                Assert.Equal("B4 (JIS)", page.PaperSize.PaperName);
+                Assert.True(page.Landscape);
+            }
         }
     }
 }

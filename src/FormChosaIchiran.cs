@@ -23,6 +23,10 @@ namespace 要録シューターJH
         public FormChosaIchiran()
         {
             InitializeComponent();
+            // Mono's BindingSource drops a DataMember set before the DataSource while BeginInit holds,
+            // leaving the whole 学籍 list there; the child lists follow their relations again.
+            this.調査書成績BindingSource.DataMember = "学籍調査書成績";
+            this.調査書BindingSource.DataMember = "学籍調査書";
         }
 
         private void FormChosaIchiran_Load(object sender, EventArgs e)
@@ -1589,7 +1593,7 @@ namespace 要録シューターJH
             //インストールされているプリンタで 、B4サイズの用紙設定をNewしておく
             foreach (PaperSize ps in pd.PrinterSettings.PaperSizes)
             {
-                if (ps.Kind == PaperKind.B4)
+                if (ps.Kind == PaperKind.B4 || ps.PaperName == "B4 (JIS)")   // Mono names JIS B4 but gives it Kind Custom
                 {
                     pd.DefaultPageSettings.PaperSize = ps;
                     break;
@@ -1734,7 +1738,7 @@ namespace 要録シューターJH
                 //インストールされているプリンタで 、B4サイズの用紙設定をNewしておく
                 foreach (PaperSize pSize in pd.PrinterSettings.PaperSizes)
                 {
-                    if (pSize.Kind == PaperKind.B4)
+                    if (pSize.Kind == PaperKind.B4 || pSize.PaperName == "B4 (JIS)")
                     {
                         pd.DefaultPageSettings.PaperSize = pSize;
                         break;

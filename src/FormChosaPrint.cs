@@ -21,6 +21,13 @@ namespace 要録シューターJH {
 
         public FormChosaPrint() {
             InitializeComponent();
+            // Mono's BindingSource drops a DataMember that the designer sets before the DataSource while
+            // BeginInit holds, leaving the whole 学籍 list there; the child lists follow their relations again.
+            this.調査書成績BindingSource.DataMember = "学籍調査書成績";
+            this.調査書BindingSource.DataMember = "学籍調査書";
+            this.指導２年成績BindingSource.DataMember = "学籍指導２年成績";
+            this.指導１年成績BindingSource.DataMember = "学籍指導１年成績";
+            NavigatorButtons.ShowText(bindingNavigator1);
         }
 
         private void FormChosaPrint_Load(object sender, EventArgs e) {
@@ -369,7 +376,7 @@ namespace 要録シューターJH {
 
                 //override して変更
                 foreach (PaperSize paperSize in objP.PrinterSettings.PaperSizes) {
-                    if (paperSize.Kind == PaperKind.B4) {
+                    if (paperSize.Kind == PaperKind.B4 || paperSize.PaperName == "B4 (JIS)") {   // Mono names JIS B4 but gives it Kind Custom
                         objP.DefaultPageSettings.PaperSize = paperSize;
                         break;
                     }
@@ -989,7 +996,7 @@ namespace 要録シューターJH {
             pd.DefaultPageSettings.Landscape = true;
             //override して変更
             foreach (PaperSize paperSize in pd.PrinterSettings.PaperSizes) {
-                if (paperSize.Kind == PaperKind.B4) {
+                if (paperSize.Kind == PaperKind.B4 || paperSize.PaperName == "B4 (JIS)") {
                     pd.DefaultPageSettings.PaperSize = paperSize;
                     break;
                 }
@@ -1146,7 +1153,7 @@ namespace 要録シューターJH {
                     objP.DefaultPageSettings.Landscape = true;
                     //override して変更
                     foreach (PaperSize paperSize in objP.PrinterSettings.PaperSizes) {
-                        if (paperSize.Kind == PaperKind.B4) {
+                        if (paperSize.Kind == PaperKind.B4 || paperSize.PaperName == "B4 (JIS)") {
                             objP.DefaultPageSettings.PaperSize = paperSize;
                             break;
                         }

@@ -1,0 +1,181 @@
+extern alias app;
+
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using app::System.Data.OleDb;
+using GrapeCity.Win.MultiRow;
+using Xunit;
+
+namespace 要録シューターJH.Tests
+{
+    // The print forms: a page per student of the chosen class.
+    public class PrintTests
+    {
+        private static void AddStudent(OleDbConnection cn, string grade, string klass, int number, string name)
+        {
+            OleDbCommand cm = new OleDbCommand("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）], 生年月日) VALUES (?, ?, ?, ?, ?)", cn);
+            cm.Parameters.AddWithValue("?", grade);
+            cm.Parameters.AddWithValue("?", klass);
+            cm.Parameters.AddWithValue("?", number);
+            cm.Parameters.AddWithValue("?", name);
+            cm.Parameters.AddWithValue("?", "平成20年4月5日");
+            cm.ExecuteNonQuery();
+        }
+
+        private static void Exec(OleDbConnection cn, string sql, params object[] values)
+        {
+            OleDbCommand cm = new OleDbCommand(sql, cn);
+            foreach (object value in values)
+            {
+                cm.Parameters.AddWithValue("?", value);
+            }
+            cm.ExecuteNonQuery();
+        }
+
+        [Fact]
+        public void Yoshiki1ShowsTheChosenClassOneByOne()
+        {
+            TestDatabase.Reset();
+            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            {
+                cn.Open();
+                AddStudent(cn, "2", "1", 5, "他組生徒");
+                AddStudent(cn, "2", "3", 7, "山田太郎");
+                AddStudent(cn, "2", "3", 8, "鈴木花子");
+            }
+
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormYoshiki1Print form = new FormYoshiki1Print())
+            {
+                form.Show();
+                ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "2";
+                ((ComboBox)form.Controls["cmbClass"]).SelectedItem = "3";
+                Row page = ((GcMultiRow)form.Controls["gcMultiRow1"]).Rows[0];
+                Assert.Equal("3", page.Cells["txt02"].Value);
+                Assert.Equal("7", page.Cells["txt05"].Value);
+                Assert.Equal("山田太郎", page.Cells["txt08"].Value);
+                Assert.Equal("平成20年4月5日生", page.Cells["txt09"].Value);
+
+                ((BindingNavigator)form.Controls["学籍BindingNavigator"]).MoveNextItem.PerformClick();
+                Assert.Equal("鈴木花子", page.Cells["txt08"].Value);
+                Assert.Empty(answerer.Captions);
+            }
+        }
+
+        // The grade rows hang on 学籍 through the relation 学籍指導１年成績; they are stored in the
+        // opposite order so that a page showing another student's row is seen.
+        [Fact]
+        public void Yoshiki2JH1ShowsEachStudentsOwnGrades()
+        {
+            TestDatabase.Reset();
+            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            {
+                cn.Open();
+                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (1, '1', '4', 1, '山田太郎')");
+                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (2, '1', '4', 2, '鈴木花子')");
+                Exec(cn, "INSERT INTO 指導１年成績 (指導1成績ID, 学年, 学級, 番号, 国語評定) VALUES (2, '1', '4', 2, '3')");
+                Exec(cn, "INSERT INTO 指導１年成績 (指導1成績ID, 学年, 学級, 番号, 国語評定) VALUES (1, '1', '4', 1, '5')");
+                Exec(cn, "INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号) VALUES (1, '1', '4', 1)");
+                Exec(cn, "INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号) VALUES (2, '1', '4', 2)");
+            }
+
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormYoshiki2JH1Print form = new FormYoshiki2JH1Print())
+            {
+                form.Show();
+                ((ComboBox)form.Controls.Find("cmbGrade", true)[0]).SelectedItem = "1";
+                ((ComboBox)form.Controls.Find("cmbClass", true)[0]).SelectedItem = "4";
+                Row page = ((GcMultiRow)form.Controls.Find("gcMultiRow1", true)[0]).Rows[0];
+                Assert.Equal("山田太郎", page.Cells["txt004"].Value);
+                Assert.Equal("5", page.Cells["txt018"].Value);
+
+                ((BindingNavigator)form.Controls.Find("bindingNavigator1", true)[0]).MoveNextItem.PerformClick();
+                Assert.Equal("鈴木花子", page.Cells["txt004"].Value);
+                Assert.Equal("3", page.Cells["txt018"].Value);
+                Assert.Empty(answerer.Captions);
+            }
+        }
+
+        // The PDF printer (cups-pdf, see README) writes each job to $HOME/PDF; the page is found
+        // there by the student's name in its text.
+        private static bool PdfWithText(string text)
+        {
+            string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            foreach (string pdf in Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf") : new string[0])
+            {
+                if (File.GetLastWriteTimeUtc(pdf) < DateTime.UtcNow.AddMinutes(-5)) continue;
+                ProcessStartInfo info = new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -");
+                info.UseShellExecute = false;
+                info.RedirectStandardOutput = true;
+                using (Process process = Process.Start(info))
+                {
+                    if (process.StandardOutput.ReadToEnd().Contains(text)) return true;
+                }
+            }
+            return false;
+        }
+
+        [Fact]
+        public void Yoshiki1PrintsThePageShownOnThePdfPrinter()
+        {
+            TestDatabase.Reset();
+            string name = "印刷" + DateTime.Now.Ticks % 100000;
+            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            {
+                cn.Open();
+                AddStudent(cn, "1", "1", 1, name);
+            }
+
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormYoshiki1Print form = new FormYoshiki1Print())
+            {
+                form.Show();
+                ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "1";
+                ((ComboBox)form.Controls["cmbClass"]).SelectedItem = "1";
+                Assert.Equal("PDF", form.Controls.Find("cmbPrinter", true)[0].Text);
+                ((Button)form.Controls.Find("btnPrintNow", true)[0]).PerformClick();
+                Assert.Equal(new[] { "確認" }, answerer.Captions);
+            }
+
+            for (int i = 0; i < 60 && !PdfWithText(name); i++)
+            {
+                Thread.Sleep(1000);
+            }
+            Assert.True(PdfWithText(name));
+        }
+
+        // The 調査書 is laid out for B4 landscape; Mono lists JIS B4 as a Custom size by its name.
+        [Fact]
+        public void ChosaPrintsOnB4Landscape()
+        {
+            TestDatabase.Reset();
+            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            {
+                cn.Open();
+                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (1, '3', '1', 1, '山田太郎')");
+                foreach (string table in new[] { "調査書:調査書ID", "調査書成績:調査書成績ID", "指導１年成績:指導1成績ID", "指導２年成績:指導2成績ID" })
+                {
+                    string[] t = table.Split(':');
+                    Exec(cn, "INSERT INTO " + t[0] + " (" + t[1] + ", 学年, 学級, 番号) VALUES (1, '3', '1', 1)");
+                }
+            }
+
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormChosaPrint form = new FormChosaPrint())
+            {
+                form.Show();
+                ((ComboBox)form.Controls.Find("cmbGrade", true)[0]).SelectedItem = "3";
+                ((ComboBox)form.Controls.Find("cmbClass", true)[0]).SelectedItem = "1";
+                ((Button)form.Controls.Find("btnPrintNow", true)[0]).PerformClick();
+                Assert.Equal(new[] { "確認" }, answerer.Captions);
+                PageSettings page = ((GcMultiRow)form.Controls.Find("gcMultiRow1", true)[0]).Document.DefaultPageSettings;
+                Assert.Equal("B4 (JIS)", page.PaperSize.PaperName);
+                Assert.True(page.Landscape);
+            }
+        }
+    }
+}

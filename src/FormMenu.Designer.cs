@@ -15,6 +15,7 @@ namespace 要録シューターJH
 
         private void InitializeComponent()
         {
+            this.btnChosa = new System.Windows.Forms.Button();
             this.btnYoshiki1 = new System.Windows.Forms.Button();
             this.btnKomoku = new System.Windows.Forms.Button();
             this.btnYoshiki2JH1 = new System.Windows.Forms.Button();
@@ -22,6 +23,15 @@ namespace 要録シューターJH
             this.btnYoshiki2JH3 = new System.Windows.Forms.Button();
             this.btnEnd = new System.Windows.Forms.Button();
             this.SuspendLayout();
+            // 
+            // btnChosa
+            // 
+            this.btnChosa.Location = new System.Drawing.Point(20, 20);
+            this.btnChosa.Name = "btnChosa";
+            this.btnChosa.Size = new System.Drawing.Size(240, 32);
+            this.btnChosa.TabIndex = 0;
+            this.btnChosa.Text = "調査書";
+            this.btnChosa.Click += new System.EventHandler(this.btnChosa_Click);
             // 
             // btnYoshiki1
             // 
@@ -80,6 +90,7 @@ namespace 要録シューターJH
             // FormMenu
             // 
             this.ClientSize = new System.Drawing.Size(280, 312);
+            this.Controls.Add(this.btnChosa);
             this.Controls.Add(this.btnYoshiki1);
             this.Controls.Add(this.btnKomoku);
             this.Controls.Add(this.btnEnd);
@@ -94,6 +105,7 @@ namespace 要録シューターJH
             this.ResumeLayout(false);
         }
 
+        private System.Windows.Forms.Button btnChosa;
         private System.Windows.Forms.Button btnYoshiki1;
         private System.Windows.Forms.Button btnKomoku;
         private System.Windows.Forms.Button btnEnd;

@@ -30,7 +30,12 @@ namespace 要録シューターJH
 			openForm(new FormKomoku());
 		}
 
-		// 様式2 のカードは一覧や印刷を開く間、自身を隠すので、モーダルにはしない（閉じるときに自ら破棄する）。
+		// 調査書と様式2 のカードは一覧や印刷を開く間、自身を隠すので、モーダルにはしない（閉じるときに自ら破棄する）。
+		private void btnChosa_Click(object sender, EventArgs e)
+		{
+			new FormChosa().Show();
+		}
+
 		private void btnYoshiki2JH1_Click(object sender, EventArgs e)
 		{
 			new FormYoshiki2JH1().Show();

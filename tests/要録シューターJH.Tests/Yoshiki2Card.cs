@@ -38,14 +38,14 @@ namespace 要録シューターJH.Tests
             }
         }
 
-        private static void Exec(OleDbConnection cn, string sql, params object[] values)
+        internal static void Exec(OleDbConnection cn, string sql, params object[] values)
         {
             OleDbCommand cm = new OleDbCommand(sql, cn);
             foreach (object value in values) cm.Parameters.AddWithValue("?", value);
             cm.ExecuteNonQuery();
         }
 
-        private static object Read(string sql)
+        internal static object Read(string sql)
         {
             using (OleDbConnection cn = new OleDbConnection())
             {

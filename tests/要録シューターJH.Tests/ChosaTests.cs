@@ -1,0 +1,98 @@
+extern alias app;
+
+using System.Windows.Forms;
+using app::System.Data.OleDb;
+using GrapeCity.Win.MultiRow;
+using 要録シューターJH.Properties;
+using Xunit;
+
+namespace 要録シューターJH.Tests
+{
+    // The 調査書 card (FormChosa) and its grade list, driven through their own handlers on a fresh data file.
+    public class ChosaTests
+    {
+        private static readonly string[] ChildTables = {
+            "調査書:調査書ID", "調査書成績:調査書成績ID", "指導１年成績:指導1成績ID", "指導２年成績:指導2成績ID",
+            "指導３年成績:指導3成績ID", "指導１年記述:指導1記述ID", "指導２年記述:指導2記述ID", "指導３年記述:指導3記述ID" };
+
+        // A fresh data file with class 3-1: 一郎 (番号 1) and 二郎 (番号 2), each with a row in every child table.
+        private static void ClassOfTwo()
+        {
+            TestDatabase.Reset();
+            using (OleDbConnection cn = new OleDbConnection())
+            {
+                cn.ConnectionString = pwGen.DecryptDefault();
+                cn.Open();
+                string[] names = { "一郎", "二郎" };
+                for (int id = 1; id <= 2; id++)
+                {
+                    Yoshiki2Card.Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (?, '3', '1', ?, ?)", id, id, names[id - 1]);
+                    foreach (string child in ChildTables)
+                    {
+                        string[] t = child.Split(':');
+                        Yoshiki2Card.Exec(cn, "INSERT INTO " + t[0] + " (" + t[1] + ", 学年, 学級, 番号) VALUES (?, '3', '1', ?)", id, id);
+                    }
+                }
+            }
+        }
+
+        // The second student's 志願校名 (調査書) and 国語 評定 (調査書成績), entered on the card and saved, land on
+        // that student's rows and come back on a card opened afterwards.
+        [Fact]
+        public void CardSavesEditedChosaAndGradesOfTheStudentShown()
+        {
+            ClassOfTwo();
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            {
+                using (Form card = Yoshiki2Card.OpenClass(() => new FormChosa(), 3))
+                {
+                    Yoshiki2Card.Field<BindingNavigator>(card, "bindingNavigator1").MoveNextItem.PerformClick();
+                    Assert.Equal("3 年 1 組 2 番", Yoshiki2Card.Field<Label>(card, "lblClass").Text);
+                    Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow1").Rows[0].Cells["txt011a"].Value = "北高等学校";
+                    Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow4").Rows[0].Cells["se301"].Value = "5";
+                    Yoshiki2Card.Call(card, "btnDataSave_Click");
+                }
+                Assert.Equal("北高等学校", Yoshiki2Card.Read("SELECT 志願校名 FROM 調査書 WHERE 調査書ID = 2"));
+                Assert.Equal("5", Yoshiki2Card.Read("SELECT [評定（国語）] FROM 調査書成績 WHERE 調査書成績ID = 2"));
+                Assert.NotEqual("北高等学校", Yoshiki2Card.Read("SELECT 志願校名 FROM 調査書 WHERE 調査書ID = 1"));
+
+                using (Form card = Yoshiki2Card.OpenClass(() => new FormChosa(), 3))
+                {
+                    Yoshiki2Card.Field<BindingNavigator>(card, "bindingNavigator1").MoveNextItem.PerformClick();
+                    Assert.Equal("北高等学校", Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow1").Rows[0].Cells["txt011a"].Value);
+                    Assert.Equal("5", Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow4").Rows[0].Cells["se301"].Value);
+                }
+            }
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        // The list opens on the line at the mMeibo position, saves a grade typed there, and hands back
+        // the line it is on when it closes.
+        [Fact]
+        public void GradeListSavesAGradeAndHandsBackItsPosition()
+        {
+            ClassOfTwo();
+            Settings.Default["mMeibo"] = "1";
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormChosaSeiseki list = new FormChosaSeiseki())
+            {
+                list.Show();
+                Find<ComboBox>(list, "cmbGrade").SelectedItem = "3";
+                Find<ComboBox>(list, "cmbClass").SelectedItem = "1";
+                DataGridView grid = Find<DataGridView>(list, "dataGridView1");
+                Assert.Equal("二郎", grid.CurrentRow.Cells["一覧名前"].Value);
+                grid.CurrentRow.Cells["評定（数学）"].Value = "4";
+                Find<Button>(list, "btnDataSave").PerformClick();
+                Assert.Equal("4", Yoshiki2Card.Read("SELECT [評定（数学）] FROM 調査書成績 WHERE 調査書成績ID = 2"));
+
+                grid.CurrentCell = grid.Rows[0].Cells["一覧名前"];
+                list.Close();
+                Assert.Equal("0", Settings.Default["mMeibo"]);
+            }
+        }
+    }
+}

@@ -354,7 +354,7 @@ namespace 要録シューターJH
                         this.指導２年記述TableAdapter.Fill(this.dataJHDataSet.指導２年記述);
                         this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
 
-                        SendNow();
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                         // 記録しておいた名簿番号へ戻る
                         wPos = int.Parse(要録シューターJH.Properties.Settings.Default["mMeibo"].ToString());
@@ -396,7 +396,7 @@ namespace 要録シューターJH
                     this.指導２年記述TableAdapter.Fill(this.dataJHDataSet.指導２年記述);
                     this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
 
-                    SendNow();
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                     // 記録しておいた名簿番号へ戻る
                     wPos = int.Parse(要録シューターJH.Properties.Settings.Default["mMeibo"].ToString());
@@ -449,7 +449,7 @@ namespace 要録シューターJH
                         this.指導２年記述TableAdapter.Fill(this.dataJHDataSet.指導２年記述);
                         this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
 
-                        SendNow();
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                         // 記録しておいた名簿番号へ戻る
                         wPos = int.Parse(要録シューターJH.Properties.Settings.Default["mMeibo"].ToString());
@@ -491,7 +491,7 @@ namespace 要録シューターJH
                     this.指導２年記述TableAdapter.Fill(this.dataJHDataSet.指導２年記述);
                     this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
 
-                    SendNow();
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                     // 記録しておいた名簿番号へ戻る
                     wPos = int.Parse(要録シューターJH.Properties.Settings.Default["mMeibo"].ToString());
@@ -544,7 +544,7 @@ namespace 要録シューターJH
                         this.指導２年記述TableAdapter.Fill(this.dataJHDataSet.指導２年記述);
                         this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
 
-                        SendNow();
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                         // 記録しておいた名簿番号へ戻る
                         wPos = int.Parse(要録シューターJH.Properties.Settings.Default["mMeibo"].ToString());
@@ -586,7 +586,7 @@ namespace 要録シューターJH
                     this.指導２年記述TableAdapter.Fill(this.dataJHDataSet.指導２年記述);
                     this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
 
-                    SendNow();
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                     // 記録しておいた名簿番号へ戻る
                     wPos = int.Parse(要録シューターJH.Properties.Settings.Default["mMeibo"].ToString());
@@ -640,7 +640,7 @@ namespace 要録シューターJH
                         this.指導２年記述TableAdapter.Fill(this.dataJHDataSet.指導２年記述);
                         this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
 
-                        SendNow();
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                         // 記録しておいた名簿番号へ戻る
                         wPos = int.Parse(要録シューターJH.Properties.Settings.Default["mMeibo"].ToString());
@@ -681,7 +681,7 @@ namespace 要録シューターJH
                     this.指導２年記述TableAdapter.Fill(this.dataJHDataSet.指導２年記述);
                     this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
 
-                    SendNow();
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                     // 記録しておいた名簿番号へ戻る
                     wPos = int.Parse(要録シューターJH.Properties.Settings.Default["mMeibo"].ToString());

@@ -15,7 +15,8 @@ namespace 要録シューターJH.Tests
             "調査書:調査書ID", "調査書成績:調査書成績ID", "指導１年成績:指導1成績ID", "指導２年成績:指導2成績ID",
             "指導３年成績:指導3成績ID", "指導１年記述:指導1記述ID", "指導２年記述:指導2記述ID", "指導３年記述:指導3記述ID" };
 
-        // A fresh data file with class 3-1: 一郎 (番号 1) and 二郎 (番号 2), each with a row in every child table.
+        // A fresh data file with class 3-1: 一郎 (番号 1, applying to 東高校) and 二郎 (番号 2), each with a row
+        // in every child table.
         private static void ClassOfTwo()
         {
             TestDatabase.Reset();
@@ -33,6 +34,7 @@ namespace 要録シューターJH.Tests
                         Yoshiki2Card.Exec(cn, "INSERT INTO " + t[0] + " (" + t[1] + ", 学年, 学級, 番号) VALUES (?, '3', '1', ?)", id, id);
                     }
                 }
+                Yoshiki2Card.Exec(cn, "UPDATE 調査書 SET 志願校名 = '東高校' WHERE 調査書ID = 1");
             }
         }
 
@@ -62,6 +64,49 @@ namespace 要録シューターJH.Tests
                     Assert.Equal("北高等学校", Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow1").Rows[0].Cells["txt011a"].Value);
                     Assert.Equal("5", Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow4").Rows[0].Cells["se301"].Value);
                 }
+            }
+        }
+
+        // Shown on 二郎, the card opens the grade list, which is closed on 一郎's line: the card comes back on
+        // 一郎 and shows 一郎's own 調査書, not the one of the student shown before.
+        [Fact]
+        public void CardComesBackOnTheStudentTheListHandsBack()
+        {
+            ClassOfTwo();
+            Settings.Default.dbSaveAsk01 = true;
+            Timer lister = new Timer();
+            lister.Interval = 50;
+            lister.Tick += (sender, e) =>
+            {
+                foreach (Form list in Application.OpenForms)
+                {
+                    if (list is FormChosaSeiseki && list.Visible)
+                    {
+                        lister.Stop();
+                        Find<ComboBox>(list, "cmbGrade").SelectedItem = "3";
+                        Find<ComboBox>(list, "cmbClass").SelectedItem = "1";
+                        DataGridView grid = Find<DataGridView>(list, "dataGridView1");
+                        grid.CurrentCell = grid.Rows[0].Cells["一覧名前"];
+                        list.Close();
+                        return;
+                    }
+                }
+            };
+            try
+            {
+                using (Form card = Yoshiki2Card.OpenClass(() => new FormChosa(), 3))
+                {
+                    Yoshiki2Card.Field<BindingNavigator>(card, "bindingNavigator1").MoveNextItem.PerformClick();
+                    lister.Start();
+                    Yoshiki2Card.Call(card, "btnListSeiseki_Click");
+                    Assert.Equal("3 年 1 組 1 番", Yoshiki2Card.Field<Label>(card, "lblClass").Text);
+                    Assert.Equal("東高校", Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow1").Rows[0].Cells["txt011a"].Value);
+                }
+            }
+            finally
+            {
+                lister.Dispose();
+                Settings.Default.dbSaveAsk01 = false;
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -11,21 +12,7 @@ namespace 要録シューターJH
         //観点：押すたびに A → B → C → 空白
         public static void inputKanten(TextBox txt)
         {
-            switch (txt.Text)
-            {
-                case "":
-                    txt.Text = "A";
-                    break;
-                case "A":
-                    txt.Text = "B";
-                    break;
-                case "B":
-                    txt.Text = "C";
-                    break;
-                default:
-                    txt.Text = "";
-                    break;
-            }
+            nextMark(txt, "", "A", "B", "C");
         }
 
         //空白の観点だけに一括入力（使えない欄は飛ばす）
@@ -40,27 +27,13 @@ namespace 要録シューターJH
         //評定：押すたびに 5 → 4 → 3 → 2 → 1 → 空白
         public static void inputResult(TextBox txt)
         {
-            switch (txt.Text)
-            {
-                case "":
-                    txt.Text = "5";
-                    break;
-                case "5":
-                    txt.Text = "4";
-                    break;
-                case "4":
-                    txt.Text = "3";
-                    break;
-                case "3":
-                    txt.Text = "2";
-                    break;
-                case "2":
-                    txt.Text = "1";
-                    break;
-                default:
-                    txt.Text = "";
-                    break;
-            }
+            nextMark(txt, "", "5", "4", "3", "2", "1");
+        }
+
+        //並びの次の記号へ（最後と並びにない記号の次は空白）
+        private static void nextMark(TextBox txt, params string[] marks)
+        {
+            txt.Text = marks[(Array.IndexOf(marks, txt.Text) + 1) % marks.Length];
         }
 
         //行動・特活：○ と空白を切り替え

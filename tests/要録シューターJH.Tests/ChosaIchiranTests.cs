@@ -1,10 +1,7 @@
-extern alias app;
-
 using System;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using app::System.Data.OleDb;
 using GrapeCity.Win.MultiRow;
 using Xunit;
 
@@ -26,16 +23,12 @@ namespace 要録シューターJH.Tests
         private static FormChosaIchiran OpenClass1()
         {
             TestDatabase.Reset();
-            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            foreach (object[] s in Students)
             {
-                cn.Open();
-                foreach (object[] s in Students)
-                {
-                    Run(cn, "INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）], 性別) VALUES ('3', ?, ?, ?, ?)", s[0], s[1], s[2], s[3]);
-                    Run(cn, "INSERT INTO 調査書成績 (調査書成績ID, 学年, 学級, 番号, [評定（国語）], [評定（保健体育）]) VALUES ((SELECT MAX(ID) FROM 学籍), '3', ?, ?, ?, ?)", s[0], s[1], s[4], s[5]);
-                }
-                Run(cn, "INSERT INTO 学年評定 (学級の状況1, 学年の状況) VALUES (?, ?)", "まとまりのある学級", "落ち着いた学年");
+                TestDatabase.Exec("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）], 性別) VALUES ('3', ?, ?, ?, ?)", s[0], s[1], s[2], s[3]);
+                TestDatabase.Exec("INSERT INTO 調査書成績 (調査書成績ID, 学年, 学級, 番号, [評定（国語）], [評定（保健体育）]) VALUES ((SELECT MAX(ID) FROM 学籍), '3', ?, ?, ?, ?)", s[0], s[1], s[4], s[5]);
             }
+            TestDatabase.Exec("INSERT INTO 学年評定 (学級の状況1, 学年の状況) VALUES (?, ?)", "まとまりのある学級", "落ち着いた学年");
             FormChosaIchiran form = new FormChosaIchiran();
             form.Show();
             ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "3";
@@ -98,12 +91,8 @@ namespace 要録シューターJH.Tests
                 Assert.Equal(new[] { "確認" }, answerer.Captions);
             }
 
-            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
-            {
-                cn.Open();
-                Assert.Equal("生徒会長", new OleDbCommand("SELECT 予備2 FROM 調査書成績 WHERE 学級 = '1' AND 番号 = 4", cn).ExecuteScalar());
-                Assert.Equal("明るい学級", new OleDbCommand("SELECT 学級の状況1 FROM 学年評定", cn).ExecuteScalar());
-            }
+            Assert.Equal("生徒会長", TestDatabase.Read("SELECT 予備2 FROM 調査書成績 WHERE 学級 = '1' AND 番号 = 4"));
+            Assert.Equal("明るい学級", TestDatabase.Read("SELECT 学級の状況1 FROM 学年評定"));
         }
 
         [Fact]
@@ -118,16 +107,6 @@ namespace 要録シューターJH.Tests
                 Assert.True(page.Landscape);
                 Assert.True(Grid(form).Rows[0][944].Visible);
             }
-        }
-
-        private static void Run(OleDbConnection cn, string sql, params object[] values)
-        {
-            OleDbCommand cm = new OleDbCommand(sql, cn);
-            foreach (object value in values)
-            {
-                cm.Parameters.AddWithValue("?", value);
-            }
-            cm.ExecuteNonQuery();
         }
     }
 }

@@ -1,7 +1,4 @@
-extern alias app;
-
 using System.Windows.Forms;
-using app::System.Data.OleDb;
 using GrapeCity.Win.MultiRow;
 using 要録シューターJH.Properties;
 using Xunit;
@@ -20,22 +17,17 @@ namespace 要録シューターJH.Tests
         private static void ClassOfTwo()
         {
             TestDatabase.Reset();
-            using (OleDbConnection cn = new OleDbConnection())
+            string[] names = { "一郎", "二郎" };
+            for (int id = 1; id <= 2; id++)
             {
-                cn.ConnectionString = pwGen.DecryptDefault();
-                cn.Open();
-                string[] names = { "一郎", "二郎" };
-                for (int id = 1; id <= 2; id++)
+                TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (?, '3', '1', ?, ?)", id, id, names[id - 1]);
+                foreach (string child in ChildTables)
                 {
-                    Yoshiki2Card.Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (?, '3', '1', ?, ?)", id, id, names[id - 1]);
-                    foreach (string child in ChildTables)
-                    {
-                        string[] t = child.Split(':');
-                        Yoshiki2Card.Exec(cn, "INSERT INTO " + t[0] + " (" + t[1] + ", 学年, 学級, 番号) VALUES (?, '3', '1', ?)", id, id);
-                    }
+                    string[] t = child.Split(':');
+                    TestDatabase.Exec("INSERT INTO " + t[0] + " (" + t[1] + ", 学年, 学級, 番号) VALUES (?, '3', '1', ?)", id, id);
                 }
-                Yoshiki2Card.Exec(cn, "UPDATE 調査書 SET 志願校名 = '東高校' WHERE 調査書ID = 1");
             }
+            TestDatabase.Exec("UPDATE 調査書 SET 志願校名 = '東高校' WHERE 調査書ID = 1");
         }
 
         // The second student's 志願校名 (調査書) and 国語 評定 (調査書成績), entered on the card and saved, land on
@@ -54,9 +46,9 @@ namespace 要録シューターJH.Tests
                     Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow4").Rows[0].Cells["se301"].Value = "5";
                     Yoshiki2Card.Call(card, "btnDataSave_Click");
                 }
-                Assert.Equal("北高等学校", Yoshiki2Card.Read("SELECT 志願校名 FROM 調査書 WHERE 調査書ID = 2"));
-                Assert.Equal("5", Yoshiki2Card.Read("SELECT [評定（国語）] FROM 調査書成績 WHERE 調査書成績ID = 2"));
-                Assert.NotEqual("北高等学校", Yoshiki2Card.Read("SELECT 志願校名 FROM 調査書 WHERE 調査書ID = 1"));
+                Assert.Equal("北高等学校", TestDatabase.Read("SELECT 志願校名 FROM 調査書 WHERE 調査書ID = 2"));
+                Assert.Equal("5", TestDatabase.Read("SELECT [評定（国語）] FROM 調査書成績 WHERE 調査書成績ID = 2"));
+                Assert.NotEqual("北高等学校", TestDatabase.Read("SELECT 志願校名 FROM 調査書 WHERE 調査書ID = 1"));
 
                 using (Form card = Yoshiki2Card.OpenClass(() => new FormChosa(), 3))
                 {
@@ -132,7 +124,7 @@ namespace 要録シューターJH.Tests
                 Assert.Equal("二郎", grid.CurrentRow.Cells["一覧名前"].Value);
                 grid.CurrentRow.Cells["評定（数学）"].Value = "4";
                 Find<Button>(list, "btnDataSave").PerformClick();
-                Assert.Equal("4", Yoshiki2Card.Read("SELECT [評定（数学）] FROM 調査書成績 WHERE 調査書成績ID = 2"));
+                Assert.Equal("4", TestDatabase.Read("SELECT [評定（数学）] FROM 調査書成績 WHERE 調査書成績ID = 2"));
 
                 grid.CurrentCell = grid.Rows[0].Cells["一覧名前"];
                 list.Close();

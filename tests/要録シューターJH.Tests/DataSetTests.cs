@@ -1,8 +1,5 @@
-extern alias app;
-
 using System;
 using System.Data;
-using app::System.Data.OleDb;
 using 要録シューターJH.dataJHDataSetTableAdapters;
 using Xunit;
 
@@ -12,15 +9,6 @@ namespace 要録シューターJH.Tests
     // forms join them: Fill, edits through the relations' child views, UpdateAll.
     public class DataSetTests
     {
-        private static void Execute(string sql)
-        {
-            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
-            {
-                cn.Open();
-                new OleDbCommand(sql, cn).ExecuteNonQuery();
-            }
-        }
-
         private static dataJHDataSet Fill(TableAdapterManager manager)
         {
             dataJHDataSet ds = new dataJHDataSet();
@@ -34,7 +22,7 @@ namespace 要録シューターJH.Tests
         {
             TestDatabase.Reset();
             Properties.Settings.Default["dataJHConnectionString"] = pwGen.DecryptDefault();
-            Execute("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）]) VALUES ('3', '1', 7, '一郎')");
+            TestDatabase.Exec("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）]) VALUES ('3', '1', 7, '一郎')");
             TableAdapterManager manager = new TableAdapterManager();
             manager.UpdateOrder = TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             manager.学籍TableAdapter = new 学籍TableAdapter();
@@ -47,7 +35,7 @@ namespace 要録シューターJH.Tests
         public void FillReadsStudentsAndTheirChildRows()
         {
             TableAdapterManager manager = Manager();
-            Execute("INSERT INTO 調査書 (調査書ID, 志願校名) VALUES (1, '北高校')");
+            TestDatabase.Exec("INSERT INTO 調査書 (調査書ID, 志願校名) VALUES (1, '北高校')");
 
             dataJHDataSet ds = Fill(manager);
 

@@ -18,16 +18,6 @@ namespace 要録シューターJH.Tests
             return cn;
         }
 
-        private static void Insert(OleDbConnection cn, string sql, params object[] values)
-        {
-            OleDbCommand cm = new OleDbCommand(sql, cn);
-            foreach (object value in values)
-            {
-                cm.Parameters.AddWithValue("?", value);
-            }
-            cm.ExecuteNonQuery();
-        }
-
         private static List<string> Read(OleDbCommand cm)
         {
             List<string> list = new List<string>();
@@ -46,10 +36,10 @@ namespace 要録シューターJH.Tests
         {
             using (OleDbConnection cn = Open())
             {
-                Insert(cn, "INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）]) VALUES (?, ?, ?, ?)", "1", "1", 1, "一郎");
-                Insert(cn, "INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）]) VALUES (?, ?, ?, ?)", "1", "2", 1, "二郎");
-                Insert(cn, "INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）]) VALUES (?, ?, ?, ?)", "1", "2", 2, "三郎");
-                Insert(cn, "INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）]) VALUES (?, ?, ?, ?)", "3", "4", 1, "四郎");
+                TestDatabase.Exec("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）]) VALUES (?, ?, ?, ?)", "1", "1", 1, "一郎");
+                TestDatabase.Exec("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）]) VALUES (?, ?, ?, ?)", "1", "2", 1, "二郎");
+                TestDatabase.Exec("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）]) VALUES (?, ?, ?, ?)", "1", "2", 2, "三郎");
+                TestDatabase.Exec("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）]) VALUES (?, ?, ?, ?)", "3", "4", 1, "四郎");
 
                 Assert.Equal(new[] { "1", "3" }, Read(new OleDbCommand("SELECT DISTINCT 学年 FROM 学籍", cn)));
 
@@ -64,10 +54,10 @@ namespace 要録シューターJH.Tests
         {
             using (OleDbConnection cn = Open())
             {
-                Insert(cn, "INSERT INTO 調査書 (学年, 学級, 志願校名) VALUES (?, ?, ?)", "3", "1", "北高校");
-                Insert(cn, "INSERT INTO 調査書 (学年, 学級, 志願校名) VALUES (?, ?, ?)", "3", "1", "北高校");
-                Insert(cn, "INSERT INTO 調査書 (学年, 学級, 志願校名) VALUES (?, ?, ?)", "3", "1", "南高校");
-                Insert(cn, "INSERT INTO 調査書 (学年, 学級, 志願校名) VALUES (?, ?, ?)", "3", "2", "東高校");
+                TestDatabase.Exec("INSERT INTO 調査書 (学年, 学級, 志願校名) VALUES (?, ?, ?)", "3", "1", "北高校");
+                TestDatabase.Exec("INSERT INTO 調査書 (学年, 学級, 志願校名) VALUES (?, ?, ?)", "3", "1", "北高校");
+                TestDatabase.Exec("INSERT INTO 調査書 (学年, 学級, 志願校名) VALUES (?, ?, ?)", "3", "1", "南高校");
+                TestDatabase.Exec("INSERT INTO 調査書 (学年, 学級, 志願校名) VALUES (?, ?, ?)", "3", "2", "東高校");
 
                 OleDbCommand cm = new OleDbCommand("SELECT DISTINCT 志願校名 FROM 調査書 WHERE 学年=? AND 学級=?", cn);
                 cm.Parameters.AddWithValue("?", "3");

@@ -1,12 +1,9 @@
-extern alias app;
-
 using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using app::System.Data.OleDb;
 using GrapeCity.Win.MultiRow;
 using Xunit;
 
@@ -15,38 +12,18 @@ namespace 要録シューターJH.Tests
     // The print forms: a page per student of the chosen class.
     public class PrintTests
     {
-        private static void AddStudent(OleDbConnection cn, string grade, string klass, int number, string name)
+        private static void AddStudent(string grade, string klass, int number, string name)
         {
-            OleDbCommand cm = new OleDbCommand("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）], 生年月日) VALUES (?, ?, ?, ?, ?)", cn);
-            cm.Parameters.AddWithValue("?", grade);
-            cm.Parameters.AddWithValue("?", klass);
-            cm.Parameters.AddWithValue("?", number);
-            cm.Parameters.AddWithValue("?", name);
-            cm.Parameters.AddWithValue("?", "平成20年4月5日");
-            cm.ExecuteNonQuery();
-        }
-
-        private static void Exec(OleDbConnection cn, string sql, params object[] values)
-        {
-            OleDbCommand cm = new OleDbCommand(sql, cn);
-            foreach (object value in values)
-            {
-                cm.Parameters.AddWithValue("?", value);
-            }
-            cm.ExecuteNonQuery();
+            TestDatabase.Exec("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）], 生年月日) VALUES (?, ?, ?, ?, ?)", grade, klass, number, name, "平成20年4月5日");
         }
 
         [Fact]
         public void Yoshiki1ShowsTheChosenClassOneByOne()
         {
             TestDatabase.Reset();
-            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
-            {
-                cn.Open();
-                AddStudent(cn, "2", "1", 5, "他組生徒");
-                AddStudent(cn, "2", "3", 7, "山田太郎");
-                AddStudent(cn, "2", "3", 8, "鈴木花子");
-            }
+            AddStudent("2", "1", 5, "他組生徒");
+            AddStudent("2", "3", 7, "山田太郎");
+            AddStudent("2", "3", 8, "鈴木花子");
 
             using (DialogAnswerer answerer = new DialogAnswerer())
             using (FormYoshiki1Print form = new FormYoshiki1Print())
@@ -72,16 +49,12 @@ namespace 要録シューターJH.Tests
         public void Yoshiki2JH1ShowsEachStudentsOwnGrades()
         {
             TestDatabase.Reset();
-            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
-            {
-                cn.Open();
-                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (1, '1', '4', 1, '山田太郎')");
-                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (2, '1', '4', 2, '鈴木花子')");
-                Exec(cn, "INSERT INTO 指導１年成績 (指導1成績ID, 学年, 学級, 番号, 国語評定) VALUES (2, '1', '4', 2, '3')");
-                Exec(cn, "INSERT INTO 指導１年成績 (指導1成績ID, 学年, 学級, 番号, 国語評定) VALUES (1, '1', '4', 1, '5')");
-                Exec(cn, "INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号) VALUES (1, '1', '4', 1)");
-                Exec(cn, "INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号) VALUES (2, '1', '4', 2)");
-            }
+            TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (1, '1', '4', 1, '山田太郎')");
+            TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (2, '1', '4', 2, '鈴木花子')");
+            TestDatabase.Exec("INSERT INTO 指導１年成績 (指導1成績ID, 学年, 学級, 番号, 国語評定) VALUES (2, '1', '4', 2, '3')");
+            TestDatabase.Exec("INSERT INTO 指導１年成績 (指導1成績ID, 学年, 学級, 番号, 国語評定) VALUES (1, '1', '4', 1, '5')");
+            TestDatabase.Exec("INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号) VALUES (1, '1', '4', 1)");
+            TestDatabase.Exec("INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号) VALUES (2, '1', '4', 2)");
 
             using (DialogAnswerer answerer = new DialogAnswerer())
             using (FormYoshiki2JH1Print form = new FormYoshiki2JH1Print())
@@ -124,11 +97,7 @@ namespace 要録シューターJH.Tests
         {
             TestDatabase.Reset();
             string name = "印刷" + DateTime.Now.Ticks % 100000;
-            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
-            {
-                cn.Open();
-                AddStudent(cn, "1", "1", 1, name);
-            }
+            AddStudent("1", "1", 1, name);
 
             using (DialogAnswerer answerer = new DialogAnswerer())
             using (FormYoshiki1Print form = new FormYoshiki1Print())
@@ -153,15 +122,11 @@ namespace 要録シューターJH.Tests
         public void ChosaPrintsOnB4Landscape()
         {
             TestDatabase.Reset();
-            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (1, '3', '1', 1, '山田太郎')");
+            foreach (string table in new[] { "調査書:調査書ID", "調査書成績:調査書成績ID", "指導１年成績:指導1成績ID", "指導２年成績:指導2成績ID" })
             {
-                cn.Open();
-                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (1, '3', '1', 1, '山田太郎')");
-                foreach (string table in new[] { "調査書:調査書ID", "調査書成績:調査書成績ID", "指導１年成績:指導1成績ID", "指導２年成績:指導2成績ID" })
-                {
-                    string[] t = table.Split(':');
-                    Exec(cn, "INSERT INTO " + t[0] + " (" + t[1] + ", 学年, 学級, 番号) VALUES (1, '3', '1', 1)");
-                }
+                string[] t = table.Split(':');
+                TestDatabase.Exec("INSERT INTO " + t[0] + " (" + t[1] + ", 学年, 学級, 番号) VALUES (1, '3', '1', 1)");
             }
 
             using (DialogAnswerer answerer = new DialogAnswerer())

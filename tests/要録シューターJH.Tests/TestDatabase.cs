@@ -1,6 +1,7 @@
 extern alias app;
 
 using System.IO;
+using app::System.Data.OleDb;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -25,6 +26,31 @@ namespace 要録シューターJH.Tests
                 {
                     command.ExecuteNonQuery();
                 }
+            }
+        }
+
+        // Runs one statement on the data file through the OleDb stand-in, the values bound to its `?` in order.
+        public static void Exec(string sql, params object[] values)
+        {
+            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            {
+                cn.Open();
+                OleDbCommand cm = new OleDbCommand(sql, cn);
+                foreach (object value in values)
+                {
+                    cm.Parameters.AddWithValue("?", value);
+                }
+                cm.ExecuteNonQuery();
+            }
+        }
+
+        // The first value that a query on the data file answers.
+        public static object Read(string sql)
+        {
+            using (OleDbConnection cn = new OleDbConnection(pwGen.DecryptDefault()))
+            {
+                cn.Open();
+                return new OleDbCommand(sql, cn).ExecuteScalar();
             }
         }
     }

@@ -1,9 +1,6 @@
-extern alias app;
-
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using app::System.Data.OleDb;
 using GrapeCity.Win.MultiRow;
 using 要録シューターJH.Properties;
 using Xunit;
@@ -28,31 +25,9 @@ namespace 要録シューターJH.Tests
         // Student number id of class 1 (ID id), with empty rows of that year.
         internal static void AddStudent(int year, int id, string name)
         {
-            using (OleDbConnection cn = new OleDbConnection())
-            {
-                cn.ConnectionString = pwGen.DecryptDefault();
-                cn.Open();
-                Exec(cn, "INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (?, ?, '1', ?, ?)", id, year.ToString(), id, name);
-                Exec(cn, "INSERT INTO 指導" + Z(year) + "年成績 (指導" + year + "成績ID, 学年, 学級, 番号) VALUES (?, ?, '1', ?)", id, year.ToString(), id);
-                Exec(cn, "INSERT INTO 指導" + Z(year) + "年記述 (指導" + year + "記述ID, 学年, 学級, 番号) VALUES (?, ?, '1', ?)", id, year.ToString(), id);
-            }
-        }
-
-        internal static void Exec(OleDbConnection cn, string sql, params object[] values)
-        {
-            OleDbCommand cm = new OleDbCommand(sql, cn);
-            foreach (object value in values) cm.Parameters.AddWithValue("?", value);
-            cm.ExecuteNonQuery();
-        }
-
-        internal static object Read(string sql)
-        {
-            using (OleDbConnection cn = new OleDbConnection())
-            {
-                cn.ConnectionString = pwGen.DecryptDefault();
-                cn.Open();
-                return new OleDbCommand(sql, cn).ExecuteScalar();
-            }
+            TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (?, ?, '1', ?, ?)", id, year.ToString(), id, name);
+            TestDatabase.Exec("INSERT INTO 指導" + Z(year) + "年成績 (指導" + year + "成績ID, 学年, 学級, 番号) VALUES (?, ?, '1', ?)", id, year.ToString(), id);
+            TestDatabase.Exec("INSERT INTO 指導" + Z(year) + "年記述 (指導" + year + "記述ID, 学年, 学級, 番号) VALUES (?, ?, '1', ?)", id, year.ToString(), id);
         }
 
         public static T Field<T>(Form form, string name)
@@ -94,9 +69,9 @@ namespace 要録シューターJH.Tests
                         Call(card, "btnDataSave_Click");
                     }
                     string grades = " FROM 指導" + Z(year) + "年成績 WHERE 指導" + year + "成績ID = 1";
-                    Assert.Equal("A", Read("SELECT 国語１" + grades));
-                    Assert.Equal("5", Read("SELECT 国語評定" + grades));
-                    Assert.Equal("よく考えて発言する。", Read("SELECT 総合所見 FROM 指導" + Z(year) + "年記述 WHERE 指導" + year + "記述ID = 1"));
+                    Assert.Equal("A", TestDatabase.Read("SELECT 国語１" + grades));
+                    Assert.Equal("5", TestDatabase.Read("SELECT 国語評定" + grades));
+                    Assert.Equal("よく考えて発言する。", TestDatabase.Read("SELECT 総合所見 FROM 指導" + Z(year) + "年記述 WHERE 指導" + year + "記述ID = 1"));
 
                     using (Form card = OpenClass(create, year))
                     {

@@ -212,14 +212,14 @@ namespace 要録シューターJH
                         // フラグ点灯
                         flagNen = true;
                         // selectedGrade holds the class that was last loaded, so this puts the
-                        // previous class back after the user declines. If setting Text raises this
-                        // handler again, flagNen makes that pass skip the prompt and clear the
-                        // flag.
+                        // previous class back after the user declines. Setting Text raises this
+                        // handler again; flagNen makes that pass skip the prompt, clear the flag and
+                        // end, so the student shown and the edits are kept.
                         cmbClass.Text = selectedGrade;
                         return;
                     }
                 }
-                else flagNen = false;
+                else if (flagNen) { flagNen = false; return; }
             }
 
             // 選択したクラスを記憶

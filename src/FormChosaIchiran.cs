@@ -205,15 +205,16 @@ namespace 要録シューターJH
                     {
                         // Setting Text on a drop-down list fires this handler again. flagNen makes
                         // that second call skip the prompt and go to the else branch, which clears
-                        // the flag again.
+                        // the flag and ends there, so the class shown and its edits are kept.
                         flagNen = true;
                         cmbClass.Text = selectedGrade;
                         return;
                     }
                 }
-                else
+                else if (flagNen)
                 {
                     flagNen = false;
+                    return;
                 }
             }
 

@@ -529,8 +529,8 @@ namespace 要録シューターJH
             {
                 bool bl1 = Properties.Settings.Default.dbSaveAsk01;
                 // flagNen makes the next pass skip the prompt, so if restoring the previous class
-                // text raises this event again it does not ask a second time. The pass after that
-                // resets the flag.
+                // text raises this event again it does not ask a second time. That pass clears the
+                // flag and ends, so the student shown and the edits are kept.
                 if (!bl1 && !flagNen)
                 {
                     //データベースへ保存確認
@@ -544,9 +544,10 @@ namespace 要録シューターJH
                         return;
                     }
                 }
-                else
+                else if (flagNen)
                 {
                     flagNen = false;
+                    return;
                 }
             }
             // Remembers the last class that was loaded; this is the value restored when the user

@@ -546,7 +546,7 @@ namespace 要録シューターJH
                 // The prompt is skipped when the dbSaveAsk01 setting is true. flagNen is true only
                 // while the previous class is being put back after the user declined. That restore
                 // fires this handler again, and the flag stops a second prompt. The else branch
-                // clears the flag on that pass.
+                // clears the flag on that pass and ends it, so nothing is reloaded.
                 if (!Properties.Settings.Default.dbSaveAsk01 && !flagNen)
                 {
                     FormAskSave askSave = new FormAskSave();
@@ -563,9 +563,10 @@ namespace 要録シューターJH
                         return;
                     }
                 }
-                else
+                else if (flagNen)
                 {
                     flagNen = false;
+                    return;
                 }
             }
 

@@ -227,7 +227,8 @@ namespace 要録シューターJH
             if (tabControl1.Enabled)
             {
                 // flagNen is true only on the re-entry caused by restoring cmbClass.Text below.
-                // That pass skips the prompt and clears the flag, so the user is asked only once.
+                // That pass skips the prompt, clears the flag and ends, so the user is asked only
+                // once and the student shown and the edits are kept.
                 if (!Properties.Settings.Default.dbSaveAsk01 && !flagNen)
                 {
                     FormAskSave fp = new FormAskSave();
@@ -242,7 +243,7 @@ namespace 要録シューターJH
                         return;
                     }
                 }
-                else { flagNen = false; }   //cmbClass_SelectedIndexChanged のサイクル制御制御変数 20180408
+                else if (flagNen) { flagNen = false; return; }   //cmbClass_SelectedIndexChanged のサイクル制御制御変数 20180408
             }
 
             // Store the class that is now loaded, so a later declined prompt can return to it.

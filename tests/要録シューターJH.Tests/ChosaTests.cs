@@ -59,6 +59,29 @@ namespace 要録シューターJH.Tests
             }
         }
 
+        // On 二郎 with an unsaved 評定, choosing 組 2 and answering いいえ (stay) to the save prompt keeps the card on
+        // 二郎 with the edit, which a later 保存 writes to 二郎's row.
+        [Fact]
+        public void DeclinedClassChangeKeepsTheStudentAndTheEdit()
+        {
+            ClassOfTwo();
+            TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (3, '3', '2', 1, '三郎')");
+            using (new DialogAnswerer())
+            using (Form card = Yoshiki2Card.OpenClass(() => new FormChosa(), 3))
+            {
+                Yoshiki2Card.Field<BindingNavigator>(card, "bindingNavigator1").MoveNextItem.PerformClick();
+                Cell grade = Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow4").Rows[0].Cells["se301"];
+                grade.Value = "5";
+                ComboBox klass = Yoshiki2Card.Field<ComboBox>(card, "cmbClass");
+                klass.SelectedItem = "2";
+                Assert.Equal("1", klass.Text);
+                Assert.Equal("3 年 1 組 2 番", Yoshiki2Card.Field<Label>(card, "lblClass").Text);
+                Assert.Equal("5", grade.Value);
+                Yoshiki2Card.Call(card, "btnDataSave_Click");
+            }
+            Assert.Equal("5", TestDatabase.Read("SELECT [評定（国語）] FROM 調査書成績 WHERE 調査書成績ID = 2"));
+        }
+
         // Shown on 二郎, the card opens the grade list, which is closed on 一郎's line: the card comes back on
         // 一郎 and shows 一郎's own 調査書, not the one of the student shown before.
         [Fact]

@@ -37,6 +37,7 @@ namespace 要録シューターJH
                     // and "15" becomes "１５" on the report.
                     string sKumi = Strings.StrConv(cK, Microsoft.VisualBasic.VbStrConv.Wide, 0x411);
                     string sBanngou = Strings.StrConv(cB, Microsoft.VisualBasic.VbStrConv.Wide, 0x411);
+                    gcMultiRow1.Rows[0].Cells["txt000"].Value = "第３学年";
                     gcMultiRow1.Rows[0].Cells["txt001"].Value = sKumi;
                     gcMultiRow1.Rows[0].Cells["txt002"].Value = sBanngou;
                 }

@@ -353,10 +353,12 @@ namespace 要録シューターJH {
             // rdoTate
             // 
             this.rdoTate.AutoSize = true;
+            this.rdoTate.Checked = true;
             this.rdoTate.Location = new System.Drawing.Point(12, 20);
             this.rdoTate.Name = "rdoTate";
             this.rdoTate.Size = new System.Drawing.Size(65, 16);
             this.rdoTate.TabIndex = 0;
+            this.rdoTate.TabStop = true;
             this.rdoTate.Text = "縦書き";
             this.rdoTate.UseVisualStyleBackColor = true;
             this.rdoTate.CheckedChanged += new System.EventHandler(this.rdoTate_CheckedChanged);

@@ -444,7 +444,7 @@ namespace 要録シューターJH {
             this.button1.TabIndex = 120;
             this.button1.Text = "中断";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.btnPagePrintCancell_Click);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // prbPrintAll
             // 

@@ -467,6 +467,7 @@ namespace 要録シューターJH {
                     // Locale 1041 is Japanese. Wide turns "2" into "２".
                     strHour3 = Microsoft.VisualBasic.Strings.StrConv(strHour2, Microsoft.VisualBasic.VbStrConv.Wide, 1041);    //全角に変換したもの
                     strHour4 = Microsoft.VisualBasic.Strings.StrConv(strGaku, Microsoft.VisualBasic.VbStrConv.Wide, 1041);    //全角に変換したもの
+                    gcMultiRow1.Rows[0].Cells["txt000"].Value = "第３学年";
                     gcMultiRow1.Rows[0].Cells["txt001"].Value = strHour3;
                     gcMultiRow1.Rows[0].Cells["txt002"].Value = strHour4;
                 } else {
@@ -1085,13 +1086,20 @@ namespace 要録シューターJH {
 
         #region リセットボタン
         /// <summary>
-        /// 中止ボタン
+        /// リセットボタン
         /// </summary>
         private void btnPagePrintCancell_Click(object sender, EventArgs e) {
             //cmbclassをワンショットしたものを持ってくる。
             this.cmbClass_SelectedIndexChanged(sender, e);
         }
         #endregion
+
+        /// <summary>
+        /// 中止ボタン
+        /// </summary>
+        private void button1_Click(object sender, EventArgs e) {
+            canceled = true;
+        }
 
         #region 全件印刷
         private void btnAllPrint_Click(object sender, EventArgs e) {

@@ -12,13 +12,12 @@ namespace 要録シューターJH.Tests
             "調査書:調査書ID", "調査書成績:調査書成績ID", "指導１年成績:指導1成績ID", "指導２年成績:指導2成績ID",
             "指導３年成績:指導3成績ID", "指導１年記述:指導1記述ID", "指導２年記述:指導2記述ID", "指導３年記述:指導3記述ID" };
 
-        // A fresh data file with class 3-1: 一郎 (番号 1, applying to 東高校) and 二郎 (番号 2), each with a row
-        // in every child table.
-        private static void ClassOfTwo()
+        // A fresh data file with class 3-1 of the students named, 番号 (and ID) 1, 2, ... in that order, each with
+        // a row in every child table.
+        internal static void ClassOf(params string[] names)
         {
             TestDatabase.Reset();
-            string[] names = { "一郎", "二郎" };
-            for (int id = 1; id <= 2; id++)
+            for (int id = 1; id <= names.Length; id++)
             {
                 TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (?, '3', '1', ?, ?)", id, id, names[id - 1]);
                 foreach (string child in ChildTables)
@@ -27,7 +26,60 @@ namespace 要録シューターJH.Tests
                     TestDatabase.Exec("INSERT INTO " + t[0] + " (" + t[1] + ", 学年, 学級, 番号) VALUES (?, '3', '1', ?)", id, id);
                 }
             }
+        }
+
+        // Class 3-1: 一郎 (番号 1, applying to 東高校) and 二郎 (番号 2).
+        private static void ClassOfTwo()
+        {
+            ClassOf("一郎", "二郎");
             TestDatabase.Exec("UPDATE 調査書 SET 志願校名 = '東高校' WHERE 調査書ID = 1");
+        }
+
+        // 全表示 starts on a second-year (「第 - 学年」); on 3年1組 chosen afterwards, the card and the print
+        // form's sheet read 「第３学年」 again.
+        [Fact]
+        public void GradeThreeHeadingComesBackAfterShowAll()
+        {
+            ClassOfTwo();
+            TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (3, '2', '1', 1, '三郎')");
+            Settings.Default.dbSaveAsk01 = true;
+            try
+            {
+                using (DialogAnswerer answerer = new DialogAnswerer())
+                {
+                    foreach (Form form in new Form[] { new FormChosa(), new FormChosaPrint() })
+                    {
+                        using (form)
+                        {
+                            form.Show();
+                            Yoshiki2Card.Call(form, "btnAll_Click");
+                            Cell heading = Yoshiki2Card.Field<GcMultiRow>(form, "gcMultiRow1").Rows[0].Cells["txt000"];
+                            Assert.Equal("第 - 学年", heading.Value);
+                            Yoshiki2Card.Field<ComboBox>(form, "cmbGrade").SelectedItem = "3";
+                            Yoshiki2Card.Field<ComboBox>(form, "cmbClass").SelectedItem = "1";
+                            Assert.Equal("第３学年", heading.Value);
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Settings.Default.dbSaveAsk01 = false;
+            }
+        }
+
+        // The first student shown has 既受験校名チェック 0: 横書き is chosen and the 既受験校名 cell is drawn across.
+        [Fact]
+        public void FirstStudentsSchoolNamesAreDrawnAcross()
+        {
+            ClassOfTwo();
+            TestDatabase.Exec("UPDATE 調査書 SET [予備1（既受験校名チェック）] = '0'");
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (Form card = Yoshiki2Card.OpenClass(() => new FormChosa(), 3))
+            {
+                Assert.True(Yoshiki2Card.Field<RadioButton>(card, "rdoYoko").Checked);
+                Assert.Equal(MultiRowTriState.False, Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow1").Rows[0].Cells["txt018"].Style.TextVertical);
+            }
         }
 
         // The second student's 志願校名 (調査書) and 国語 評定 (調査書成績), entered on the card and saved, land on

@@ -117,6 +117,35 @@ namespace 要録シューターJH.Tests
             Assert.True(PdfWithText(name));
         }
 
+        // 中断 clicked once 全ページ印刷 of nine students runs stops it: the stop message (a box without a
+        // caption) comes instead of the completion (「確認」), and the sheet stays on a student before the last.
+        [Fact]
+        public void ChosaPrintAllStopsOnCancel()
+        {
+            ChosaTests.ClassOf("中断一", "中断二", "中断三", "中断四", "中断五", "中断六", "中断七", "中断八", "中断九");
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (System.Windows.Forms.Timer stopper = new System.Windows.Forms.Timer())
+            using (FormChosaPrint form = new FormChosaPrint())
+            {
+                form.Show();
+                Yoshiki2Card.Field<ComboBox>(form, "cmbGrade").SelectedItem = "3";
+                Yoshiki2Card.Field<ComboBox>(form, "cmbClass").SelectedItem = "1";
+                stopper.Interval = 50;
+                stopper.Tick += (sender, e) =>
+                {
+                    if (Yoshiki2Card.Field<ProgressBar>(form, "prbPrintAll").Visible)
+                    {
+                        stopper.Stop();
+                        Yoshiki2Card.Field<Button>(form, "button1").PerformClick();
+                    }
+                };
+                stopper.Start();
+                Yoshiki2Card.Field<Button>(form, "btnAllPrint").PerformClick();
+                Assert.Equal(new[] { "確認", "" }, answerer.Captions);
+                Assert.True(Yoshiki2Card.Field<BindingSource>(form, "学籍BindingSource").Position < 8);
+            }
+        }
+
         // The 調査書 is laid out for B4 landscape; Mono lists JIS B4 as a Custom size by its name.
         [Fact]
         public void ChosaPrintsOnB4Landscape()

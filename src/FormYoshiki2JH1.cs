@@ -145,6 +145,7 @@ namespace 要録シューターJH
                         this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                         this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
                         this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                         // 学籍ポジションセット
                         bl3 = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
                         this.学籍BindingSource.Position = bl3;
@@ -170,6 +171,7 @@ namespace 要録シューターJH
                     this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                     this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
                     this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                     // 学籍ポジションセット
                     bl3 = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
                     this.学籍BindingSource.Position = bl3;
@@ -210,7 +212,7 @@ namespace 要録シューターJH
                         this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
                         this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
                         this.項目TableAdapter.Fill(this.dataJHDataSet.項目);
-                        SendNow();
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                         // 学籍ポジションセット
                         bl3 = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
                         this.学籍BindingSource.Position = bl3;
@@ -238,7 +240,7 @@ namespace 要録シューターJH
                     this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
                     this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
                     this.項目TableAdapter.Fill(this.dataJHDataSet.項目);
-                    SendNow();
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                     // 学籍ポジションセット
                     bl3 = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
                     this.学籍BindingSource.Position = bl3;
@@ -276,6 +278,7 @@ namespace 要録シューターJH
                         this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                         this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
                         this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                         // 学籍ポジションセット
                         MeiboPosition = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
                         this.学籍BindingSource.Position = MeiboPosition;
@@ -301,6 +304,7 @@ namespace 要録シューターJH
                     this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                     this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
                     this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                     // 学籍ポジションセット
                     MeiboPosition = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
                     this.学籍BindingSource.Position = MeiboPosition;

@@ -332,6 +332,7 @@ namespace 要録シューターJH
 						学籍TableAdapter.Fill(dataJHDataSet.学籍);
 						指導２年成績TableAdapter.Fill(dataJHDataSet.指導２年成績);
 						指導２年記述TableAdapter.Fill(dataJHDataSet.指導２年記述);
+						学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 						// mMeibo must still hold an integer here, or int.Parse throws.
 						num = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
 						学籍BindingSource.Position = num;
@@ -356,6 +357,7 @@ namespace 要録シューターJH
 					学籍TableAdapter.Fill(dataJHDataSet.学籍);
 					指導２年成績TableAdapter.Fill(dataJHDataSet.指導２年成績);
 					指導２年記述TableAdapter.Fill(dataJHDataSet.指導２年記述);
+					学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 					num = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
 					学籍BindingSource.Position = num;
 				}
@@ -386,15 +388,16 @@ namespace 要録シューターJH
 					{
 						Visible = true;
 						// Unlike the grade list and print paths, this path clears the whole
-						// dataset and also refills 項目. It then calls SendNow, because the MultiRow
-						// cells are not bound and would otherwise keep the old text.
+						// dataset and also refills 項目. It then shows the student through the
+						// PositionChanged handler, because the MultiRow cells are not bound and
+						// would otherwise keep the old text.
 						dataJHDataSet.Clear();
 						dataJHDataSet.EnforceConstraints = false;
 						学籍TableAdapter.Fill(dataJHDataSet.学籍);
 						指導２年成績TableAdapter.Fill(dataJHDataSet.指導２年成績);
 						指導２年記述TableAdapter.Fill(dataJHDataSet.指導２年記述);
 						項目TableAdapter.Fill(dataJHDataSet.項目);
-						SendNow();
+						学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 						num = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
 						学籍BindingSource.Position = num;
 					}
@@ -420,7 +423,7 @@ namespace 要録シューターJH
 					指導２年成績TableAdapter.Fill(dataJHDataSet.指導２年成績);
 					指導２年記述TableAdapter.Fill(dataJHDataSet.指導２年記述);
 					項目TableAdapter.Fill(dataJHDataSet.項目);
-					SendNow();
+					学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 					num = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
 					学籍BindingSource.Position = num;
 				}
@@ -454,6 +457,7 @@ namespace 要録シューターJH
 						学籍TableAdapter.Fill(dataJHDataSet.学籍);
 						指導２年成績TableAdapter.Fill(dataJHDataSet.指導２年成績);
 						指導２年記述TableAdapter.Fill(dataJHDataSet.指導２年記述);
+						学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 						num = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
 						学籍BindingSource.Position = num;
 					}
@@ -477,6 +481,7 @@ namespace 要録シューターJH
 					学籍TableAdapter.Fill(dataJHDataSet.学籍);
 					指導２年成績TableAdapter.Fill(dataJHDataSet.指導２年成績);
 					指導２年記述TableAdapter.Fill(dataJHDataSet.指導２年記述);
+					学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 					num = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
 					学籍BindingSource.Position = num;
 				}

@@ -588,6 +588,7 @@ namespace 要録シューターJH
                         this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                         this.指導３年成績TableAdapter.Fill(this.dataJHDataSet.指導３年成績);
                         this.指導３年記述TableAdapter.Fill(this.dataJHDataSet.指導３年記述);
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                         i = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
                         this.学籍BindingSource.Position = i;
@@ -613,6 +614,7 @@ namespace 要録シューターJH
                     this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                     this.指導３年成績TableAdapter.Fill(this.dataJHDataSet.指導３年成績);
                     this.指導３年記述TableAdapter.Fill(this.dataJHDataSet.指導３年記述);
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                     //position指定し返し
 
                     i = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
@@ -655,7 +657,7 @@ namespace 要録シューターJH
 
                         this.項目TableAdapter.Fill(this.dataJHDataSet.項目);
                    
-                        SendNow();
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                         i = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
                         this.学籍BindingSource.Position = i;
@@ -687,7 +689,7 @@ namespace 要録シューターJH
                     this.項目TableAdapter.Fill(this.dataJHDataSet.項目);
 
                    
-                    SendNow();
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                     i = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
                     this.学籍BindingSource.Position = i;
@@ -722,6 +724,7 @@ namespace 要録シューターJH
                         this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                         this.指導３年成績TableAdapter.Fill(this.dataJHDataSet.指導３年成績);
                         this.指導３年記述TableAdapter.Fill(this.dataJHDataSet.指導３年記述);
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                         i = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
                         this.学籍BindingSource.Position = i;
@@ -747,6 +750,7 @@ namespace 要録シューターJH
                     this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                     this.指導３年成績TableAdapter.Fill(this.dataJHDataSet.指導３年成績);
                     this.指導３年記述TableAdapter.Fill(this.dataJHDataSet.指導３年記述);
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                     i = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
                     this.学籍BindingSource.Position = i;

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using GrapeCity.Win.MultiRow;
 using 要録シューターJH.Properties;
 using Xunit;
 
@@ -48,6 +49,35 @@ namespace 要録シューターJH.Tests
                     // A fresh 項目 names no sixth 国語 viewpoint, so that box is shut and stays blank.
                     Assert.Equal("", Yoshiki2Card.Field<TextBox>(card, "txtKokugo6").Text);
                 }
+            }
+            finally
+            {
+                Settings.Default.dbSaveAsk01 = false;
+            }
+        }
+
+        // Shown on 二郎, the card opens the 所見一覧, which is closed at once; back on the card, ◀ to 一郎 shows
+        // 一郎's own 所見, and 保存 leaves it in his row.
+        [Fact]
+        public void CardBackFromShokenListShowsAndSavesEachStudentsOwnText()
+        {
+            Yoshiki2Card.OneStudent(2);
+            Yoshiki2Card.AddStudent(2, 2, "二郎");
+            TestDatabase.Exec("UPDATE 指導２年記述 SET 総合所見 = CASE 指導2記述ID WHEN 1 THEN '一郎の所見' ELSE '二郎の所見' END");
+            Settings.Default.dbSaveAsk01 = true;
+            try
+            {
+                using (new DialogAnswerer())
+                using (Form card = Yoshiki2Card.OpenClass(() => new FormYoshiki2JH2(), 2))
+                {
+                    BindingNavigator navigator = Yoshiki2Card.Field<BindingNavigator>(card, "bindingNavigator1");
+                    navigator.MoveNextItem.PerformClick();
+                    Yoshiki2Card.Call(card, "btnShoken_Click");
+                    navigator.MovePreviousItem.PerformClick();
+                    Assert.Equal("一郎の所見", Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow2").Rows[0].Cells["txtShoken"].Value);
+                    Yoshiki2Card.Call(card, "btnDataSave_Click");
+                }
+                Assert.Equal("一郎の所見", TestDatabase.Read("SELECT 総合所見 FROM 指導２年記述 WHERE 指導2記述ID = 1"));
             }
             finally
             {

@@ -33,7 +33,8 @@ namespace GrapeCity.Win.MultiRow
             set { style = value; }
         }
 
-        /// <summary>null until set; a bound cell reads and writes its data item's column.</summary>
+        /// <summary>null until set; a bound cell reads and writes its data item's column. Setting another value,
+        /// from code or the edit box, raises the grid's CellValueChanged.</summary>
         public object Value
         {
             get
@@ -44,11 +45,12 @@ namespace GrapeCity.Win.MultiRow
             set
             {
                 var field = BoundField;
+                bool changed = !Equals(Value, value);
                 if (field == null)
                     this.value = value;
-                else if (!Equals(field.GetValue(Row.DataItem), value))
+                else if (changed)
                     field.SetValue(Row.DataItem, (value == null || "".Equals(value)) && field.PropertyType != typeof(string) ? DBNull.Value : value);
-                Row?.Grid?.CellValuesChanged(this);
+                Row?.Grid?.CellValuesChanged(this, changed);
             }
         }
 

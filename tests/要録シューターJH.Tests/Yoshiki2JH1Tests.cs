@@ -18,7 +18,8 @@ namespace 要録シューターJH.Tests
         }
 
         // 所見 typed into the grid's edit box, then the navigator's ▶ (a tool strip button, which leaves the
-        // edit box focused): the text is saved for the student it was typed for and not shown on the next.
+        // edit box focused): the text is saved for the student it was typed for and neither it nor its count
+        // is shown on the next.
         [Fact]
         public void ShokenTypedThenNextStudentStaysWithItsStudent()
         {
@@ -38,6 +39,7 @@ namespace 要録シューターJH.Tests
                 Yoshiki2Card.Field<ToolStripButton>(card, "bindingNavigatorMoveNextItem").PerformClick();
                 Assert.Equal("二郎", Yoshiki2Card.Field<TextBox>(card, "txtName").Text);
                 Assert.Equal("", cell.Value);
+                Assert.Equal("0", Yoshiki2Card.Field<Label>(card, "lblCount").Text);
                 DataTable kijutsu = Yoshiki2Card.Field<DataSet>(card, "dataJHDataSet").Tables["指導１年記述"];
                 Assert.Equal("よく聞く。", kijutsu.Select("指導1記述ID = 1")[0]["総合所見"]);
             }

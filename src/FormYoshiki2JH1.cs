@@ -145,6 +145,7 @@ namespace 要録シューターJH
                         this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                         this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
                         this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                         // 学籍ポジションセット
                         bl3 = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
                         this.学籍BindingSource.Position = bl3;
@@ -170,6 +171,7 @@ namespace 要録シューターJH
                     this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                     this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
                     this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                     // 学籍ポジションセット
                     bl3 = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
                     this.学籍BindingSource.Position = bl3;
@@ -210,7 +212,7 @@ namespace 要録シューターJH
                         this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
                         this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
                         this.項目TableAdapter.Fill(this.dataJHDataSet.項目);
-                        SendNow();
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                         // 学籍ポジションセット
                         bl3 = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
                         this.学籍BindingSource.Position = bl3;
@@ -238,7 +240,7 @@ namespace 要録シューターJH
                     this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
                     this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
                     this.項目TableAdapter.Fill(this.dataJHDataSet.項目);
-                    SendNow();
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                     // 学籍ポジションセット
                     bl3 = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
                     this.学籍BindingSource.Position = bl3;
@@ -276,6 +278,7 @@ namespace 要録シューターJH
                         this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                         this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
                         this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                         // 学籍ポジションセット
                         MeiboPosition = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
                         this.学籍BindingSource.Position = MeiboPosition;
@@ -301,6 +304,7 @@ namespace 要録シューターJH
                     this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                     this.指導１年成績TableAdapter.Fill(this.dataJHDataSet.指導１年成績);
                     this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                     // 学籍ポジションセット
                     MeiboPosition = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
                     this.学籍BindingSource.Position = MeiboPosition;
@@ -896,6 +900,9 @@ namespace 要録シューターJH
                 this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合学習3評価"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo3"].Value;
                 this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合所見"] = ((Section)this.gcMultiRow2.Rows[0]).Cells["txtShoken"].Value;
                 this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["欠席備考"] = ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value;
+                // The font size box on the first tab writes back when a class is loaded, which leaves the
+                // student shown then in an edit; ◀/▶ end only the next student's, so this row's is ended here.
+                this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex].EndEdit();
                 this.dataJHDataSet.Tables["項目"].Rows[0]["特活の観点"] = ((Section)this.gcMultiRow4.Rows[0]).Cells["txtTokuKanten"].Value;
             }
             catch

@@ -589,6 +589,7 @@ namespace 要録シューターJH
                         this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                         this.指導３年成績TableAdapter.Fill(this.dataJHDataSet.指導３年成績);
                         this.指導３年記述TableAdapter.Fill(this.dataJHDataSet.指導３年記述);
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                         i = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
                         this.学籍BindingSource.Position = i;
@@ -614,6 +615,7 @@ namespace 要録シューターJH
                     this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                     this.指導３年成績TableAdapter.Fill(this.dataJHDataSet.指導３年成績);
                     this.指導３年記述TableAdapter.Fill(this.dataJHDataSet.指導３年記述);
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                     //position指定し返し
 
                     i = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
@@ -656,7 +658,7 @@ namespace 要録シューターJH
 
                         this.項目TableAdapter.Fill(this.dataJHDataSet.項目);
                    
-                        SendNow();
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                         i = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
                         this.学籍BindingSource.Position = i;
@@ -688,7 +690,7 @@ namespace 要録シューターJH
                     this.項目TableAdapter.Fill(this.dataJHDataSet.項目);
 
                    
-                    SendNow();
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                     i = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
                     this.学籍BindingSource.Position = i;
@@ -723,6 +725,7 @@ namespace 要録シューターJH
                         this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                         this.指導３年成績TableAdapter.Fill(this.dataJHDataSet.指導３年成績);
                         this.指導３年記述TableAdapter.Fill(this.dataJHDataSet.指導３年記述);
+                        学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                         i = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
                         this.学籍BindingSource.Position = i;
@@ -748,6 +751,7 @@ namespace 要録シューターJH
                     this.学籍TableAdapter.Fill(this.dataJHDataSet.学籍);
                     this.指導３年成績TableAdapter.Fill(this.dataJHDataSet.指導３年成績);
                     this.指導３年記述TableAdapter.Fill(this.dataJHDataSet.指導３年記述);
+                    学籍BindingSource_PositionChanged(this, EventArgs.Empty);
 
                     i = int.Parse(Properties.Settings.Default["mMeibo"].ToString());
                     this.学籍BindingSource.Position = i;

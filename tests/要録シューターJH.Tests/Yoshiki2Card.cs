@@ -88,5 +88,30 @@ namespace 要録シューターJH.Tests
                 Settings.Default.dbSaveAsk01 = false;
             }
         }
+
+        // A 社会 viewpoint, the days absent and the 所見 entered on 一郎 (the student the class opens on), ▶ to
+        // 二郎, his 所見 entered, one 保存: both students' edits reach the data file.
+        public static void EditsOnTwoStudentsSavedByOneSave(Func<Form> create, int year)
+        {
+            OneStudent(year);
+            AddStudent(year, 2, "二郎");
+            using (new DialogAnswerer())
+            using (Form card = OpenClass(create, year))
+            {
+                Cell shoken = Field<GcMultiRow>(card, "gcMultiRow2").Rows[0].Cells["txtShoken"];
+                Call(card, "btnSha2_Click");
+                Field<TabControl>(card, "tabControl1").SelectedIndex = 1;
+                Field<TextBox>(card, "txtAbsence").Text = "7";
+                shoken.Value = "よく聞く。";
+                Field<ToolStripButton>(card, "bindingNavigatorMoveNextItem").PerformClick();
+                shoken.Value = "よく話す。";
+                Call(card, "btnDataSave_Click");
+            }
+            string kijutsu = "FROM 指導" + Z(year) + "年記述 WHERE 指導" + year + "記述ID = ";
+            Assert.Equal("A", TestDatabase.Read("SELECT 社会２ FROM 指導" + Z(year) + "年成績 WHERE 指導" + year + "成績ID = 1"));
+            Assert.Equal("7", TestDatabase.Read("SELECT 欠席日数 " + kijutsu + "1").ToString());
+            Assert.Equal("よく聞く。", TestDatabase.Read("SELECT 総合所見 " + kijutsu + "1"));
+            Assert.Equal("よく話す。", TestDatabase.Read("SELECT 総合所見 " + kijutsu + "2"));
+        }
     }
 }

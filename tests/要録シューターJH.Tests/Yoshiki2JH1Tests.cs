@@ -45,29 +45,11 @@ namespace 要録シューターJH.Tests
             }
         }
 
-        // A 社会 viewpoint, the days absent and the 所見 entered on 一郎 (the student the class opens on), ▶ to
-        // 二郎, his 所見 entered, one 保存: both students' edits reach the data file.
+        // A 社会 viewpoint, the days absent and the 所見 entered on 一郎, ▶ to 二郎, his 所見, one 保存: both are saved.
         [Fact]
         public void EditsOnTwoStudentsMovedBetweenAreSavedByOneSave()
         {
-            Yoshiki2Card.OneStudent(1);
-            Yoshiki2Card.AddStudent(1, 2, "二郎");
-            using (new DialogAnswerer())
-            using (Form card = Yoshiki2Card.OpenClass(() => new FormYoshiki2JH1(), 1))
-            {
-                Cell shoken = Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow2").Rows[0].Cells["txtShoken"];
-                Yoshiki2Card.Call(card, "btnSha2_Click");
-                Yoshiki2Card.Field<TabControl>(card, "tabControl1").SelectedIndex = 1;
-                Yoshiki2Card.Field<TextBox>(card, "txtAbsence").Text = "7";
-                shoken.Value = "よく聞く。";
-                Yoshiki2Card.Field<ToolStripButton>(card, "bindingNavigatorMoveNextItem").PerformClick();
-                shoken.Value = "よく話す。";
-                Yoshiki2Card.Call(card, "btnDataSave_Click");
-            }
-            Assert.Equal("A", TestDatabase.Read("SELECT 社会２ FROM 指導１年成績 WHERE 指導1成績ID = 1"));
-            Assert.Equal("7", TestDatabase.Read("SELECT 欠席日数 FROM 指導１年記述 WHERE 指導1記述ID = 1").ToString());
-            Assert.Equal("よく聞く。", TestDatabase.Read("SELECT 総合所見 FROM 指導１年記述 WHERE 指導1記述ID = 1"));
-            Assert.Equal("よく話す。", TestDatabase.Read("SELECT 総合所見 FROM 指導１年記述 WHERE 指導1記述ID = 2"));
+            Yoshiki2Card.EditsOnTwoStudentsSavedByOneSave(() => new FormYoshiki2JH1(), 1);
         }
     }
 }

@@ -13,6 +13,12 @@ namespace 要録シューターJH.Tests
             Yoshiki2Card.MarksGradeAndShokenSavedAndShownAgain(() => new FormYoshiki2JH3(), 3);
         }
 
+        [Fact]
+        public void EditsOnTwoStudentsMovedBetweenAreSavedByOneSave()
+        {
+            Yoshiki2Card.EditsOnTwoStudentsSavedByOneSave(() => new FormYoshiki2JH3(), 3);
+        }
+
         // On 二郎 with an unsaved 所見, choosing 組 2 and answering いいえ (stay) to the save prompt keeps the card
         // on 二郎 with the 所見, which a later 保存 writes to 二郎's row.
         [Fact]

@@ -28,7 +28,7 @@ namespace 要録シューターJH.Tests
                 TestDatabase.Exec("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）], 性別) VALUES ('3', ?, ?, ?, ?)", s[0], s[1], s[2], s[3]);
                 TestDatabase.Exec("INSERT INTO 調査書成績 (調査書成績ID, 学年, 学級, 番号, [評定（国語）], [評定（保健体育）]) VALUES ((SELECT MAX(ID) FROM 学籍), '3', ?, ?, ?, ?)", s[0], s[1], s[4], s[5]);
             }
-            TestDatabase.Exec("INSERT INTO 学年評定 (学級の状況1, 学年の状況) VALUES (?, ?)", "まとまりのある学級", "落ち着いた学年");
+            TestDatabase.Exec("UPDATE 学年評定 SET 学級の状況1 = ?, 学年の状況 = ?", "まとまりのある学級", "落ち着いた学年");
             FormChosaIchiran form = new FormChosaIchiran();
             form.Show();
             ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "3";

@@ -631,7 +631,6 @@ namespace 要録シューターJH
 
 
                 //10項目の学年合計を求める
-                int cnt = this.dataJHDataSet.Tables["学籍"].Rows.Count;
                 int cnt1 = 0;
                 int cnt2 = 0;
                 int cnt3 = 0;
@@ -643,12 +642,14 @@ namespace 要録シューターJH
                 学籍BindingSource.Filter = "学年='" + cmbGrade.Text + "'";
                 学籍BindingSource.Sort = "学年 ASC,学級 ASC,番号 ASC";
                 調査書成績BindingSource.Sort = "学年 ASC,学級 ASC,番号 ASC";
+                int cnt = 学籍BindingSource.Count;
 
                 if (radioA.Checked)
                 {//男女同一評定
 
                     for (int k = 0; k < 10; k++)
                     {    //項目の数だけ
+                        学籍BindingSource.MoveFirst();
                         for (int j = 0; j < cnt; j++)
                         {    //生徒の数だけチェック
                             if (k < 7)
@@ -657,11 +658,11 @@ namespace 要録シューターJH
                                 // Subjects k from 0 to 6 map to columns 43 to 49. Subject 7 is
                                 // skipped, and subjects 8 and 9 map to columns 50 and 51 through
                                 // k-1, because 保体 and 家庭 share column 49.
-                                int.TryParse(this.dataJHDataSet.Tables["調査書成績"].Rows[j][43 + k].ToString(), out act);
+                                int.TryParse(this.dataJHDataSet.Tables["調査書成績"].Rows[mSeiseki][43 + k].ToString(), out act);
                             }
                             else if (k > 7)
                             {
-                                int.TryParse(this.dataJHDataSet.Tables["調査書成績"].Rows[j][43 + (k - 1)].ToString(), out act);
+                                int.TryParse(this.dataJHDataSet.Tables["調査書成績"].Rows[mSeiseki][43 + (k - 1)].ToString(), out act);
                             }
 
                             // In the shared-grading mode, subject 7 (家庭) gets no count, so its
@@ -687,6 +688,7 @@ namespace 要録シューターJH
                                         break;
                                 }
                             }
+                            学籍BindingSource.MoveNext();
                         }
 
                         // The year counts use the same six-cell layout as the class counts,
@@ -715,8 +717,7 @@ namespace 要録シューターJH
 
                         // Here the per-student sex is taken from the BindingSource position (mGaku
                         // and mSeiseki), not from the row index j. The position has to be rewound
-                        // for each subject, because the k==6 and k==7 branches walk it forward
-                        // once per student.
+                        // for each subject, because each subject walks it forward once per student.
                         学籍BindingSource.MoveFirst();  //ステップ繰り返しの際に、学籍テーブルのセットが元に戻らない。
                                                         //1項目終えるごとに元に戻す
 
@@ -727,7 +728,7 @@ namespace 要録シューターJH
                             // 49 only for girls.
                             if (k < 6)
                             {
-                                int.TryParse(this.dataJHDataSet.Tables["調査書成績"].Rows[j][43 + k].ToString(), out act);
+                                int.TryParse(this.dataJHDataSet.Tables["調査書成績"].Rows[mSeiseki][43 + k].ToString(), out act);
 
                                 switch (act)
                                 {
@@ -750,7 +751,7 @@ namespace 要録シューターJH
                             }
                             else if (k > 7)
                             {
-                                int.TryParse(this.dataJHDataSet.Tables["調査書成績"].Rows[j][43 + (k - 1)].ToString(), out act);
+                                int.TryParse(this.dataJHDataSet.Tables["調査書成績"].Rows[mSeiseki][43 + (k - 1)].ToString(), out act);
 
                                 switch (act)
                                 {
@@ -799,8 +800,6 @@ namespace 要録シューターJH
                                             break;
                                     }
                                 }
-                                学籍BindingSource.MoveNext();
-
                             }
                             else if (k == 7)        //家庭＝女の処理
                             {
@@ -828,9 +827,8 @@ namespace 要録シューターJH
                                             break;
                                     }
                                 }
-                                学籍BindingSource.MoveNext();
                             }
-
+                            学籍BindingSource.MoveNext();
                         }
 
                         gcMultiRow1.Rows[0][1126 + (k * 6)].Value = cnt5.ToString();

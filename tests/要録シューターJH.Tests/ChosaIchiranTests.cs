@@ -19,14 +19,18 @@ namespace 要録シューターJH.Tests
             new object[] { "2", 1, "三郎", "男", "3", "4" },
         };
 
+        // A student of year 2, entered first, whom the year counts of year 3 leave out.
+        private static readonly object[] Year2 = { "1", 1, "四郎", "男", "1", "1" };
+
         // A fresh data file with Students, and the form showing the list of 3-1.
         private static FormChosaIchiran OpenClass1()
         {
             TestDatabase.Reset();
-            foreach (object[] s in Students)
+            foreach (object[] s in new[] { Year2 }.Concat(Students))
             {
-                TestDatabase.Exec("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）], 性別) VALUES ('3', ?, ?, ?, ?)", s[0], s[1], s[2], s[3]);
-                TestDatabase.Exec("INSERT INTO 調査書成績 (調査書成績ID, 学年, 学級, 番号, [評定（国語）], [評定（保健体育）]) VALUES ((SELECT MAX(ID) FROM 学籍), '3', ?, ?, ?, ?)", s[0], s[1], s[4], s[5]);
+                string year = s == Year2 ? "2" : "3";
+                TestDatabase.Exec("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）], 性別) VALUES (?, ?, ?, ?, ?)", year, s[0], s[1], s[2], s[3]);
+                TestDatabase.Exec("INSERT INTO 調査書成績 (調査書成績ID, 学年, 学級, 番号, [評定（国語）], [評定（保健体育）]) VALUES ((SELECT MAX(ID) FROM 学籍), ?, ?, ?, ?, ?)", year, s[0], s[1], s[4], s[5]);
             }
             TestDatabase.Exec("UPDATE 学年評定 SET 学級の状況1 = ?, 学年の状況 = ?", "まとまりのある学級", "落ち着いた学年");
             FormChosaIchiran form = new FormChosaIchiran();
@@ -39,6 +43,18 @@ namespace 要録シューターJH.Tests
         private static GcMultiRow Grid(Form form)
         {
             return (GcMultiRow)form.Controls["gcMultiRow1"];
+        }
+
+        // The year counts of subject k (1126+k*6: grades 5..1, then the total) are those of the year-3
+        // students that pass, taking 評定 column c of Students.
+        private static void AssertYearCounts(Row row, int k, int c, Func<object[], bool> pass)
+        {
+            string[] marks = Students.Where(pass).Select(s => (string)s[c]).ToArray();
+            for (int g = 5; g >= 1; g--)
+            {
+                Assert.Equal(marks.Count(v => v == g.ToString()).ToString(), row[1126 + k * 6 + 5 - g].Value);
+            }
+            Assert.Equal(marks.Length.ToString(), row[1131 + k * 6].Value);
         }
 
         [Fact]
@@ -75,6 +91,26 @@ namespace 要録シューターJH.Tests
                     Assert.Equal(percent.ToString(), Convert.ToString(row[1076 + 5 - g].Value));
                 }
                 Assert.Equal("まとまりのある学級", row["txtGakkyu"].Value);
+
+                // Year counts of 国語 and 保体 (shared by boys and girls), each year-3 student once.
+                AssertYearCounts(row, 0, 4, s => true);
+                AssertYearCounts(row, 6, 5, s => true);
+            }
+        }
+
+        // Graded by sex, 保体 (k 6) counts the year's boys and 家庭 (k 7) its girls, each once.
+        [Fact]
+        public void YearCountsBySexTakeEachStudentOfTheYearOnce()
+        {
+            using (FormChosaIchiran form = OpenClass1())
+            {
+                Properties.Settings.Default.dbSaveAsk01 = true;   // the mode changes without the prompt
+                ((RadioButton)form.Controls.Find("radioB", true)[0]).Checked = true;
+                Properties.Settings.Default.dbSaveAsk01 = false;
+                Row row = Grid(form).Rows[0];
+                AssertYearCounts(row, 0, 4, s => true);
+                AssertYearCounts(row, 6, 5, s => (string)s[3] == "男");
+                AssertYearCounts(row, 7, 5, s => (string)s[3] == "女");
             }
         }
 

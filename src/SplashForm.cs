@@ -28,7 +28,7 @@ namespace 要録シューターJH
 		{
 			splash = new SplashForm();
 			splash.Show();
-			splash.Refresh();
+			Application.DoEvents();
 			Application.Idle += CloseSplash;
 		}
 

@@ -408,9 +408,9 @@ namespace 要録シューターJH
 
         private void bindingNavigatorPositionItem_TextChanged(object sender, EventArgs e)
         {
-            // The position box reads "0" when the view has no records, and the row is not refilled
-            // then.
-            if (bindingNavigatorPositionItem.Text != "0")
+            // The row is not refilled while the view has no current row (a Fill empties it; under
+            // Mono the position box may then still read the old number).
+            if (学籍BindingSource.Current != null)
             {
                 SendNow();
             }

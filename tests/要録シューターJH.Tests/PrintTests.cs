@@ -39,6 +39,10 @@ namespace 要録シューターJH.Tests
 
                 ((BindingNavigator)form.Controls["学籍BindingNavigator"]).MoveNextItem.PerformClick();
                 Assert.Equal("鈴木花子", page.Cells["txt08"].Value);
+
+                // Another class: the Fill empties the list before the filter is set, and no page is drawn from the empty list.
+                ((ComboBox)form.Controls["cmbClass"]).SelectedItem = "1";
+                Assert.Equal("他組生徒", page.Cells["txt08"].Value);
                 Assert.Empty(answerer.Captions);
             }
         }

@@ -114,11 +114,56 @@ namespace 要録シューターJH.Tests
                 Assert.Equal(new[] { "確認" }, answerer.Captions);
             }
 
-            for (int i = 0; i < 60 && !PdfWithText(name); i++)
+            AssertPdfWithText(name);
+        }
+
+        // The job reaches the PDF printer within a minute.
+        private static void AssertPdfWithText(string text)
+        {
+            for (int i = 0; i < 60 && !PdfWithText(text); i++)
             {
                 Thread.Sleep(1000);
             }
-            Assert.True(PdfWithText(name));
+            Assert.True(PdfWithText(text));
+        }
+
+        // A 様式2 print form of year 2 or 3 on a class of two whose rows of that year are stored in the
+        // opposite order: each page shows the student's own 国語評定, and the page shown prints.
+        private static void Yoshiki2PrintShowsEachStudentsOwnPageAndPrintsIt(Func<Form> create, int year)
+        {
+            string name = "様式" + year + "印刷" + DateTime.Now.Ticks % 100000;
+            TestDatabase.Reset();
+            Yoshiki2Card.AddStudent(year, 2, name);
+            Yoshiki2Card.AddStudent(year, 1, "山田太郎");
+            TestDatabase.Exec("UPDATE 指導" + Yoshiki2Card.Z(year) + "年成績 SET 国語評定 = 番号 + 3");
+
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (Form form = Yoshiki2Card.OpenClass(create, year))
+            {
+                Row page = Yoshiki2Card.Field<GcMultiRow>(form, "gcMultiRow1").Rows[0];
+                Assert.Equal("山田太郎", page.Cells["txt004"].Value);
+                Assert.Equal("4", page.Cells["txt018"].Value);
+
+                Yoshiki2Card.Field<BindingNavigator>(form, "bindingNavigator1").MoveNextItem.PerformClick();
+                Assert.Equal(name, page.Cells["txt004"].Value);
+                Assert.Equal("5", page.Cells["txt018"].Value);
+                Assert.Equal("PDF", Yoshiki2Card.Field<ComboBox>(form, "cmbPrinter").Text);
+                Yoshiki2Card.Field<Button>(form, "btnPrintNow").PerformClick();
+                Assert.Equal(new[] { "確認" }, answerer.Captions);
+            }
+            AssertPdfWithText(name);
+        }
+
+        [Fact]
+        public void Yoshiki2JH2ShowsEachStudentsOwnPageAndPrintsIt()
+        {
+            Yoshiki2PrintShowsEachStudentsOwnPageAndPrintsIt(() => new FormYoshiki2JH2Print(), 2);
+        }
+
+        [Fact]
+        public void Yoshiki2JH3ShowsEachStudentsOwnPageAndPrintsIt()
+        {
+            Yoshiki2PrintShowsEachStudentsOwnPageAndPrintsIt(() => new FormYoshiki2JH3Print(), 3);
         }
 
         // The 調査書 is laid out for B4 landscape; Mono lists JIS B4 as a Custom size by its name.

@@ -11,7 +11,7 @@ namespace 要録シューターJH.Tests
     // handlers on a fresh data file that holds one student of that year, class 1, 一郎 (ID 1).
     internal static class Yoshiki2Card
     {
-        private static string Z(int year)
+        internal static string Z(int year)
         {
             return "０１２３"[year].ToString();
         }

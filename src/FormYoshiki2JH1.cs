@@ -879,6 +879,10 @@ namespace 要録シューターJH
             {
                 MessageBox.Show(er.ToString());
             }
+            // Showing a student leaves its bound rows in an edit (under Mono the boxes write their values
+            // back); it is ended here, as ◀/▶ do, so that UpdateAll does not skip that student's edits.
+            this.指導１年記述BindingSource.EndEdit();
+            this.指導１年成績BindingSource.EndEdit();
         }
 
         /// <summary>
@@ -900,9 +904,6 @@ namespace 要録シューターJH
                 this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合学習3評価"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo3"].Value;
                 this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合所見"] = ((Section)this.gcMultiRow2.Rows[0]).Cells["txtShoken"].Value;
                 this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["欠席備考"] = ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value;
-                // The font size box on the first tab writes back when a class is loaded, which leaves the
-                // student shown then in an edit; ◀/▶ end only the next student's, so this row's is ended here.
-                this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex].EndEdit();
                 this.dataJHDataSet.Tables["項目"].Rows[0]["特活の観点"] = ((Section)this.gcMultiRow4.Rows[0]).Cells["txtTokuKanten"].Value;
             }
             catch

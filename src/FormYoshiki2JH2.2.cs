@@ -580,6 +580,10 @@ namespace 要録シューターJH
 			{
 				MessageBox.Show(exx.ToString());
 			}
+			// Showing a student leaves its bound rows in an edit (under Mono the boxes write their values
+			// back); it is ended here, as ◀/▶ do, so that UpdateAll does not skip that student's edits.
+			指導２年記述BindingSource.EndEdit();
+			指導２年成績BindingSource.EndEdit();
 		}
 
 		/// <summary>

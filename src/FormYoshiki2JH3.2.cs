@@ -931,7 +931,10 @@ namespace 要録シューターJH
             {
                 MessageBox.Show(ex.ToString());
             }
-
+            // Showing a student leaves its bound rows in an edit (under Mono the boxes write their values
+            // back); it is ended here, as ◀/▶ do, so that UpdateAll does not skip that student's edits.
+            this.指導３年記述BindingSource.EndEdit();
+            this.指導３年成績BindingSource.EndEdit();
         }
 
         /// <summary>
@@ -951,9 +954,6 @@ namespace 要録シューターJH
                 this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex]["総合所見"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow2.Rows[0]).Cells["txtShoken"].Value;
                 // 欠席の記録（備考）をデータベースに格納
                 this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex]["欠席備考"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value;
-                // The font size box on the first tab writes back when a class is loaded, which leaves the
-                // student shown then in an edit; ◀/▶ end only the next student's, so this row's is ended here.
-                this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex].EndEdit();
 
                 //特活観点項目の反映
                 this.dataJHDataSet.Tables["項目"].Rows[0]["特活の観点"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow4.Rows[0]).Cells["txtTokuKanten"].Value;

@@ -89,12 +89,13 @@ namespace 要録シューターJH.Tests
             }
         }
 
-        // A 社会 viewpoint, the days absent and the 所見 entered on 一郎 (the student the class opens on), ▶ to
-        // 二郎, his 所見 entered, one 保存: both students' edits reach the data file.
+        // A 社会 viewpoint, the days absent and the 所見 entered on 一郎 (the student the class opens on, whose
+        // 国語１ holds a mark), ▶ to 二郎, his 所見 entered, one 保存: both students' edits reach the data file.
         public static void EditsOnTwoStudentsSavedByOneSave(Func<Form> create, int year)
         {
             OneStudent(year);
             AddStudent(year, 2, "二郎");
+            TestDatabase.Exec("UPDATE 指導" + Z(year) + "年成績 SET 国語１ = 'A'");
             using (new DialogAnswerer())
             using (Form card = OpenClass(create, year))
             {

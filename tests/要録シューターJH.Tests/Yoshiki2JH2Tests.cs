@@ -15,6 +15,12 @@ namespace 要録シューターJH.Tests
             Yoshiki2Card.MarksGradeAndShokenSavedAndShownAgain(() => new FormYoshiki2JH2(), 2);
         }
 
+        [Fact]
+        public void EditsOnTwoStudentsMovedBetweenAreSavedByOneSave()
+        {
+            Yoshiki2Card.EditsOnTwoStudentsSavedByOneSave(() => new FormYoshiki2JH2(), 2);
+        }
+
         // classInput on a viewpoint box: its button steps A, B, C, blank; a typed mark other than A/B/C
         // shows red; the bulk fill writes only into blank boxes that are in use.
         [Fact]

@@ -199,14 +199,7 @@ namespace 要録シューターJH.Tests
         [Fact]
         public void ChosaPrintsOnB4Landscape()
         {
-            TestDatabase.Reset();
-            TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (1, '3', '1', 1, '山田太郎')");
-            foreach (string table in new[] { "調査書:調査書ID", "調査書成績:調査書成績ID", "指導１年成績:指導1成績ID", "指導２年成績:指導2成績ID" })
-            {
-                string[] t = table.Split(':');
-                TestDatabase.Exec("INSERT INTO " + t[0] + " (" + t[1] + ", 学年, 学級, 番号) VALUES (1, '3', '1', 1)");
-            }
-
+            ChosaTests.ClassOf("山田太郎");
             using (DialogAnswerer answerer = new DialogAnswerer())
             using (FormChosaPrint form = new FormChosaPrint())
             {

@@ -212,10 +212,12 @@ namespace 要録シューターJH
                         // フラグ点灯
                         flagNen = true;
                         // selectedGrade holds the class that was last loaded, so this puts the
-                        // previous class back after the user declines. Setting Text raises this
-                        // handler again; flagNen makes that pass skip the prompt, clear the flag and
-                        // end, so the student shown and the edits are kept.
+                        // previous class back after the user declines. Setting Text may raise this
+                        // handler again, or not when that class is already selected; flagNen makes
+                        // such a pass end at once, so the student shown and the edits are kept, and
+                        // it is cleared here so that the next pick is handled.
                         cmbClass.Text = selectedGrade;
+                        flagNen = false;
                         return;
                     }
                 }

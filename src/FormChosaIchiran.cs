@@ -14,6 +14,7 @@ namespace 要録シューターJH
     {
         private string printerName;
         private string selectedGrade;
+        private string selectedNen;
         private int mGaku;
         private int mSeiseki;
         private bool flagNen = false;
@@ -203,17 +204,20 @@ namespace 要録シューターJH
                     // after the modal dialog closes. Here false means stay and not switch.
                     if (!result)
                     {
-                        // Setting Text on a drop-down list fires this handler again. flagNen makes
-                        // that second call skip the prompt and go to the else branch, which clears
-                        // the flag and ends there, so the class shown and its edits are kept.
+                        // The grade and the class that were loaded are put back, the grade first so
+                        // that the class box holds its classes, and the boxes name the class on the
+                        // sheet, on which saving, preview and print are keyed. Each assignment may
+                        // raise a change handler, or none when the text is already selected; while
+                        // flagNen is set those passes end at once, and it is cleared after them.
                         flagNen = true;
+                        cmbGrade.Text = selectedNen;
                         cmbClass.Text = selectedGrade;
+                        flagNen = false;
                         return;
                     }
                 }
                 else if (flagNen)
                 {
-                    flagNen = false;
                     return;
                 }
             }
@@ -221,6 +225,7 @@ namespace 要録シューターJH
             // The class text is kept so a declined change can be put back, and saving and loading
             // are keyed on cmbClass.Text.
             selectedGrade = cmbClass.Text;
+            selectedNen = cmbGrade.Text;
 
             //過去の値をぜんぶチェックON状態に初期化
             checkValueReset();
@@ -1308,37 +1313,37 @@ namespace 要録シューターJH
                 case 10:
                     this.dataJHDataSet.Tables["学年評定"].Rows[0]["学級の状況" + "11"] =
                         gcMultiRow1.Rows[0]["txtGakkyu"].Value;
-                    this.dataJHDataSet.Tables["学年評定"].Rows[0]["予備" + "11"] =
+                    this.dataJHDataSet.Tables["学年評定"].Rows[0]["国5"] =
                       gcMultiRow1.Rows[0]["txtInputmanName"].Value;
                     break;
                 case 11:
                     this.dataJHDataSet.Tables["学年評定"].Rows[0]["学級の状況" + "12"] =
                         gcMultiRow1.Rows[0]["txtGakkyu"].Value;
-                    this.dataJHDataSet.Tables["学年評定"].Rows[0]["予備" + "12"] =
+                    this.dataJHDataSet.Tables["学年評定"].Rows[0]["国4"] =
                       gcMultiRow1.Rows[0]["txtInputmanName"].Value;
                     break;
                 case 12:
                     this.dataJHDataSet.Tables["学年評定"].Rows[0]["学級の状況" + "13"] =
                         gcMultiRow1.Rows[0]["txtGakkyu"].Value;
-                    this.dataJHDataSet.Tables["学年評定"].Rows[0]["予備" + "13"] =
+                    this.dataJHDataSet.Tables["学年評定"].Rows[0]["国3"] =
                       gcMultiRow1.Rows[0]["txtInputmanName"].Value;
                     break;
                 case 13:
                     this.dataJHDataSet.Tables["学年評定"].Rows[0]["学級の状況" + "14"] =
                         gcMultiRow1.Rows[0]["txtGakkyu"].Value;
-                    this.dataJHDataSet.Tables["学年評定"].Rows[0]["予備" + "14"] =
+                    this.dataJHDataSet.Tables["学年評定"].Rows[0]["国2"] =
                       gcMultiRow1.Rows[0]["txtInputmanName"].Value;
                     break;
                 case 14:
                     this.dataJHDataSet.Tables["学年評定"].Rows[0]["学級の状況" + "15"] =
                         gcMultiRow1.Rows[0]["txtGakkyu"].Value;
-                    this.dataJHDataSet.Tables["学年評定"].Rows[0]["予備" + "15"] =
+                    this.dataJHDataSet.Tables["学年評定"].Rows[0]["国1"] =
                       gcMultiRow1.Rows[0]["txtInputmanName"].Value;
                     break;
                 default:
                     this.dataJHDataSet.Tables["学年評定"].Rows[0]["学級の状況" + "15"] =
                         gcMultiRow1.Rows[0]["txtGakkyu"].Value;
-                    this.dataJHDataSet.Tables["学年評定"].Rows[0]["予備" + "15"] =
+                    this.dataJHDataSet.Tables["学年評定"].Rows[0]["国1"] =
                       gcMultiRow1.Rows[0]["txtInputmanName"].Value;
                     break;
             }
@@ -1499,8 +1504,8 @@ namespace 要録シューターJH
                 {
                     // The two radio buttons share a panel, so only radioA's CheckedChanged is
                     // wired and it fires in both directions. When the user declines, the previous
-                    // choice is put back. flagAgain1 makes the nested event skip the prompt, and
-                    // that nested call reloads and clears the flag.
+                    // choice is put back. flagAgain1 makes the nested event skip the prompt; that
+                    // nested call clears the flag and ends, so the inputs on the sheet are kept.
                     if (!radioA.Checked)
                     {
                         flagAgain1 = true;
@@ -1514,6 +1519,7 @@ namespace 要録シューターJH
                     return;
                 }
             }
+            else if (flagAgain1) { flagAgain1 = false; return; }
             else
             {
                 flagAgain1 = false;
@@ -1533,7 +1539,7 @@ namespace 要録シューターJH
                 if (!result)
                 {
                     // Works the same as radioA_CheckedChanged, with flagAgain2 guarding the nested
-                    // event that restoring the previous 進路 choice raises.
+                    // event that restoring the previous 進路 choice raises; that event ends there.
                     if (!rdoShinroA.Checked)
                     {
                         flagAgain2 = true;
@@ -1547,6 +1553,7 @@ namespace 要録シューターJH
                     return;
                 }
             }
+            else if (flagAgain2) { flagAgain2 = false; return; }
             else
             {
                 flagAgain2 = false;

@@ -1061,7 +1061,10 @@ namespace 要録シューターJH {
                 }
 
                 // The filter combines grade, class and the copied school name. It is built from
-                // the combo box texts, so an empty grade or class matches only empty values.
+                // the combo box texts, so an empty grade or class matches only empty values. The
+                // position goes to the first student first: under Mono a position past the end of
+                // the shorter filtered list is not pulled back into range.
+                this.学籍BindingSource.Position = 0;
                 this.学籍BindingSource.Filter = "学年='" + cmbGrade.Text + "' AND 学級='" + cmbClass.Text + "' AND 予備1='" + cmbShiboukou.Text + "'";
                 //
                 //今回一番大切なのは志願校名の形成

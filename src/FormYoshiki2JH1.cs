@@ -533,8 +533,9 @@ namespace 要録シューターJH
             {
                 bool bl1 = Properties.Settings.Default.dbSaveAsk01;
                 // flagNen makes the next pass skip the prompt, so if restoring the previous class
-                // text raises this event again it does not ask a second time. That pass clears the
-                // flag and ends, so the student shown and the edits are kept.
+                // text raises this event again it does not ask a second time. That pass ends, so
+                // the student shown and the edits are kept; the flag is cleared after the restore,
+                // which raises no event when that class is already selected.
                 if (!bl1 && !flagNen)
                 {
                     //データベースへ保存確認
@@ -545,6 +546,7 @@ namespace 要録シューターJH
                     {
                         flagNen = true;
                         cmbClass.Text = selectedGrade;
+                        flagNen = false;
                         return;
                     }
                 }

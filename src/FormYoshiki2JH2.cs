@@ -545,8 +545,9 @@ namespace 要録シューターJH
             {
                 // The prompt is skipped when the dbSaveAsk01 setting is true. flagNen is true only
                 // while the previous class is being put back after the user declined. That restore
-                // fires this handler again, and the flag stops a second prompt. The else branch
-                // clears the flag on that pass and ends it, so nothing is reloaded.
+                // may fire this handler again, and the flag stops a second prompt: the else branch
+                // ends that pass, so nothing is reloaded. The flag is cleared after the restore,
+                // which fires nothing when that class is already selected.
                 if (!Properties.Settings.Default.dbSaveAsk01 && !flagNen)
                 {
                     FormAskSave askSave = new FormAskSave();
@@ -560,6 +561,7 @@ namespace 要録シューターJH
                         // Despite its name, selectedGrade holds the class text, not the grade. It
                         // is set after every accepted selection.
                         cmbClass.Text = selectedGrade;
+                        flagNen = false;
                         return;
                     }
                 }

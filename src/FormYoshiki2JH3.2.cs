@@ -226,9 +226,9 @@ namespace 要録シューターJH
             // データ誤変更防止のデータベース保存確認　150307
             if (tabControl1.Enabled)
             {
-                // flagNen is true only on the re-entry caused by restoring cmbClass.Text below.
-                // That pass skips the prompt, clears the flag and ends, so the user is asked only
-                // once and the student shown and the edits are kept.
+                // flagNen is true only on the re-entry that restoring cmbClass.Text below may cause.
+                // That pass skips the prompt and ends, so the user is asked only once and the
+                // student shown and the edits are kept; the flag is cleared after the restore.
                 if (!Properties.Settings.Default.dbSaveAsk01 && !flagNen)
                 {
                     FormAskSave fp = new FormAskSave();
@@ -240,6 +240,7 @@ namespace 要録シューターJH
                         // selectedGrade holds the last class text that was loaded, not a grade.
                         // Restoring it puts the combo back on the class that is still on screen.
                         cmbClass.Text = selectedGrade;
+                        flagNen = false;
                         return;
                     }
                 }

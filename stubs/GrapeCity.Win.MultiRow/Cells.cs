@@ -29,8 +29,8 @@ namespace GrapeCity.Win.MultiRow
 
         public CellStyle Style
         {
-            get { return style ?? (style = new CellStyle()); }
-            set { style = value; }
+            get { return style ?? (style = new CellStyle { Owner = this }); }
+            set { style = value; Row?.Grid?.Invalidate(); }
         }
 
         /// <summary>null until set; a bound cell reads and writes its data item's column. Setting another value,
@@ -67,7 +67,7 @@ namespace GrapeCity.Win.MultiRow
         internal virtual Cell Copy()
         {
             var copy = (Cell)MemberwiseClone();
-            copy.style = style?.Copy();
+            copy.style = style?.Copy(copy);
             copy.Row = null;
             return copy;
         }

@@ -57,16 +57,27 @@ namespace GrapeCity.Win.MultiRow
         public Line BottomRightCornerLine { get; set; }
     }
 
+    /// <summary>A cell's look. Setting one of the properties that the forms change from code (border,
+    /// font, colours, vertical text) redraws the grid that shows the cell.</summary>
     public class CellStyle
     {
-        public CellBorder Border { get; set; }
-        public Font Font { get; set; }
-        public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
+        private CellBorder border;
+        private Font font;
+        private Color backColor;
+        private Color foreColor;
+        private MultiRowTriState textVertical;
+
+        /// <summary>The grid cell that has this style (null for a template's cell).</summary>
+        internal Cell Owner { get; set; }
+
+        public CellBorder Border { get { return border; } set { border = value; Redraw(); } }
+        public Font Font { get { return font; } set { font = value; Redraw(); } }
+        public Color BackColor { get { return backColor; } set { backColor = value; Redraw(); } }
+        public Color ForeColor { get { return foreColor; } set { foreColor = value; Redraw(); } }
         public MultiRowContentAlignment TextAlign { get; set; }
         public MultiRowTriState Multiline { get; set; }
         public MultiRowTriState WordWrap { get; set; }
-        public MultiRowTriState TextVertical { get; set; }
+        public MultiRowTriState TextVertical { get { return textVertical; } set { textVertical = value; Redraw(); } }
         public MultiRowTriState UseCompatibleTextRendering { get; set; }
         public Padding Padding { get; set; }
         public Padding Margin { get; set; }
@@ -75,11 +86,17 @@ namespace GrapeCity.Win.MultiRow
         public LineAdjustment LineAdjustment { get; set; }
         public ImeMode ImeMode { get; set; }
 
-        internal CellStyle Copy()
+        internal CellStyle Copy(Cell owner)
         {
             var copy = (CellStyle)MemberwiseClone();
-            copy.Border = Border?.Copy();
+            copy.border = border?.Copy();
+            copy.Owner = owner;
             return copy;
+        }
+
+        private void Redraw()
+        {
+            Owner?.Row?.Grid?.Invalidate();
         }
     }
 }

@@ -114,6 +114,8 @@ namespace 要録シューターJH.Tests
             }
         }
 
+        // Remarks entered on 3-1 are kept when the 男女別 prompt and a change to 学年 2, 組 1 are answered いいえ;
+        // the boxes go back to 3年1組, so 保存 writes them to 3-1 and not to 四郎 (2-1, 番号 1).
         [Fact]
         public void RemarksAreSaved()
         {
@@ -121,14 +123,62 @@ namespace 要録シューターJH.Tests
             using (FormChosaIchiran form = OpenClass1())
             {
                 Row row = Grid(form).Rows[0];
+                row[1 * 17 - 1].Value = "書記";
                 row[4 * 17 - 1].Value = "生徒会長";
                 row["txtGakkyu"].Value = "明るい学級";
+                ((RadioButton)form.Controls.Find("radioB", true)[0]).Checked = true;
+                Assert.True(((RadioButton)form.Controls.Find("radioA", true)[0]).Checked);
+                ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "2";
+                ((ComboBox)form.Controls["cmbClass"]).SelectedItem = "1";
+                Assert.Equal("3", form.Controls["cmbGrade"].Text);
+                Assert.Equal("1", form.Controls["cmbClass"].Text);
+                Assert.Equal("書記", row[1 * 17 - 1].Value);
                 ((Button)form.Controls["btnDataSave"]).PerformClick();
-                Assert.Equal(new[] { "確認" }, answerer.Captions);
+                Assert.Equal(new[] { "データ保存確認", "データ保存確認", "確認" }, answerer.Captions);
             }
 
+            Assert.Equal("書記", TestDatabase.Read("SELECT 予備2 FROM 調査書成績 WHERE 学年 = '3' AND 学級 = '1' AND 番号 = 1"));
             Assert.Equal("生徒会長", TestDatabase.Read("SELECT 予備2 FROM 調査書成績 WHERE 学級 = '1' AND 番号 = 4"));
+            Assert.NotEqual("書記", TestDatabase.Read("SELECT 予備2 FROM 調査書成績 WHERE 学年 = '2'"));
             Assert.Equal("明るい学級", TestDatabase.Read("SELECT 学級の状況1 FROM 学年評定"));
+        }
+
+        // In a year of 11 classes, the 記載者 of the 11th is saved and shown again, and the 10th keeps its own.
+        [Fact]
+        public void RecorderOfTheEleventhClassIsSaved()
+        {
+            TestDatabase.Reset();
+            for (int c = 1; c <= 11; c++)
+            {
+                TestDatabase.Exec("INSERT INTO 学籍 (学年, 学級, 番号, [名前（生徒）], 性別) VALUES ('3', ?, 1, '生徒', '男')", c.ToString("00"));
+                TestDatabase.Exec("INSERT INTO 調査書成績 (調査書成績ID, 学年, 学級, 番号) VALUES ((SELECT MAX(ID) FROM 学籍), '3', ?, 1)", c.ToString("00"));
+            }
+            TestDatabase.Exec("UPDATE 学年評定 SET 予備10 = '佐藤'");
+            Func<int, FormChosaIchiran> open = index =>
+            {
+                FormChosaIchiran form = new FormChosaIchiran();
+                form.Show();
+                ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "3";
+                ((ComboBox)form.Controls["cmbClass"]).SelectedIndex = index;
+                return form;
+            };
+            using (new DialogAnswerer())
+            {
+                using (FormChosaIchiran form = open(10))
+                {
+                    Assert.Equal("11", form.Controls["cmbClass"].Text);
+                    Grid(form).Rows[0]["txtInputmanName"].Value = "山田";
+                    ((Button)form.Controls["btnDataSave"]).PerformClick();
+                }
+                using (FormChosaIchiran form = open(10))
+                {
+                    Assert.Equal("山田", Grid(form).Rows[0]["txtInputmanName"].Value);
+                }
+                using (FormChosaIchiran form = open(9))
+                {
+                    Assert.Equal("佐藤", Grid(form).Rows[0]["txtInputmanName"].Value);
+                }
+            }
         }
 
         [Fact]

@@ -12,6 +12,8 @@ namespace 要録シューターJH.Tests
     {
         private readonly Timer timer = new Timer();
         public DialogResult Answer = DialogResult.OK;
+        // When set, FormAskSave is answered はい (go on without saving) instead.
+        public bool Yes;
         public readonly List<string> Captions = new List<string>();
 
         public DialogAnswerer()
@@ -28,7 +30,10 @@ namespace 要録シューターJH.Tests
                 if (f.Modal && f.Visible)
                 {
                     Captions.Add(f.Text);
-                    f.DialogResult = Answer;
+                    if (Yes && f is FormAskSave)
+                        ((Button)f.Controls["btnYes"]).PerformClick();
+                    else
+                        f.DialogResult = Answer;
                 }
             }
         }

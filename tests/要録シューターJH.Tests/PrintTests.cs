@@ -195,6 +195,30 @@ namespace 要録シューターJH.Tests
             }
         }
 
+        // Shown on the last of three students, the 志願校 filter shows the one student applying there, and
+        // 印刷 prints that student.
+        [Fact]
+        public void ChosaSchoolFilterFromTheLastStudentShowsAndPrintsTheStudentFiltered()
+        {
+            string name = "志願" + DateTime.Now.Ticks % 100000;
+            ChosaTests.ClassOf("一郎", name, "三郎");
+            TestDatabase.Exec("UPDATE 調査書 SET 志願校名 = '東高校' WHERE 調査書ID = 2");
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormChosaPrint form = new FormChosaPrint())
+            {
+                form.Show();
+                Yoshiki2Card.Field<ComboBox>(form, "cmbGrade").SelectedItem = "3";
+                Yoshiki2Card.Field<ComboBox>(form, "cmbClass").SelectedItem = "1";
+                Yoshiki2Card.Field<ToolStripButton>(form, "bindingNavigatorMoveLastItem").PerformClick();
+                Yoshiki2Card.Field<ComboBox>(form, "cmbShiboukou").SelectedItem = "東高校";
+                Yoshiki2Card.Field<Button>(form, "btnShiboukouPrint").PerformClick();
+                Assert.Equal(name, Yoshiki2Card.Field<GcMultiRow>(form, "gcMultiRow1").Rows[0].Cells["txt004"].Value);
+                Yoshiki2Card.Field<Button>(form, "btnPrintNow").PerformClick();
+                Assert.Equal(new[] { "確認" }, answerer.Captions);
+            }
+            AssertPdfWithText(name);
+        }
+
         // The 調査書 is laid out for B4 landscape; Mono lists JIS B4 as a Custom size by its name.
         [Fact]
         public void ChosaPrintsOnB4Landscape()

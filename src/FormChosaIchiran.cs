@@ -222,11 +222,6 @@ namespace 要録シューターJH
                 }
             }
 
-            // The class text is kept so a declined change can be put back, and saving and loading
-            // are keyed on cmbClass.Text.
-            selectedGrade = cmbClass.Text;
-            selectedNen = cmbGrade.Text;
-
             //過去の値をぜんぶチェックON状態に初期化
             checkValueReset();
 
@@ -238,6 +233,12 @@ namespace 要録シューターJH
         //入力データ表示
         private void LoadData()
         {
+            // Every load, from a class pick or a reload by a button or radio, keeps the grade and
+            // class it shows, so a declined change puts back the boxes of the sheet on screen, on
+            // which saving is keyed.
+            selectedGrade = cmbClass.Text;
+            selectedNen = cmbGrade.Text;
+
             // Constraints are turned off because the five tables are filled separately and in any
             // order. A child row loaded before its parent would otherwise throw.
             this.dataJHDataSet.EnforceConstraints = false;

@@ -143,6 +143,34 @@ namespace 要録シューターJH.Tests
             Assert.Equal("明るい学級", TestDatabase.Read("SELECT 学級の状況1 FROM 学年評定"));
         }
 
+        // After 全選択 reloads the sheet for 学年 2 and no class, a change back to 3年1組 answered いいえ puts
+        // back 2 and no class, so 保存 asks for a class and 3-1's saved remarks stay.
+        [Fact]
+        public void DeclinedChangeAfterAReloadWithNoClassSavesNothing()
+        {
+            using (DialogAnswerer answerer = new DialogAnswerer())
+            using (FormChosaIchiran form = OpenClass1())
+            {
+                Row row = Grid(form).Rows[0];
+                row[1 * 17 - 1].Value = "書記";
+                row["txtGakkyu"].Value = "明るい学級";
+                ((Button)form.Controls["btnDataSave"]).PerformClick();
+                ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "2";
+                answerer.Yes = true;
+                ((Button)form.Controls["groupBox1"].Controls["btnCheckAll"]).PerformClick();
+                answerer.Yes = false;
+                ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "3";
+                ((ComboBox)form.Controls["cmbClass"]).SelectedItem = "1";
+                Assert.Equal("2", form.Controls["cmbGrade"].Text);
+                Assert.Equal("", form.Controls["cmbClass"].Text);
+                ((Button)form.Controls["btnDataSave"]).PerformClick();
+                Assert.Equal("注意", answerer.Captions.Last());
+            }
+
+            Assert.Equal("書記", TestDatabase.Read("SELECT 予備2 FROM 調査書成績 WHERE 学年 = '3' AND 学級 = '1' AND 番号 = 1"));
+            Assert.Equal("明るい学級", TestDatabase.Read("SELECT 学級の状況1 FROM 学年評定"));
+        }
+
         // In a year of 11 classes, the 記載者 of the 11th is saved and shown again, and the 10th keeps its own.
         [Fact]
         public void RecorderOfTheEleventhClassIsSaved()

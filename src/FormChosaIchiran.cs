@@ -206,12 +206,14 @@ namespace 要録シューターJH
                     {
                         // The grade and the class that were loaded are put back, the grade first so
                         // that the class box holds its classes, and the boxes name the class on the
-                        // sheet, on which saving, preview and print are keyed. Each assignment may
-                        // raise a change handler, or none when the text is already selected; while
-                        // flagNen is set those passes end at once, and it is cleared after them.
+                        // sheet, on which saving, preview and print are keyed. The class goes back
+                        // by its index, so an empty class (none loaded) empties the box. Each
+                        // assignment may raise a change handler, or none when the value is already
+                        // selected; while flagNen is set those passes end at once, and it is
+                        // cleared after them.
                         flagNen = true;
                         cmbGrade.Text = selectedNen;
-                        cmbClass.Text = selectedGrade;
+                        cmbClass.SelectedIndex = cmbClass.FindStringExact(selectedGrade);
                         flagNen = false;
                         return;
                     }

@@ -143,8 +143,8 @@ namespace 要録シューターJH.Tests
             Assert.Equal("明るい学級", TestDatabase.Read("SELECT 学級の状況1 FROM 学年評定"));
         }
 
-        // After 全選択 reloads the sheet for 学年 2 and no class, a change back to 3年1組 answered いいえ puts
-        // back 2 and no class, so 保存 asks for a class and 3-1's saved remarks stay.
+        // After 全選択 reloads the sheet for 学年 3 and no class, a change to 組 1 answered いいえ puts
+        // back 3 and no class, so 保存 asks for a class and 3-1's saved remarks stay.
         [Fact]
         public void DeclinedChangeAfterAReloadWithNoClassSavesNothing()
         {
@@ -156,12 +156,12 @@ namespace 要録シューターJH.Tests
                 row["txtGakkyu"].Value = "明るい学級";
                 ((Button)form.Controls["btnDataSave"]).PerformClick();
                 ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "2";
+                ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "3";
                 answerer.Yes = true;
                 ((Button)form.Controls["groupBox1"].Controls["btnCheckAll"]).PerformClick();
                 answerer.Yes = false;
-                ((ComboBox)form.Controls["cmbGrade"]).SelectedItem = "3";
                 ((ComboBox)form.Controls["cmbClass"]).SelectedItem = "1";
-                Assert.Equal("2", form.Controls["cmbGrade"].Text);
+                Assert.Equal("3", form.Controls["cmbGrade"].Text);
                 Assert.Equal("", form.Controls["cmbClass"].Text);
                 ((Button)form.Controls["btnDataSave"]).PerformClick();
                 Assert.Equal("注意", answerer.Captions.Last());

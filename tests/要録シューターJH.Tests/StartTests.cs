@@ -24,8 +24,9 @@ namespace 要録シューターJH.Tests
                     // the cards are closed here; each button's entry lists every form or dialog it opened.
                     user.Tick += delegate
                     {
-                        user.Stop();
                         Form menu = Application.OpenForms["FormMenu"];
+                        if (menu == null) return; // a slow start ticks while the splash is up
+                        user.Stop();
                         try
                         {
                             foreach (string button in new[] { "btnChosa", "btnYoshiki1", "btnYoshiki2JH1", "btnYoshiki2JH2", "btnYoshiki2JH3", "btnKomoku" })

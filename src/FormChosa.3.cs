@@ -56,10 +56,10 @@ namespace 要録シューターJH
             }
         }
 
-		private void nowDataSave()
+		private void nowDataSave(bool report = false)
 		{
 			// All the copies share one try block. The first assignment that throws leaves every
-			// later field uncopied, and nothing is reported.
+			// later field uncopied; the error is shown when the save button asks for a report.
 			try
 			{
 				// Writes go to row mChosa of 調査書 and row mSeiChosa of 調査書成績. Both must already
@@ -188,8 +188,12 @@ namespace 要録シューターJH
 				this.dataJHDataSet.Tables["調査書"].Rows[mChosa]["記載責任職名"] = this.gcMultiRow5.Rows[0].Cells["txt131"].Value;
 				this.dataJHDataSet.Tables["調査書"].Rows[mChosa]["記載責任指名"] = this.gcMultiRow5.Rows[0].Cells["txt132"].Value;
 			}
-			catch
+			catch (Exception ex)
 			{
+				if (report)
+				{
+					MessageBox.Show(ex.Message);
+				}
 			}
 		}
 
@@ -201,9 +205,10 @@ namespace 要録シューターJH
 			if (flag)
 			{
 				// An empty binding source makes the indexer throw. The catch then stops the
-				// remaining lookups, so some indices keep the previous student's values.
+				// remaining lookups, so indices not yet looked up stay at -1.
 				try
 				{
+					this.mChosa = this.gakusekiRowIndex = this.seiseki1nenRowIndex = this.seiseki2nenRowIndex = this.mSeiChosa = this.mShok1nen = this.mShok2nen = -1;
 					DataTable dataTable = this.dataJHDataSet.Tables["調査書"];
 					// BindingSource positions count rows in the current view, which may be sorted
 					// or filtered. nowDataSave indexes Tables[...].Rows directly, so each current

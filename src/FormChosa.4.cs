@@ -181,7 +181,7 @@ namespace 要録シューターJH
             try
             {
                 //現在表示している情報をdataJH.mdbに記録
-                nowDataSave();
+                nowDataSave(true);
                 // Validate pushes the focused control's pending value into its binding before
                 // EndEdit commits the current rows. EndEdit only updates the dataset; UpdateAll is
                 // the step that writes to the database.

@@ -182,6 +182,7 @@ namespace 要録シューターJH
                     valueClass_step2.CopyTo(valueClass_step2 = new string[Read_INDEX2 + 1], 0);
                 }
                 dr.Close();
+                cn.Close();
             }
         }
 

@@ -1092,6 +1092,7 @@ namespace 要録シューターJH {
         /// リセットボタン
         /// </summary>
         private void btnPagePrintCancell_Click(object sender, EventArgs e) {
+            canceled = true;
             //cmbclassをワンショットしたものを持ってくる。
             this.cmbClass_SelectedIndexChanged(sender, e);
         }

@@ -190,7 +190,7 @@ namespace 要録シューターJH
             canceled = false;
 
             //コンボボックスで選択したプリンタ名を取得
-            string picker = cmbPrinter.SelectedItem.ToString();
+            string picker = Convert.ToString(cmbPrinter.SelectedItem);
 
             if (MessageBox.Show(numBegin.Value + " ページ ～ " + numEnd.Value + " ページまでを印刷します。\n\nプリンタと給紙方法の指定はよろしいですか。", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
             {
@@ -277,7 +277,7 @@ namespace 要録シューターJH
         {
             canceled = false;
             //コンボボックスで選択したプリンタ名を取得
-            string picker = cmbPrinter.SelectedItem.ToString();
+            string picker = Convert.ToString(cmbPrinter.SelectedItem);
 
             if (MessageBox.Show("全てのページを印刷します。\n\nプリンタと給紙方法の指定はよろしいですか。", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
             {
@@ -501,6 +501,7 @@ namespace 要録シューターJH
                 r.CopyTo((r = new string[i + 1]), 0);
             }
             Reader.Close();
+            Con.Close();
         }
 
         private void SendNow()

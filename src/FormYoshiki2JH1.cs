@@ -506,6 +506,7 @@ namespace 要録シューターJH
 
             while (rdr.Read())              //リーダーでデータを読み込む
             {
+                if (rdr.IsDBNull(0)) continue;
                 classSelect[cnt] = rdr.GetString(0);    //組み別配列に組み登録
                 cmbClass.Items.Add(classSelect[cnt]);      //組み別配列のデータをドロップダウンリストに表示
                 cnt = cnt + 1;              //カウントを＋１
@@ -513,6 +514,7 @@ namespace 要録シューターJH
                 //( [コピーの宛先], [宛先の代入開始位置(今回は０から開始で)] )
             }
             rdr.Close();
+            cnn1.Close();
         }
 
         private void btnPart_Click(object sender, EventArgs e)
@@ -701,7 +703,13 @@ namespace 要録シューターJH
         private void bindingNavigatorPositionItem_TextChanged(object sender, EventArgs e)
         {
             // Writes the cells back into the row at PageIndex, then commits both sources.
-            nowDataSave();
+            try
+            {
+                nowDataSave();
+            }
+            catch
+            {
+            }
 
             this.指導１年記述BindingSource.EndEdit();
             this.指導１年成績BindingSource.EndEdit();
@@ -899,8 +907,8 @@ namespace 要録シューターJH
             // 例外処理  ---不要--- たぶんNullのときに代入でエラーが出るようだ
             try
             {
-                // Any failure, such as an empty table or a bad PageIndex, is swallowed, and
-                // nothing is written for that call.
+                // Any failure, such as an empty table or a bad PageIndex, is passed on to the
+                // caller.
                 this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合学習1学習活動"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo1"].Value;
                 this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合学習2観点"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo2"].Value;
                 this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合学習3評価"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo3"].Value;
@@ -910,6 +918,7 @@ namespace 要録シューターJH
             }
             catch
             {
+                throw;
             }
         }
     }

@@ -1155,10 +1155,13 @@ namespace 要録シューターJH
 					mytable = this.dataJHDataSet.Tables["指導１年記述"];
 					// The child source follows the current 学籍 row through its relation, so its
 					// Position indexes the child view, not the table.
-					myrow = ((DataRowView)指導１年記述BindingSource[指導１年記述BindingSource.Position]).Row;
-					// m is the row index in the underlying table, which differs from the view
-					// position once a filter or sort applies.
-					m = mytable.Rows.IndexOf(myrow);
+					if (指導１年記述BindingSource.Position != -1)
+					{
+						myrow = ((DataRowView)指導１年記述BindingSource[指導１年記述BindingSource.Position]).Row;
+						// m is the row index in the underlying table, which differs from the view
+						// position once a filter or sort applies.
+						m = mytable.Rows.IndexOf(myrow);
+					}
 
 					SendNow();
 
@@ -1268,6 +1271,11 @@ namespace 要録シューターJH
 				// txt001 is cleared first so it is blank if anything below fails before it is
 				// written again.
 				gcMultiRow1.Rows[0].Cells["txt001"].Value = "";
+				// The record cells are cleared as well, so a missing row leaves them blank.
+				for (int i = 6; i <= 96; i++)
+				{
+					gcMultiRow1.Rows[0].Cells["txt" + i.ToString("000")].Value = "";
+				}
 
 				// '学年'が選択されていなければ指標位置を更新しない
 				if (学籍BindingSource.Position != -1)
@@ -1276,8 +1284,8 @@ namespace 要録シューターJH
 					System.Data.DataRow myrow;
 					mytable = this.dataJHDataSet.Tables["学籍"];
 					myrow = ((DataRowView)学籍BindingSource[学籍BindingSource.Position]).Row;
-					// p, mSei1nen and mShok1nen are underlying table indexes; when a source has no
-					// current row the index from the previous student is kept.
+					// p, mSei1nen and mShok1nen are underlying table indexes; when 学籍 has no
+					// current row p keeps the previous index, and a missing 成績 or 記述 row gives -1.
 					p = mytable.Rows.IndexOf(myrow);
 				}
 
@@ -1289,6 +1297,10 @@ namespace 要録シューターJH
 					myrow = ((DataRowView)指導１年成績BindingSource[指導１年成績BindingSource.Position]).Row;
 					mSei1nen = mytable.Rows.IndexOf(myrow);
 				}
+				else
+				{
+					mSei1nen = -1;
+				}
 
 				if (指導１年記述BindingSource.Position != -1)
 				{
@@ -1297,6 +1309,10 @@ namespace 要録シューターJH
 					mytable = this.dataJHDataSet.Tables["指導１年記述"];
 					myrow = ((DataRowView)指導１年記述BindingSource[指導１年記述BindingSource.Position]).Row;
 					mShok1nen = mytable.Rows.IndexOf(myrow);
+				}
+				else
+				{
+					mShok1nen = -1;
 				}
 
 

@@ -1039,6 +1039,7 @@ namespace 要録シューターJH {
                 Array.Resize(ref items, i + 1);
             }
             dr.Close();
+            con.Close();
         }
 
         private void cmbClass_SelectedIndexChanged(object sender, EventArgs e) {

@@ -1051,7 +1051,7 @@ namespace 要録シューターJH
             cellStyle57.TextAlign = GrapeCity.Win.MultiRow.MultiRowContentAlignment.MiddleCenter;
             this.txt040.Style = cellStyle57;
             this.txt040.TabIndex = 19;
-            this.txt040.Value = "789";
+            this.txt040.Value = null;
             // 
             // txt041
             // 

@@ -205,10 +205,10 @@ namespace 要録シューターJH
 			if (flag)
 			{
 				// An empty binding source makes the indexer throw. The catch then stops the
-				// remaining lookups, so indices not yet looked up stay at -1.
+				// remaining lookups, so the indices not yet looked up, all but 学籍's, stay at -1.
 				try
 				{
-					this.mChosa = this.gakusekiRowIndex = this.seiseki1nenRowIndex = this.seiseki2nenRowIndex = this.mSeiChosa = this.mShok1nen = this.mShok2nen = -1;
+					this.mChosa = this.seiseki1nenRowIndex = this.seiseki2nenRowIndex = this.mSeiChosa = this.mShok1nen = this.mShok2nen = -1;
 					DataTable dataTable = this.dataJHDataSet.Tables["調査書"];
 					// BindingSource positions count rows in the current view, which may be sorted
 					// or filtered. nowDataSave indexes Tables[...].Rows directly, so each current

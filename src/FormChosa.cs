@@ -173,6 +173,7 @@ namespace 要録シューターJH
 
                 while (dr.Read())
                 {
+                    if (dr.IsDBNull(0)) continue;
                     valueClass_step2[Read_INDEX2] = dr.GetString(0);
                     cmbClass.Items.Add(valueClass_step2[Read_INDEX2]);
 

@@ -174,12 +174,14 @@ namespace 要録シューターJH
 
             while (dr.Read())
             {
+                if (dr.IsDBNull(0)) continue;
                 ary[j] = dr.GetString(0);
                 cmbClass.Items.Add(ary[j]);
                 j++;
                 ary.CopyTo(ary = new string[j + 1], 0);
             }
             dr.Close();
+            conn.Close();
 
         }
 

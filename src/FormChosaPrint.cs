@@ -174,12 +174,14 @@ namespace 要録シューターJH {
             string[] stClass = new string[1];
             Int32 Countlist = 0;
             while (readerClass.Read()) {
+                if (readerClass.IsDBNull(0)) continue;
                 stClass[Countlist] = readerClass.GetString(0);
                 cmbClass.Items.Add(stClass[Countlist]);
                 Countlist = Countlist + 1;
                 Array.Resize(ref stClass, Countlist + 1);
             }   //ループの終了
             readerClass.Close();
+            cnn.Close();
         }
         #endregion
         #endregion

@@ -495,6 +495,7 @@ namespace 要録シューターJH
             int i = 0;
             while (Reader.Read())
             {
+                if (Reader.IsDBNull(0)) continue;
                 r[i] = Reader.GetString(0);
                 cmbClass.Items.Add(r[i]);
                 i++;

@@ -1094,6 +1094,7 @@ namespace 要録シューターJH
 			{
 				// GetString requires the 学級 column to be a text column; another type raises an
 				// exception here.
+				if (oleDbDataReader1.IsDBNull(0)) continue;
 				s[DataCount] = oleDbDataReader1.GetString(0);
 				this.cmbClass.Items.Add(s[DataCount]);
 				++DataCount;

@@ -519,10 +519,12 @@ namespace 要録シューターJH
                 OleDbDataReader reader = command.ExecuteReader();
                 while (reader.Read())
                 {
-                    // GetString expects a text value, so a null or non-text 学級 throws here.
+                    // GetString expects a text value, so a non-text 学級 throws here; a null one is skipped.
+                    if (reader.IsDBNull(0)) continue;
                     cmbClass.Items.Add(reader.GetString(0));
                 }
                 reader.Close();
+                connection.Close();
             }
         }
 

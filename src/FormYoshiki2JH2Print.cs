@@ -152,12 +152,14 @@ namespace 要録シューターJH
             int cnt = 0;
             while (dr.Read())
             {
+                if (dr.IsDBNull(0)) continue;
                 ArrHaifun[cnt] = dr.GetString(0);
                 cmbClass.Items.Add(ArrHaifun[cnt]);
                 cnt = cnt + 1;
                 Array.Resize(ref ArrHaifun, cnt + 1);
             }
             dr.Close();
+            cn.Close();
         }
         private void cmbClass_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -200,12 +200,14 @@ namespace 要録シューターJH
             int i = 0;
             while (dr.Read())
             {
+                if (dr.IsDBNull(0)) continue;
                 clas[i] = dr.GetString(0);
                 cmbClass.Items.Add(clas[i]);
                 i++;
                 clas.CopyTo(clas = new string[i + 1], 0);
             }
             dr.Close();
+            conn.Close();
 
         }
 

@@ -1033,6 +1033,7 @@ namespace 要録シューターJH {
             //(1.2)OleDbDataReaderで1行ずつデータを読み込む
             int i = 0;
             while (dr.Read()) {
+                if (dr.IsDBNull(0)) continue;
                 items[i] = dr.GetString(0);
                 cmbClass.Items.Add(items[i]);
                 i++;

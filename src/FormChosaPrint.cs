@@ -1110,9 +1110,7 @@ namespace 要録シューターJH {
         #region 全件印刷
         private void btnAllPrint_Click(object sender, EventArgs e) {
             canceled = false;
-            // SelectedItem is read before the confirmation dialog, so a printer must already be
-            // selected.
-            String strPrint = this.cmbPrinter.SelectedItem.ToString();
+            String strPrint = Convert.ToString(this.cmbPrinter.SelectedItem);
             if (MessageBox.Show("全てのページを印刷します。\n\nプリンタと給紙方法の指定はよろしいですか。",
                 "確認", MessageBoxButtons.OKCancel,
                 MessageBoxIcon.Asterisk) == DialogResult.OK) {

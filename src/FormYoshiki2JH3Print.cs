@@ -1410,7 +1410,7 @@ namespace 要録シューターJH {
 
         private void btnPagePrint_Click(object sender, EventArgs e) {
             canceled = false;
-            string prName = cmbPrinter.SelectedItem.ToString();
+            string prName = Convert.ToString(cmbPrinter.SelectedItem);
             if (MessageBox.Show(
                 numBegin.Value + " ページ ～ " + numEnd.Value + " ページまでを印刷します。" + "\n\n" +
                 "プリンタと給紙方法の指定はよろしいですか。",
@@ -1469,7 +1469,7 @@ namespace 要録シューターJH {
 
         private void btnAllPrint_Click(object sender, EventArgs e) {
             canceled = false;
-            string prName = cmbPrinter.SelectedItem.ToString();
+            string prName = Convert.ToString(cmbPrinter.SelectedItem);
             if (MessageBox.Show(
                 "全てのページを印刷します。" + "\n\n" +
                 "プリンタと給紙方法の指定はよろしいですか。",

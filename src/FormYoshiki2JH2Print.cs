@@ -273,10 +273,13 @@ namespace 要録シューターJH
                 try
                 {
                     DataTable dt = this.dataJHDataSet.Tables["指導２年記述"];
-                    // Any failure, such as a -1 position, is ignored, and the display is not
-                    // refreshed.
-                    DataRow dr = ((DataRowView)指導２年記述BindingSource[指導２年記述BindingSource.Position]).Row;
-                    m = dt.Rows.IndexOf(dr);
+                    // A student without a 指導２年記述 row is still shown; any other failure is
+                    // ignored, and the display is not refreshed.
+                    if (指導２年記述BindingSource.Position != -1)
+                    {
+                        DataRow dr = ((DataRowView)指導２年記述BindingSource[指導２年記述BindingSource.Position]).Row;
+                        m = dt.Rows.IndexOf(dr);
+                    }
                     SendNow();
                 }
                 catch
@@ -329,12 +332,17 @@ namespace 要録シューターJH
         private void SendNow()
         {
             // Any exception ends the fill where it happens and is swallowed. Cells not yet reached
-            // keep the previous student's values.
+            // keep the previous student's values, except txt001 and the record cells cleared below.
             try
             {
                 // Cleared first so that if the student row cannot be read, the grade cell is left
                 // blank.
                 gcMultiRow1.Rows[0].Cells["txt001"].Value = "";
+                // The record cells are cleared as well, so a missing row leaves them blank.
+                for (int n = 6; n <= 96; n++)
+                {
+                    gcMultiRow1.Rows[0].Cells["txt" + n.ToString("000")].Value = "";
+                }
                 // Position is -1 when the view is empty. The index from the previous call is then
                 // kept.
                 if (学籍BindingSource.Position != -1)
@@ -345,18 +353,26 @@ namespace 要録シューターJH
                 }
                 // The two 指導 binding sources are children of 学籍BindingSource through the relations
                 // 学籍指導２年成績 and 学籍指導２年記述. Their Position therefore follows the current student.
-                // With no child row the Position is -1 and the old index is reused.
+                // With no child row the Position is -1 and the index is -1 too.
                 if (指導２年成績BindingSource.Position != -1)
                 {
                     DataTable dt2 = this.dataJHDataSet.Tables["指導２年成績"];
                     DataRow dr2 = ((DataRowView)指導２年成績BindingSource[指導２年成績BindingSource.Position]).Row;
                     mSei2nen = dt2.Rows.IndexOf(dr2);
                 }
+                else
+                {
+                    mSei2nen = -1;
+                }
                 if (指導２年記述BindingSource.Position != -1)
                 {
                     DataTable dt3 = this.dataJHDataSet.Tables["指導２年記述"];
                     DataRow dr3 = ((DataRowView)指導２年記述BindingSource[指導２年記述BindingSource.Position]).Row;
                     mShok2nen = dt3.Rows.IndexOf(dr3);
+                }
+                else
+                {
+                    mShok2nen = -1;
                 }
                 //生徒を配置
 

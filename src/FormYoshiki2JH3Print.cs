@@ -1147,9 +1147,11 @@ namespace 要録シューターJH {
                     // Converts the child view position into an index in the underlying 指導３年記述
                     // table. SendNow reads rows by table index, and the sorted, filtered view
                     // order differs from table order, so using the view position directly would
-                    // pick another student's record.
-                    System.Data.DataRow dataRow = ((System.Data.DataRowView)指導３年記述BindingSource[指導３年記述BindingSource.Position]).Row;
-                    m = dataTable.Rows.IndexOf(dataRow);
+                    // pick another student's record. A student without a row is still shown.
+                    if (指導３年記述BindingSource.Position != -1) {
+                        System.Data.DataRow dataRow = ((System.Data.DataRowView)指導３年記述BindingSource[指導３年記述BindingSource.Position]).Row;
+                        m = dataTable.Rows.IndexOf(dataRow);
+                    }
                     SendNow();
                 } catch {
                     //情報の取得に失敗したとき
@@ -1188,16 +1190,19 @@ namespace 要録シューターJH {
         private void SendNow() {
             // Every cell write sits in one try block. The first failure, such as a missing column
             // or a bad font size, stops the fill, and the remaining cells keep the previous
-            // student's values.
+            // student's values, except the record cells cleared first.
             try {
+                for (int i = 6; i <= 96; i++) {
+                    gcMultiRow1.Rows[0].Cells["txt" + i.ToString("000")].Value = "";
+                }
                 //テーブルの取り出し
                 if (学籍BindingSource.Position != -1) {
                     System.Data.DataTable dataTable = this.dataJHDataSet.Tables["学籍"];
                     System.Data.DataRow dataRow = ((System.Data.DataRowView)学籍BindingSource[学籍BindingSource.Position]).Row;
                     // p, mSei3nen and mShok3nen are all indexes into the DataTable rows, not view
                     // positions. Every Rows[...] lookup below depends on them. Each one is only
-                    // refreshed when its binding source has a current row, so an empty list leaves
-                    // the previous student's index in place.
+                    // refreshed when its binding source has a current row; an empty 学籍 list leaves
+                    // the previous student's index in place, and a missing 成績 or 記述 row gives -1.
                     p = dataTable.Rows.IndexOf(dataRow);
                 }
                 //指導３年成績
@@ -1205,12 +1210,16 @@ namespace 要録シューターJH {
                     System.Data.DataTable dataTable = this.dataJHDataSet.Tables["指導３年成績"];
                     System.Data.DataRow dataRow = ((System.Data.DataRowView)指導３年成績BindingSource[指導３年成績BindingSource.Position]).Row;
                     mSei3nen = dataTable.Rows.IndexOf(dataRow);
+                } else {
+                    mSei3nen = -1;
                 }
                 //指導３年記述
                 if (指導３年記述BindingSource.Position != -1) {
                     System.Data.DataTable dataTable = this.dataJHDataSet.Tables["指導３年記述"];
                     System.Data.DataRow dataRow = ((System.Data.DataRowView)指導３年記述BindingSource[指導３年記述BindingSource.Position]).Row;
                     mShok3nen = dataTable.Rows.IndexOf(dataRow);
+                } else {
+                    mShok3nen = -1;
                 }
                 //表示学年により異なる表示を
                 string strNum = this.dataJHDataSet.Tables["学籍"].Rows[p]["学年"].ToString();

@@ -208,7 +208,13 @@ namespace 要録シューターJH
 		{
 			// Writes the cell contents into the row at currentRowIndex when the navigator position
 			// text changes. currentRowIndex is not recomputed here.
-			nowDataSave();
+			try
+			{
+				nowDataSave();
+			}
+			catch
+			{
+			}
 			指導２年記述BindingSource.EndEdit();
 			指導２年成績BindingSource.EndEdit();
 		}
@@ -588,7 +594,7 @@ namespace 要録シューターJH
 
 		/// <summary>
 		/// Mirror of SendNow. It copies the cells back into the row at currentRowIndex and into 項目
-		/// row 0. Failures, such as an out-of-range index, are silently ignored.
+		/// row 0. Failures, such as an out-of-range index, are passed on to the caller.
 		/// </summary>
 		private void nowDataSave()
 		{
@@ -603,6 +609,7 @@ namespace 要録シューターJH
 			}
 			catch
 			{
+				throw;
 			}
 		}
 

@@ -814,7 +814,13 @@ namespace 要録シューターJH
         /// </summary>
         private void bindingNavigatorPositionItem_TextChanged(object sender, EventArgs e)
         {
-            nowDataSave();
+            try
+            {
+                nowDataSave();
+            }
+            catch
+            {
+            }
 
             this.指導３年記述BindingSource.EndEdit();
             this.指導３年成績BindingSource.EndEdit();
@@ -942,7 +948,7 @@ namespace 要録シューターJH
 
         /// <summary>
         /// An exception stops at the failing column. Columns assigned before it stay written, and
-        /// nothing is reported.
+        /// the exception is passed on to the caller.
         /// </summary>
         private void nowDataSave()
         {
@@ -964,6 +970,7 @@ namespace 要録シューターJH
             }
             catch
             {
+                throw;
             }
         }
 

@@ -83,11 +83,13 @@ namespace 要録シューターJH.Tests
         }
 
         // The second student's 志願校名 (調査書) and 国語 評定 (調査書成績), entered on the card and saved, land on
-        // that student's rows and come back on a card opened afterwards.
+        // that student's rows and come back on a card opened afterwards. One entered on a third student,
+        // who has no 調査書 rows, lands on no one's row.
         [Fact]
         public void CardSavesEditedChosaAndGradesOfTheStudentShown()
         {
             ClassOfTwo();
+            TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (3, '3', '1', 3, '三郎')");
             using (DialogAnswerer answerer = new DialogAnswerer())
             {
                 using (Form card = Yoshiki2Card.OpenClass(() => new FormChosa(), 3))
@@ -97,7 +99,13 @@ namespace 要録シューターJH.Tests
                     Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow1").Rows[0].Cells["txt011a"].Value = "北高等学校";
                     Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow4").Rows[0].Cells["se301"].Value = "5";
                     Yoshiki2Card.Call(card, "btnDataSave_Click");
+
+                    Yoshiki2Card.Field<BindingNavigator>(card, "bindingNavigator1").MoveNextItem.PerformClick();
+                    Assert.Equal(2, Yoshiki2Card.Field<BindingSource>(card, "学籍BindingSource").Position);
+                    Yoshiki2Card.Field<GcMultiRow>(card, "gcMultiRow1").Rows[0].Cells["txt011a"].Value = "西高等学校";
+                    Yoshiki2Card.Call(card, "btnDataSave_Click");
                 }
+                Assert.Equal("0", TestDatabase.Read("SELECT COUNT(*) FROM 調査書 WHERE 志願校名 = '西高等学校'").ToString());
                 Assert.Equal("北高等学校", TestDatabase.Read("SELECT 志願校名 FROM 調査書 WHERE 調査書ID = 2"));
                 Assert.Equal("5", TestDatabase.Read("SELECT [評定（国語）] FROM 調査書成績 WHERE 調査書成績ID = 2"));
                 Assert.NotEqual("北高等学校", TestDatabase.Read("SELECT 志願校名 FROM 調査書 WHERE 調査書ID = 1"));

@@ -48,7 +48,8 @@ namespace 要録シューターJH.Tests
         }
 
         // The grade rows hang on 学籍 through the relation 学籍指導１年成績; they are stored in the
-        // opposite order so that a page showing another student's row is seen.
+        // opposite order so that a page showing another student's row is seen. A third student has
+        // no rows of the year: the page shows the name with blank records.
         [Fact]
         public void Yoshiki2JH1ShowsEachStudentsOwnGrades()
         {
@@ -59,6 +60,7 @@ namespace 要録シューターJH.Tests
             TestDatabase.Exec("INSERT INTO 指導１年成績 (指導1成績ID, 学年, 学級, 番号, 国語評定) VALUES (1, '1', '4', 1, '5')");
             TestDatabase.Exec("INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号) VALUES (1, '1', '4', 1)");
             TestDatabase.Exec("INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号) VALUES (2, '1', '4', 2)");
+            TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (3, '1', '4', 3, '佐藤次郎')");
 
             using (DialogAnswerer answerer = new DialogAnswerer())
             using (FormYoshiki2JH1Print form = new FormYoshiki2JH1Print())
@@ -73,6 +75,10 @@ namespace 要録シューターJH.Tests
                 ((BindingNavigator)form.Controls.Find("bindingNavigator1", true)[0]).MoveNextItem.PerformClick();
                 Assert.Equal("鈴木花子", page.Cells["txt004"].Value);
                 Assert.Equal("3", page.Cells["txt018"].Value);
+
+                ((BindingNavigator)form.Controls.Find("bindingNavigator1", true)[0]).MoveNextItem.PerformClick();
+                Assert.Equal("佐藤次郎", page.Cells["txt004"].Value);
+                Assert.Equal("", page.Cells["txt018"].Value);
                 Assert.Empty(answerer.Captions);
             }
         }
@@ -128,7 +134,8 @@ namespace 要録シューターJH.Tests
         }
 
         // A 様式2 print form of year 2 or 3 on a class of two whose rows of that year are stored in the
-        // opposite order: each page shows the student's own 国語評定, and the page shown prints.
+        // opposite order: each page shows the student's own 国語評定, and the page shown prints. A third
+        // student without rows of that year is shown with a blank 国語評定.
         private static void Yoshiki2PrintShowsEachStudentsOwnPageAndPrintsIt(Func<Form> create, int year)
         {
             string name = "様式" + year + "印刷" + DateTime.Now.Ticks % 100000;
@@ -136,6 +143,7 @@ namespace 要録シューターJH.Tests
             Yoshiki2Card.AddStudent(year, 2, name);
             Yoshiki2Card.AddStudent(year, 1, "山田太郎");
             TestDatabase.Exec("UPDATE 指導" + Yoshiki2Card.Z(year) + "年成績 SET 国語評定 = 番号 + 3");
+            TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (3, ?, '1', 3, '佐藤次郎')", year.ToString());
 
             using (DialogAnswerer answerer = new DialogAnswerer())
             using (Form form = Yoshiki2Card.OpenClass(create, year))
@@ -150,6 +158,10 @@ namespace 要録シューターJH.Tests
                 Assert.Equal("PDF", Yoshiki2Card.Field<ComboBox>(form, "cmbPrinter").Text);
                 Yoshiki2Card.Field<Button>(form, "btnPrintNow").PerformClick();
                 Assert.Equal(new[] { "確認" }, answerer.Captions);
+
+                Yoshiki2Card.Field<BindingNavigator>(form, "bindingNavigator1").MoveNextItem.PerformClick();
+                Assert.Equal("佐藤次郎", page.Cells["txt004"].Value);
+                Assert.Equal("", page.Cells["txt018"].Value);
             }
             AssertPdfWithText(name);
         }

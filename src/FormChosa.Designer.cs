@@ -43,7 +43,7 @@ namespace 要録シューターJH {
             this.指導１年成績BindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.指導２年成績TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.指導２年成績TableAdapter();
             this.指導２年成績BindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.指導３年成績TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.Year3GradesTableAdapter();
+            this.指導３年成績TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.指導３年成績TableAdapter();
             this.指導３年成績BindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.指導１年記述TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.指導１年記述TableAdapter();
             this.指導１年記述BindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -808,7 +808,7 @@ namespace 要録シューターJH {
         private System.Windows.Forms.BindingSource 指導１年成績BindingSource;
         private 要録シューターJH.dataJHDataSetTableAdapters.指導２年成績TableAdapter 指導２年成績TableAdapter;
         private System.Windows.Forms.BindingSource 指導２年成績BindingSource;
-        private 要録シューターJH.dataJHDataSetTableAdapters.Year3GradesTableAdapter 指導３年成績TableAdapter;
+        private 要録シューターJH.dataJHDataSetTableAdapters.指導３年成績TableAdapter 指導３年成績TableAdapter;
         private System.Windows.Forms.BindingSource 指導３年成績BindingSource;
         private 要録シューターJH.dataJHDataSetTableAdapters.指導１年記述TableAdapter 指導１年記述TableAdapter;
         private System.Windows.Forms.BindingSource 指導１年記述BindingSource;

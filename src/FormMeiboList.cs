@@ -239,7 +239,7 @@ namespace 要録シューターJH
     /// <summary>様式2 3年の成績一覧 (指導３年成績).</summary>
     public class FormYoshiki2JH3Seiseki : FormMeiboList
     {
-        public FormYoshiki2JH3Seiseki() : base("様式2 3年【成績一覧】", "指導３年成績", new Year3GradesTableAdapter(), ShidoSeisekiColumns, 48) { }
+        public FormYoshiki2JH3Seiseki() : base("様式2 3年【成績一覧】", "指導３年成績", new 指導３年成績TableAdapter(), ShidoSeisekiColumns, 48) { }
     }
 
     /// <summary>様式2 3年の所見一覧 (指導３年記述).</summary>

@@ -386,7 +386,7 @@ namespace 要録シューターJH
             this.指導３年記述BindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.指導３年記述TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.指導３年記述TableAdapter();
             this.指導３年成績BindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.指導３年成績TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.Year3GradesTableAdapter();
+            this.指導３年成績TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.指導３年成績TableAdapter();
             this.tableAdapterManager = new 要録シューターJH.dataJHDataSetTableAdapters.TableAdapterManager();
             this.tempSogo11 = new 要録シューターJH.tempSogo1();
             this.tempShoken11 = new 要録シューターJH.tempShoken1();

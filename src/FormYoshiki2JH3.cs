@@ -381,12 +381,7 @@ namespace 要録シューターJH
         private System.Windows.Forms.BindingSource 指導３年記述BindingSource;
         private 要録シューターJH.dataJHDataSetTableAdapters.指導３年記述TableAdapter 指導３年記述TableAdapter;
         private System.Windows.Forms.BindingSource 指導３年成績BindingSource;
-        /// <summary>
-        /// The field name follows the binding source it sits beside, but its type is
-        /// Year3GradesTableAdapter. Code that uses its query or update methods must go by that
-        /// type.
-        /// </summary>
-        private 要録シューターJH.dataJHDataSetTableAdapters.Year3GradesTableAdapter 指導３年成績TableAdapter;
+        private 要録シューターJH.dataJHDataSetTableAdapters.指導３年成績TableAdapter 指導３年成績TableAdapter;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.Panel panel10;

@@ -63,7 +63,7 @@ namespace 要録シューターJH {
         private Button btnCard;
         private 要録シューターJH.dataJHDataSetTableAdapters.指導３年記述TableAdapter 指導３年記述TableAdapter;
         private BindingSource 指導３年記述BindingSource;
-        private 要録シューターJH.dataJHDataSetTableAdapters.Year3GradesTableAdapter 指導３年成績TableAdapter;
+        private 要録シューターJH.dataJHDataSetTableAdapters.指導３年成績TableAdapter 指導３年成績TableAdapter;
         private BindingSource 指導３年成績BindingSource;
         private 要録シューターJH.dataJHDataSetTableAdapters.基本情報TableAdapter 基本情報TableAdapter;
         private BindingSource 基本情報BindingSource;
@@ -146,7 +146,7 @@ namespace 要録シューターJH {
             this.学籍TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.学籍TableAdapter();
             this.tableAdapterManager = new 要録シューターJH.dataJHDataSetTableAdapters.TableAdapterManager();
             this.基本情報TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.基本情報TableAdapter();
-            this.指導３年成績TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.Year3GradesTableAdapter();
+            this.指導３年成績TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.指導３年成績TableAdapter();
             this.指導３年記述TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.指導３年記述TableAdapter();
             this.項目TableAdapter = new 要録シューターJH.dataJHDataSetTableAdapters.項目TableAdapter();
             this.指導３年記述BindingSource = new System.Windows.Forms.BindingSource(this.components);

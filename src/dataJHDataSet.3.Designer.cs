@@ -10,7 +10,7 @@ namespace 要録シューターJH {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        public partial class GuidanceYear3GradeDataTable : global::System.Data.TypedTableBase<GuidanceYear3GradeRow> {
+        public partial class 指導３年成績DataTable : global::System.Data.TypedTableBase<指導３年成績Row> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
@@ -241,20 +241,20 @@ namespace 要録シューターJH {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public GuidanceYear3GradeRow New指導３年成績Row() {
-                return ((GuidanceYear3GradeRow)(this.NewRow()));
+            public 指導３年成績Row New指導３年成績Row() {
+                return ((指導３年成績Row)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new GuidanceYear3GradeRow(builder);
+                return new 指導３年成績Row(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Type GetRowType() {
-                return typeof(GuidanceYear3GradeRow);
+                return typeof(指導３年成績Row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -262,7 +262,7 @@ namespace 要録シューターJH {
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.rowChangingHandler != null)) {
-                    this.rowChangingHandler(this, new 指導３年成績RowChangeEvent(((GuidanceYear3GradeRow)(e.Row)), e.Action));
+                    this.rowChangingHandler(this, new 指導３年成績RowChangeEvent(((指導３年成績Row)(e.Row)), e.Action));
                 }
             }
             
@@ -271,7 +271,7 @@ namespace 要録シューターJH {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.rowChangedHandler != null)) {
-                    this.rowChangedHandler(this, new 指導３年成績RowChangeEvent(((GuidanceYear3GradeRow)(e.Row)), e.Action));
+                    this.rowChangedHandler(this, new 指導３年成績RowChangeEvent(((指導３年成績Row)(e.Row)), e.Action));
                 }
             }
             
@@ -280,7 +280,7 @@ namespace 要録シューターJH {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.rowDeletingHandler != null)) {
-                    this.rowDeletingHandler(this, new 指導３年成績RowChangeEvent(((GuidanceYear3GradeRow)(e.Row)), e.Action));
+                    this.rowDeletingHandler(this, new 指導３年成績RowChangeEvent(((指導３年成績Row)(e.Row)), e.Action));
                 }
             }
             
@@ -289,13 +289,13 @@ namespace 要録シューターJH {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new 指導３年成績RowChangeEvent(((GuidanceYear3GradeRow)(e.Row)), e.Action));
+                    this.rowDeletedHandler(this, new 指導３年成績RowChangeEvent(((指導３年成績Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void Remove指導３年成績Row(GuidanceYear3GradeRow row) {
+            public void Remove指導３年成績Row(指導３年成績Row row) {
                 this.Rows.Remove(row);
             }
             

@@ -23,7 +23,7 @@ namespace 要録シューターJH {
         
         private 指導２年成績DataTable table指導２年成績;
         
-        private GuidanceYear3GradeDataTable table指導３年成績;
+        private 指導３年成績DataTable table指導３年成績;
         
         private 指導１年記述DataTable table指導１年記述;
         
@@ -107,7 +107,7 @@ namespace 要録シューターJH {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public GuidanceYear3GradeDataTable 指導３年成績 {
+        public 指導３年成績DataTable 指導３年成績 {
             get {
                 return this.table指導３年成績;
             }
@@ -198,7 +198,7 @@ namespace 要録シューターJH {
             if ((this.table指導２年成績 != null)) {
                 this.table指導２年成績.InitVars();
             }
-            this.table指導３年成績 = ((GuidanceYear3GradeDataTable)(base.Tables["指導３年成績"]));
+            this.table指導３年成績 = ((指導３年成績DataTable)(base.Tables["指導３年成績"]));
             if ((this.table指導３年成績 != null)) {
                 this.table指導３年成績.InitVars();
             }
@@ -241,7 +241,7 @@ namespace 要録シューターJH {
             base.Tables.Add(this.table指導１年成績);
             this.table指導２年成績 = new 指導２年成績DataTable();
             base.Tables.Add(this.table指導２年成績);
-            this.table指導３年成績 = new GuidanceYear3GradeDataTable();
+            this.table指導３年成績 = new 指導３年成績DataTable();
             base.Tables.Add(this.table指導３年成績);
             this.table指導１年記述 = new 指導１年記述DataTable();
             base.Tables.Add(this.table指導１年記述);
@@ -369,11 +369,11 @@ namespace 要録シューターJH {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public partial class GuidanceYear3GradeRow : global::System.Data.DataRow {
+        public partial class 指導３年成績Row : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            internal GuidanceYear3GradeRow(global::System.Data.DataRowBuilder rb) : 
+            internal 指導３年成績Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
             }
         }
@@ -512,20 +512,20 @@ namespace 要録シューターJH {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         public class 指導３年成績RowChangeEvent : global::System.EventArgs {
             
-            private GuidanceYear3GradeRow eventRow;
+            private 指導３年成績Row eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public 指導３年成績RowChangeEvent(GuidanceYear3GradeRow row, global::System.Data.DataRowAction action) {
+            public 指導３年成績RowChangeEvent(指導３年成績Row row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public GuidanceYear3GradeRow Row {
+            public 指導３年成績Row Row {
                 get {
                     return this.eventRow;
                 }

@@ -5,7 +5,7 @@ namespace 要録シューターJH {
     
     public partial class dataJHDataSet : global::System.Data.DataSet {
         
-        public partial class GuidanceYear3GradeDataTable : global::System.Data.TypedTableBase<GuidanceYear3GradeRow> {
+        public partial class 指導３年成績DataTable : global::System.Data.TypedTableBase<指導３年成績Row> {
             
             private global::System.Data.DataColumn columnID;
             
@@ -163,7 +163,7 @@ namespace 要録シューターJH {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public GuidanceYear3GradeDataTable() {
+            public 指導３年成績DataTable() {
                 this.TableName = "指導３年成績";
                 this.BeginInit();
                 this.InitClass();

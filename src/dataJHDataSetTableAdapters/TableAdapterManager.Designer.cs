@@ -32,7 +32,7 @@ namespace 要録シューターJH.dataJHDataSetTableAdapters {
         
         private 指導２年記述TableAdapter _指導２年記述TableAdapter;
         
-        private Year3GradesTableAdapter _指導３年成績TableAdapter;
+        private 指導３年成績TableAdapter _指導３年成績TableAdapter;
         
         private 指導３年記述TableAdapter _指導３年記述TableAdapter;
         
@@ -186,7 +186,7 @@ namespace 要録シューターJH.dataJHDataSetTableAdapters {
         [global::System.ComponentModel.EditorAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterManagerPropertyEditor, Microso" +
             "ft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "", "System.Drawing.Design.UITypeEditor")]
-        public Year3GradesTableAdapter 指導３年成績TableAdapter {
+        public 指導３年成績TableAdapter 指導３年成績TableAdapter {
             get {
                 return this._指導３年成績TableAdapter;
             }

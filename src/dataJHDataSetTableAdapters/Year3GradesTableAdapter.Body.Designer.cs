@@ -6,7 +6,7 @@ namespace 要録シューターJH.dataJHDataSetTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
-    public partial class Year3GradesTableAdapter : global::System.ComponentModel.Component {
+    public partial class 指導３年成績TableAdapter : global::System.ComponentModel.Component {
         
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
         
@@ -16,7 +16,7 @@ namespace 要録シューターJH.dataJHDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        public Year3GradesTableAdapter() {
+        public 指導３年成績TableAdapter() {
             this.ClearBeforeFill = true;
         }
         
@@ -57,7 +57,7 @@ namespace 要録シューターJH.dataJHDataSetTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         private void InitAdapter() {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
-            global::要録シューターJH.dataJHDataSetTableAdapters.TableAdapterCommands.InitAdapter(this._adapter, this.Connection, new global::要録シューターJH.dataJHDataSet.GuidanceYear3GradeDataTable());
+            global::要録シューターJH.dataJHDataSetTableAdapters.TableAdapterCommands.InitAdapter(this._adapter, this.Connection, new global::要録シューターJH.dataJHDataSet.指導３年成績DataTable());
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -71,7 +71,7 @@ namespace 要録シューターJH.dataJHDataSetTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(global::要録シューターJH.dataJHDataSet.GuidanceYear3GradeDataTable dataTable) {
+        public virtual int Fill(global::要録シューターJH.dataJHDataSet.指導３年成績DataTable dataTable) {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -1,5 +1,5 @@
 namespace 要録シューターJH.dataJHDataSetTableAdapters {
-    public partial class Year3GradesTableAdapter : global::System.ComponentModel.Component {
+    public partial class 指導３年成績TableAdapter : global::System.ComponentModel.Component {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]

@@ -8,7 +8,7 @@ namespace 要録シューターJH.dataJHDataSetTableAdapters {
     [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
         ", Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public partial class Year3GradesTableAdapter : global::System.ComponentModel.Component {
+    public partial class 指導３年成績TableAdapter : global::System.ComponentModel.Component {
         /// <summary>
         /// Writes one row's new values and the values first read for it into the shared update
         /// command, runs it once, and returns the affected row count. Parameters are bound by

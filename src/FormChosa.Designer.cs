@@ -858,7 +858,7 @@ namespace 要録シューターJH {
         private System.Windows.Forms.Button btnCopyTeacher;
         private System.Windows.Forms.Button btnClose;
 
-        private string selectedGrade;
+        private string selectedClass;
         private int gakusekiRowIndex;
         private int mChosa;
         private int mSeiChosa;

@@ -213,12 +213,12 @@ namespace 要録シューターJH
                         // false は 保存したくない
                         // フラグ点灯
                         flagNen = true;
-                        // selectedGrade holds the class that was last loaded, so this puts the
+                        // selectedClass is the class that was last loaded, so this puts the
                         // previous class back after the user declines. Setting Text may raise this
                         // handler again, or not when that class is already selected; flagNen makes
                         // such a pass end at once, so the student shown and the edits are kept, and
                         // it is cleared here so that the next pick is handled.
-                        cmbClass.Text = selectedGrade;
+                        cmbClass.Text = selectedClass;
                         flagNen = false;
                         return;
                     }
@@ -227,7 +227,7 @@ namespace 要録シューターJH
             }
 
             // 選択したクラスを記憶
-            selectedGrade = cmbClass.Text;
+            selectedClass = cmbClass.Text;
 
             // ----------アプリケーション側の処理----------
             enabledKirikae(true);

@@ -13,7 +13,7 @@ namespace 要録シューターJH
     public partial class FormChosaIchiran : Form
     {
         private string printerName;
-        private string selectedGrade;
+        private string selectedClass;
         private string selectedNen;
         private int mGaku;
         private int mSeiseki;
@@ -215,7 +215,7 @@ namespace 要録シューターJH
                         // cleared after them.
                         flagNen = true;
                         cmbGrade.Text = selectedNen;
-                        cmbClass.SelectedIndex = cmbClass.FindStringExact(selectedGrade);
+                        cmbClass.SelectedIndex = cmbClass.FindStringExact(selectedClass);
                         flagNen = false;
                         return;
                     }
@@ -240,7 +240,7 @@ namespace 要録シューターJH
             // Every load, from a class pick or a reload by a button or radio, keeps the grade and
             // class it shows, so a declined change puts back the boxes of the sheet on screen, on
             // which saving is keyed.
-            selectedGrade = cmbClass.Text;
+            selectedClass = cmbClass.Text;
             selectedNen = cmbGrade.Text;
 
             // Constraints are turned off because the five tables are filled separately and in any

@@ -5003,6 +5003,6 @@ namespace 要録シューターJH
         private System.Windows.Forms.ComboBox cmb3b;
         private System.Windows.Forms.ToolTip toolTip1;
         private int PageIndex;
-        private string selectedGrade;
+        private string selectedClass;
     }
 }

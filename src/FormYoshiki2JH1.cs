@@ -547,7 +547,7 @@ namespace 要録シューターJH
                     if (!bl2)
                     {
                         flagNen = true;
-                        cmbClass.Text = selectedGrade;
+                        cmbClass.Text = selectedClass;
                         flagNen = false;
                         return;
                     }
@@ -560,7 +560,7 @@ namespace 要録シューターJH
             }
             // Remembers the last class that was loaded; this is the value restored when the user
             // declines.
-            selectedGrade = cmbClass.Text;
+            selectedClass = cmbClass.Text;
 
             enabledKirikae(true);
 

@@ -12,7 +12,7 @@ namespace 要録シューターJH
     {
         private bool flagNen = false;
         private int enterTab = 0;
-        private string selectedGrade; //前にいた学級
+        private string selectedClass; //前にいた学級
         private int currentRowIndex;  //指導２年記述テーブル内の現在行
 
         private Button btnHoH;
@@ -560,9 +560,8 @@ namespace 要録シューターJH
                     if (!Properties.Settings.Default.selectYN)
                     {
                         flagNen = true;
-                        // Despite its name, selectedGrade holds the class text, not the grade. It
-                        // is set after every accepted selection.
-                        cmbClass.Text = selectedGrade;
+                        // selectedClass is set after every accepted selection.
+                        cmbClass.Text = selectedClass;
                         flagNen = false;
                         return;
                     }
@@ -576,7 +575,7 @@ namespace 要録シューターJH
 
             // Recorded only once the switch is accepted, so a declined switch can always restore
             // the class that was on show.
-            selectedGrade = cmbClass.Text;
+            selectedClass = cmbClass.Text;
             enabledKirikae(true);
             try
             {

@@ -239,9 +239,9 @@ namespace 要録シューターJH
                     if (sy == false)
                     {
                         flagNen = true;    //データを変更しないように制御 20180408
-                        // selectedGrade holds the last class text that was loaded, not a grade.
-                        // Restoring it puts the combo back on the class that is still on screen.
-                        cmbClass.Text = selectedGrade;
+                        // Restoring the last class loaded puts the combo back on the class that is
+                        // still on screen.
+                        cmbClass.Text = selectedClass;
                         flagNen = false;
                         return;
                     }
@@ -250,7 +250,7 @@ namespace 要録シューターJH
             }
 
             // Store the class that is now loaded, so a later declined prompt can return to it.
-            selectedGrade = cmbClass.Text;
+            selectedClass = cmbClass.Text;
             enabledKirikae(true);
             
 

@@ -439,7 +439,7 @@ namespace 要録シューターJH
         /// Until it is assigned, this holds null, not an empty string. Code that compares or
         /// filters with it must allow for null before the first grade is chosen.
         /// </summary>
-        string selectedGrade;
+        string selectedClass;
 
         /// <summary>
         /// This starts at 0 by field default. Nothing in this class keeps it within the row count,

@@ -280,9 +280,9 @@ namespace 要録シューターJH
                 // The three values are read once, from the student on screen, before the loop
                 // moves the position. A null cell Value makes ToString throw before anything is
                 // copied.
-                string y = gcMultiRow5.Rows[0].Cells["txt130"].Value.ToString();
-                string jyokenC = gcMultiRow5.Rows[0].Cells["txt131"].Value.ToString();
-                string jyokenD = gcMultiRow5.Rows[0].Cells["txt132"].Value.ToString();
+                string shomeiNengappi = gcMultiRow5.Rows[0].Cells["txt130"].Value.ToString();
+                string kisaiShokumei = gcMultiRow5.Rows[0].Cells["txt131"].Value.ToString();
+                string kisaiShimei = gcMultiRow5.Rows[0].Cells["txt132"].Value.ToString();
 
 
                 for (int ix = 0; ix < wCount; ix++)
@@ -290,9 +290,9 @@ namespace 要録シューターJH
                     // The copy reaches each student only through the cells gcMultiRow5 shows for
                     // the row at this position. The three cells are written once per student.
                     学籍BindingSource.Position = ix;
-                    gcMultiRow5.Rows[0].Cells["txt130"].Value = y;
-                    gcMultiRow5.Rows[0].Cells["txt131"].Value = jyokenC;
-                    gcMultiRow5.Rows[0].Cells["txt132"].Value = jyokenD;
+                    gcMultiRow5.Rows[0].Cells["txt130"].Value = shomeiNengappi;
+                    gcMultiRow5.Rows[0].Cells["txt131"].Value = kisaiShokumei;
+                    gcMultiRow5.Rows[0].Cells["txt132"].Value = kisaiShimei;
                 }
 
                 // This restores the student shown before the copy. The copied values stay in the

@@ -352,38 +352,38 @@ namespace 要録シューターJH
                 for (int jj = 0; jj < 9; jj++)
                 {
                     //全角文字列を入力
-                    string onamae_zen = gcMultiRow4.Rows[0][jj].Value.ToString();
+                    string hyotei_zen = gcMultiRow4.Rows[0][jj].Value.ToString();
                     //半角文字列に変換して表示する
-                    string onamae_han = Strings.StrConv(onamae_zen, VbStrConv.Narrow, 0);
+                    string hyotei_han = Strings.StrConv(hyotei_zen, VbStrConv.Narrow, 0);
                     // Indexes 0 to 8, 9 to 17 and 18 to 26 are taken, as the comments above say,
                     // to be the nine grade cells of years 1, 2 and 3 in template order. Reordering
                     // cells in the template changes which cells are converted and summed. This
                     // conversion has to run before the totals, because int.TryParse accepts only
                     // ASCII digits, so a full-width "５" would fail and add 0.
-                    gcMultiRow4.Rows[0][jj].Value = onamae_han;
+                    gcMultiRow4.Rows[0][jj].Value = hyotei_han;
                 }
                 // 第２学年の9科目の半角
                 for (int jj = 9; jj < 18; jj++)
                 {
                     //全角文字列を入力
-                    string onamae_zen = gcMultiRow4.Rows[0][jj].Value.ToString();
+                    string hyotei_zen = gcMultiRow4.Rows[0][jj].Value.ToString();
                     //半角文字列に変換して表示する
-                    string onamae_han = Strings.StrConv(onamae_zen, VbStrConv.Narrow, 0);
+                    string hyotei_han = Strings.StrConv(hyotei_zen, VbStrConv.Narrow, 0);
                     // Same conversion for the second block of nine cells. Changing the bounds in
                     // one loop without the matching total loop makes the converted cells and the
                     // summed cells differ.
-                    gcMultiRow4.Rows[0][jj].Value = onamae_han;
+                    gcMultiRow4.Rows[0][jj].Value = hyotei_han;
                 }
                 // 第３学年の9科目の半角
                 for (int jj = 18; jj < 27; jj++)
                 {
                     //全角文字列を入力
-                    string onamae_zen = gcMultiRow4.Rows[0][jj].Value.ToString();
+                    string hyotei_zen = gcMultiRow4.Rows[0][jj].Value.ToString();
                     //半角文字列に変換して表示する
-                    string onamae_han = Strings.StrConv(onamae_zen, VbStrConv.Narrow, 0);
+                    string hyotei_han = Strings.StrConv(hyotei_zen, VbStrConv.Narrow, 0);
                     // Same conversion for the third block. StrConv with locale 0 uses the system
                     // default locale.
-                    gcMultiRow4.Rows[0][jj].Value = onamae_han;
+                    gcMultiRow4.Rows[0][jj].Value = hyotei_han;
                 }
 
                 // 　　***合計の小計を計算する***

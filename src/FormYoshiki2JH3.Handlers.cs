@@ -783,8 +783,8 @@ namespace 要録シューターJH
                     // and nowDataSave index Tables["指導３年記述"].Rows directly, and the view is
                     // sorted, so using the view position itself would read or write another
                     // student's row.
-                    System.Data.DataRow Valor3 = ((System.Data.DataRowView)指導３年記述BindingSource[指導３年記述BindingSource.Position]).Row;
-                    currentIndex = table3.Rows.IndexOf(Valor3);
+                    System.Data.DataRow row3 = ((System.Data.DataRowView)指導３年記述BindingSource[指導３年記述BindingSource.Position]).Row;
+                    currentIndex = table3.Rows.IndexOf(row3);
 
                     //テキストボックスなどへ表示を更新する処理
                     SendNow();
@@ -803,8 +803,8 @@ namespace 要録シューターJH
             if (D != -1)
             {
                 System.Data.DataTable table3 = this.dataJHDataSet.Tables["指導３年記述"];
-                System.Data.DataRow Valor3 = ((System.Data.DataRowView)指導３年記述BindingSource[指導３年記述BindingSource.Position]).Row;
-                currentIndex = table3.Rows.IndexOf(Valor3);
+                System.Data.DataRow row3 = ((System.Data.DataRowView)指導３年記述BindingSource[指導３年記述BindingSource.Position]).Row;
+                currentIndex = table3.Rows.IndexOf(row3);
             }
         }
 
@@ -872,8 +872,8 @@ namespace 要録シューターJH
                 try
                 {
                     System.Data.DataTable table3 = this.dataJHDataSet.Tables["指導３年記述"];
-                    System.Data.DataRow Valor3 = ((System.Data.DataRowView)指導３年記述BindingSource[指導３年記述BindingSource.Position]).Row;
-                    currentIndex = table3.Rows.IndexOf(Valor3);
+                    System.Data.DataRow row3 = ((System.Data.DataRowView)指導３年記述BindingSource[指導３年記述BindingSource.Position]).Row;
+                    currentIndex = table3.Rows.IndexOf(row3);
 
                     //テキストボックスなどへ表示を更新する処理
                     SendNow();

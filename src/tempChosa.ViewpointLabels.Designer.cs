@@ -61,7 +61,7 @@ namespace 要録シューターJH
             GrapeCity.Win.MultiRow.Border border100 = new GrapeCity.Win.MultiRow.Border();
             GrapeCity.Win.MultiRow.CellStyle cellStyle85 = new GrapeCity.Win.MultiRow.CellStyle();
             GrapeCity.Win.MultiRow.Border border85 = new GrapeCity.Win.MultiRow.Border();
-            GrapeCity.Win.MultiRow.CellStyle closingY_STT = new GrapeCity.Win.MultiRow.CellStyle();
+            GrapeCity.Win.MultiRow.CellStyle cellStyle20 = new GrapeCity.Win.MultiRow.CellStyle();
             GrapeCity.Win.MultiRow.Border border20 = new GrapeCity.Win.MultiRow.Border();
             // 
             // textBoxCell403
@@ -506,11 +506,11 @@ namespace 要録シューターJH
             border20.Left = new GrapeCity.Win.MultiRow.Line( GrapeCity.Win.MultiRow.LineStyle.Thin, System.Drawing.Color.Black );
             border20.Right = new GrapeCity.Win.MultiRow.Line( GrapeCity.Win.MultiRow.LineStyle.Thin, System.Drawing.Color.Black );
             border20.Top = new GrapeCity.Win.MultiRow.Line( GrapeCity.Win.MultiRow.LineStyle.Thin, System.Drawing.Color.Black );
-            closingY_STT.Border = border20;
-            closingY_STT.Font = new System.Drawing.Font( "ＭＳ Ｐ明朝", 8F );
-            closingY_STT.Multiline = GrapeCity.Win.MultiRow.MultiRowTriState.True;
-            closingY_STT.TextAlign = GrapeCity.Win.MultiRow.MultiRowContentAlignment.MiddleCenter;
-            this.textBoxCell25.Style = closingY_STT;
+            cellStyle20.Border = border20;
+            cellStyle20.Font = new System.Drawing.Font( "ＭＳ Ｐ明朝", 8F );
+            cellStyle20.Multiline = GrapeCity.Win.MultiRow.MultiRowTriState.True;
+            cellStyle20.TextAlign = GrapeCity.Win.MultiRow.MultiRowContentAlignment.MiddleCenter;
+            this.textBoxCell25.Style = cellStyle20;
             this.textBoxCell25.TabIndex = 1182;
             this.textBoxCell25.TabStop = false;
             this.textBoxCell25.Value = "３";

@@ -326,8 +326,8 @@ namespace 要録シューターJH
                     // setting is not an integer.
                     要録シューターJH.Properties.Settings.Default["mMeibo"] = wPos.ToString();
 
-                    FormChosaSeiseki FPR = new FormChosaSeiseki();
-                    FPR.ShowDialog();
+                    FormChosaSeiseki childForm = new FormChosaSeiseki();
+                    childForm.ShowDialog();
 
                     // When panelName is disabled after the dialog, the form is only shown again,
                     // with no reload and no position restore.
@@ -375,8 +375,8 @@ namespace 要録シューターJH
                 int wPos = 学籍BindingSource.Position;
                 要録シューターJH.Properties.Settings.Default["mMeibo"] = wPos.ToString();
 
-                FormChosaSeiseki FPR = new FormChosaSeiseki();
-                FPR.ShowDialog();
+                FormChosaSeiseki childForm = new FormChosaSeiseki();
+                childForm.ShowDialog();
 
                 if (panelName.Enabled == true)
                 {
@@ -428,8 +428,8 @@ namespace 要録シューターJH
                     int wPos = 学籍BindingSource.Position;
                     要録シューターJH.Properties.Settings.Default["mMeibo"] = wPos.ToString();
 
-                    FormChosaShoken FPR = new FormChosaShoken();
-                    FPR.ShowDialog();
+                    FormChosaShoken childForm = new FormChosaShoken();
+                    childForm.ShowDialog();
 
                     if (panelName.Enabled == true)
                     {
@@ -470,8 +470,8 @@ namespace 要録シューターJH
                 int wPos = 学籍BindingSource.Position;
                 要録シューターJH.Properties.Settings.Default["mMeibo"] = wPos.ToString();
 
-                FormChosaShoken FPR = new FormChosaShoken();
-                FPR.ShowDialog();
+                FormChosaShoken childForm = new FormChosaShoken();
+                childForm.ShowDialog();
 
                 if (panelName.Enabled == true)
                 {
@@ -524,8 +524,8 @@ namespace 要録シューターJH
                     要録シューターJH.Properties.Settings.Default["mMeibo"] = wPos.ToString();
 
                     // 印刷へ
-                    FormChosaPrint FPR = new FormChosaPrint();
-                    FPR.ShowDialog();
+                    FormChosaPrint childForm = new FormChosaPrint();
+                    childForm.ShowDialog();
 
                     if (panelName.Enabled == true)
                     {
@@ -566,8 +566,8 @@ namespace 要録シューターJH
                 要録シューターJH.Properties.Settings.Default["mMeibo"] = wPos.ToString();
 
                 // 印刷へ
-                FormChosaPrint FPR = new FormChosaPrint();
-                FPR.ShowDialog();
+                FormChosaPrint childForm = new FormChosaPrint();
+                childForm.ShowDialog();
 
                 if (panelName.Enabled == true)
                 {
@@ -620,8 +620,8 @@ namespace 要録シューターJH
                     int wPos = 学籍BindingSource.Position;
                     要録シューターJH.Properties.Settings.Default["mMeibo"] = wPos.ToString();
 
-                    FormChosaIchiran FPR = new FormChosaIchiran();
-                    FPR.ShowDialog();
+                    FormChosaIchiran childForm = new FormChosaIchiran();
+                    childForm.ShowDialog();
 
                     if (panelName.Enabled == true)
                     {
@@ -661,8 +661,8 @@ namespace 要録シューターJH
                 int wPos = 学籍BindingSource.Position;
                 要録シューターJH.Properties.Settings.Default["mMeibo"] = wPos.ToString();
 
-                FormChosaIchiran FPR = new FormChosaIchiran();
-                FPR.ShowDialog();
+                FormChosaIchiran childForm = new FormChosaIchiran();
+                childForm.ShowDialog();
 
                 if (panelName.Enabled == true)
                 {
@@ -697,8 +697,8 @@ namespace 要録シューターJH
 
         private void gcMultiRow1_CurrentCellChanged(object sender, EventArgs e)
         {
-            int intColCount = gcMultiRow1.RowCount;
-            if (intColCount != 2)
+            int rowCount = gcMultiRow1.RowCount;
+            if (rowCount != 2)
             {
                 //---------学校名はみ出し対応---------
                 try

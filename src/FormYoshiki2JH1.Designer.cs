@@ -5002,7 +5002,7 @@ namespace 要録シューターJH
         private System.Windows.Forms.ComboBox cmb3c;
         private System.Windows.Forms.ComboBox cmb3b;
         private System.Windows.Forms.ToolTip toolTip1;
-        private int PageIndex;
+        private int currentRowIndex;
         private string selectedClass;
     }
 }

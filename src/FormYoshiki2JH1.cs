@@ -119,7 +119,7 @@ namespace 要録シューターJH
             // 「データTOシート連動せず」
             bool bl = Properties.Settings.Default.dbSaveAsk01;
             bool bl2;
-            int bl3;
+            int meiboPosition;
             if (!bl)
             {
                 //データベースへ保存確認
@@ -131,8 +131,8 @@ namespace 要録シューターJH
                     this.Visible = false;
                     // The record position is handed over through the mMeibo setting, so the child
                     // form and this one share it.
-                    bl3 = this.学籍BindingSource.Position;
-                    Properties.Settings.Default["mMeibo"] = Convert.ToString(bl3);
+                    meiboPosition = this.学籍BindingSource.Position;
+                    Properties.Settings.Default["mMeibo"] = Convert.ToString(meiboPosition);
                     FormYoshiki2JH1Seiseki fs1 = new FormYoshiki2JH1Seiseki();
                     fs1.ShowDialog();
                     // panel4 is enabled only after data has been loaded; without loaded data the
@@ -147,8 +147,8 @@ namespace 要録シューターJH
                         this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
                         学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                         // 学籍ポジションセット
-                        bl3 = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
-                        this.学籍BindingSource.Position = bl3;
+                        meiboPosition = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
+                        this.学籍BindingSource.Position = meiboPosition;
                     }
                     else
                     {
@@ -159,8 +159,8 @@ namespace 要録シューターJH
             else
             {
                 this.Visible = false;
-                bl3 = this.学籍BindingSource.Position;
-                Properties.Settings.Default["mMeibo"] = Convert.ToString(bl3);
+                meiboPosition = this.学籍BindingSource.Position;
+                Properties.Settings.Default["mMeibo"] = Convert.ToString(meiboPosition);
                 FormYoshiki2JH1Seiseki fs1 = new FormYoshiki2JH1Seiseki();
                 fs1.ShowDialog();
                 if (panel4.Enabled)
@@ -173,8 +173,8 @@ namespace 要録シューターJH
                     this.指導１年記述TableAdapter.Fill(this.dataJHDataSet.指導１年記述);
                     学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                     // 学籍ポジションセット
-                    bl3 = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
-                    this.学籍BindingSource.Position = bl3;
+                    meiboPosition = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
+                    this.学籍BindingSource.Position = meiboPosition;
                 }
                 else
                 {
@@ -188,7 +188,7 @@ namespace 要録シューターJH
             // 「データ選択肢連動せず」
             bool bl = Properties.Settings.Default.dbSaveAsk01;
             bool bl2;
-            int bl3;
+            int meiboPosition;
             if (!bl)
             {
                 //データベースへ保存確認
@@ -198,8 +198,8 @@ namespace 要録シューターJH
                 if (bl2)
                 {
                     this.Visible = false;
-                    bl3 = this.学籍BindingSource.Position;
-                    Properties.Settings.Default["mMeibo"] = Convert.ToString(bl3);
+                    meiboPosition = this.学籍BindingSource.Position;
+                    Properties.Settings.Default["mMeibo"] = Convert.ToString(meiboPosition);
                     FormYoshiki2JH1Shoken fs1 = new FormYoshiki2JH1Shoken();
                     fs1.ShowDialog();
                     if (panel4.Enabled)
@@ -214,8 +214,8 @@ namespace 要録シューターJH
                         this.項目TableAdapter.Fill(this.dataJHDataSet.項目);
                         学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                         // 学籍ポジションセット
-                        bl3 = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
-                        this.学籍BindingSource.Position = bl3;
+                        meiboPosition = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
+                        this.学籍BindingSource.Position = meiboPosition;
                     }
                     else
                     {
@@ -226,8 +226,8 @@ namespace 要録シューターJH
             else
             {
                 this.Visible = false;
-                bl3 = this.学籍BindingSource.Position;
-                Properties.Settings.Default["mMeibo"] = Convert.ToString(bl3);
+                meiboPosition = this.学籍BindingSource.Position;
+                Properties.Settings.Default["mMeibo"] = Convert.ToString(meiboPosition);
                 FormYoshiki2JH1Shoken fs1 = new FormYoshiki2JH1Shoken();
                 fs1.ShowDialog();
                 if (panel4.Enabled)
@@ -242,8 +242,8 @@ namespace 要録シューターJH
                     this.項目TableAdapter.Fill(this.dataJHDataSet.項目);
                     学籍BindingSource_PositionChanged(this, EventArgs.Empty);
                     // 学籍ポジションセット
-                    bl3 = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
-                    this.学籍BindingSource.Position = bl3;
+                    meiboPosition = Int32.Parse(Properties.Settings.Default["mMeibo"].ToString());
+                    this.学籍BindingSource.Position = meiboPosition;
                 }
                 else
                 {
@@ -321,7 +321,7 @@ namespace 要録シューターJH
             // Any index other than 0 to 3, such as -1 after clearing, only clears the inputs and
             // leaves the reason lists as they were.
             cmbClear();
-            string shomei;
+            string riyu;
             switch (cmb1.SelectedIndex)
             {
                 case 0:
@@ -353,10 +353,10 @@ namespace 要録シューターJH
                     // All four reason slots offer the same list as cmb2.
                     foreach (object s in cmb2.Items)
                     {
-                        shomei = (string)s;
-                        cmb2b.Items.Add(shomei);
-                        cmb2c.Items.Add(shomei);
-                        cmb2d.Items.Add(shomei);
+                        riyu = (string)s;
+                        cmb2b.Items.Add(riyu);
+                        cmb2c.Items.Add(riyu);
+                        cmb2d.Items.Add(riyu);
                     }
                     break;
                 case 1:
@@ -377,10 +377,10 @@ namespace 要録シューターJH
                     cmb2d.Items.Clear();
                     foreach (object s in cmb2.Items)
                     {
-                        shomei = (string)s;
-                        cmb2b.Items.Add(shomei);
-                        cmb2c.Items.Add(shomei);
-                        cmb2d.Items.Add(shomei);
+                        riyu = (string)s;
+                        cmb2b.Items.Add(riyu);
+                        cmb2c.Items.Add(riyu);
+                        cmb2d.Items.Add(riyu);
                     }
                     break;
                 case 2:
@@ -404,10 +404,10 @@ namespace 要録シューターJH
                     cmb2d.Items.Clear();
                     foreach (object s in cmb2.Items)
                     {
-                        shomei = (string)s;
-                        cmb2b.Items.Add(shomei);
-                        cmb2c.Items.Add(shomei);
-                        cmb2d.Items.Add(shomei);
+                        riyu = (string)s;
+                        cmb2b.Items.Add(riyu);
+                        cmb2c.Items.Add(riyu);
+                        cmb2d.Items.Add(riyu);
                     }
                     break;
                 case 3:
@@ -423,10 +423,10 @@ namespace 要録シューターJH
                     cmb2d.Items.Clear();
                     foreach (object s in cmb2.Items)
                     {
-                        shomei = (string)s;
-                        cmb2b.Items.Add(shomei);
-                        cmb2c.Items.Add(shomei);
-                        cmb2d.Items.Add(shomei);
+                        riyu = (string)s;
+                        cmb2b.Items.Add(riyu);
+                        cmb2c.Items.Add(riyu);
+                        cmb2d.Items.Add(riyu);
                     }
                     break;
             }
@@ -447,26 +447,26 @@ namespace 要録シューターJH
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            string zairyu;
+            string kessekiBiko;
             //------テキストボックスに文章がすでに入っている時は区切りの空白を追加
             if (((object)((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"]).ToString().Length == 46)
             {
-                zairyu = cmb1.Text + cmbDay.Text + "(" + cmb2.Text + cmb3.Text + "、" + cmb2b.Text + cmb3b.Text + "、" + cmb2c.Text + cmb3c.Text + "、" + cmb2d.Text + cmb3d.Text + ")";
+                kessekiBiko = cmb1.Text + cmbDay.Text + "(" + cmb2.Text + cmb3.Text + "、" + cmb2b.Text + cmb3b.Text + "、" + cmb2c.Text + cmb3c.Text + "、" + cmb2d.Text + cmb3d.Text + ")";
                 // Longest pattern first. With only cmb2 = かぜ set, "(かぜ、、、)" becomes "(かぜ)".
                 // Running "、)" first would turn it into "(かぜ、、)" and leave separators behind. Only
                 // trailing separators are removed, so an empty middle slot leaves "、、" inside.
-                zairyu = zairyu.Replace("、、、)", ")");
-                zairyu = zairyu.Replace("、、)", ")");
-                zairyu = zairyu.Replace("、)", ")");
-                ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value = zairyu;
+                kessekiBiko = kessekiBiko.Replace("、、、)", ")");
+                kessekiBiko = kessekiBiko.Replace("、、)", ")");
+                kessekiBiko = kessekiBiko.Replace("、)", ")");
+                ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value = kessekiBiko;
             }
             else
             {
-                zairyu = cmb1.Text + cmbDay.Text + "(" + cmb2.Text + cmb3.Text + "、" + cmb2b.Text + cmb3b.Text + "、" + cmb2c.Text + cmb3c.Text + "、" + cmb2d.Text + cmb3d.Text + ")";
-                zairyu = zairyu.Replace("、、、)", ")");
-                zairyu = zairyu.Replace("、、)", ")");
-                zairyu = zairyu.Replace("、)", ")");
-                ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value = ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value + "  " + zairyu;
+                kessekiBiko = cmb1.Text + cmbDay.Text + "(" + cmb2.Text + cmb3.Text + "、" + cmb2b.Text + cmb3b.Text + "、" + cmb2c.Text + cmb3c.Text + "、" + cmb2d.Text + cmb3d.Text + ")";
+                kessekiBiko = kessekiBiko.Replace("、、、)", ")");
+                kessekiBiko = kessekiBiko.Replace("、、)", ")");
+                kessekiBiko = kessekiBiko.Replace("、)", ")");
+                ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value = ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value + "  " + kessekiBiko;
             }
 
             cmb1.Text = "";
@@ -674,11 +674,11 @@ namespace 要録シューターJH
             {
                 //DataRow入力欄位置同定
                 System.Data.DataTable dt = this.dataJHDataSet.Tables["指導１年記述"];
-                // PageIndex is the row's index in the DataTable, not its position in the sorted
+                // currentRowIndex is the row's index in the DataTable, not its position in the sorted
                 // and filtered view. SendNow and nowDataSave index Tables[...].Rows by it, so it
                 // is mapped through IndexOf.
                 System.Data.DataRow dr = ((DataRowView)this.指導１年記述BindingSource[this.指導１年記述BindingSource.Position]).Row;
-                PageIndex = dt.Rows.IndexOf(dr);
+                currentRowIndex = dt.Rows.IndexOf(dr);
 
                 // Any failure, such as a missing current row, is swallowed, and the cells keep
                 // their previous text.
@@ -696,13 +696,13 @@ namespace 要録シューターJH
             //DataRow入力欄位置同定
             System.Data.DataTable dt = this.dataJHDataSet.Tables["指導１年記述"];
             System.Data.DataRow dr = ((DataRowView)this.指導１年記述BindingSource[this.指導１年記述BindingSource.Position]).Row;
-            // Updates PageIndex only; the cells are refreshed by the PositionChanged handler.
-            PageIndex = dt.Rows.IndexOf(dr);
+            // Updates currentRowIndex only; the cells are refreshed by the PositionChanged handler.
+            currentRowIndex = dt.Rows.IndexOf(dr);
         }
 
         private void bindingNavigatorPositionItem_TextChanged(object sender, EventArgs e)
         {
-            // Writes the cells back into the row at PageIndex, then commits both sources.
+            // Writes the cells back into the row at currentRowIndex, then commits both sources.
             try
             {
                 nowDataSave();
@@ -748,7 +748,7 @@ namespace 要録シューターJH
                 {
                     System.Data.DataTable dt = this.dataJHDataSet.Tables["指導１年記述"];
                     System.Data.DataRow dr = ((DataRowView)this.指導１年記述BindingSource[this.指導１年記述BindingSource.Position]).Row;
-                    PageIndex = dt.Rows.IndexOf(dr);
+                    currentRowIndex = dt.Rows.IndexOf(dr);
 
                     SendNow();
 
@@ -864,7 +864,7 @@ namespace 要録シューターJH
         }
 
         /// <summary>
-        /// Fills the unbound cells from the 指導１年記述 row at PageIndex and from row 0 of 項目.
+        /// Fills the unbound cells from the 指導１年記述 row at currentRowIndex and from row 0 of 項目.
         /// </summary>
         private void SendNow()
         {
@@ -878,11 +878,11 @@ namespace 要録シューターJH
                 ((Section)this.gcMultiRow2.Rows[0]).Cells["txtShoken"].Value = "";
                 ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value = "";
                 //代入
-                ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo1"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合学習1学習活動"].ToString();
-                ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo2"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合学習2観点"].ToString();
-                ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo3"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合学習3評価"].ToString();
-                ((Section)this.gcMultiRow2.Rows[0]).Cells["txtShoken"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合所見"].ToString();
-                ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["欠席備考"].ToString();
+                ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo1"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合学習1学習活動"].ToString();
+                ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo2"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合学習2観点"].ToString();
+                ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo3"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合学習3評価"].ToString();
+                ((Section)this.gcMultiRow2.Rows[0]).Cells["txtShoken"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合所見"].ToString();
+                ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["欠席備考"].ToString();
                 ((Section)this.gcMultiRow4.Rows[0]).Cells["txtTokuKanten"].Value = this.dataJHDataSet.Tables["項目"].Rows[0]["特活の観点"].ToString();
             }
             catch (Exception er)
@@ -896,7 +896,7 @@ namespace 要録シューターJH
         }
 
         /// <summary>
-        /// Reverse of SendNow: copies the cell values into the 指導１年記述 row at PageIndex and into 項目
+        /// Reverse of SendNow: copies the cell values into the 指導１年記述 row at currentRowIndex and into 項目
         /// row 0.
         /// </summary>
         private void nowDataSave()
@@ -907,13 +907,13 @@ namespace 要録シューターJH
             // 例外処理  ---不要--- たぶんNullのときに代入でエラーが出るようだ
             try
             {
-                // Any failure, such as an empty table or a bad PageIndex, is passed on to the
+                // Any failure, such as an empty table or a bad currentRowIndex, is passed on to the
                 // caller.
-                this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合学習1学習活動"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo1"].Value;
-                this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合学習2観点"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo2"].Value;
-                this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合学習3評価"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo3"].Value;
-                this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["総合所見"] = ((Section)this.gcMultiRow2.Rows[0]).Cells["txtShoken"].Value;
-                this.dataJHDataSet.Tables["指導１年記述"].Rows[PageIndex]["欠席備考"] = ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value;
+                this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合学習1学習活動"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo1"].Value;
+                this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合学習2観点"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo2"].Value;
+                this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合学習3評価"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo3"].Value;
+                this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合所見"] = ((Section)this.gcMultiRow2.Rows[0]).Cells["txtShoken"].Value;
+                this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["欠席備考"] = ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value;
                 this.dataJHDataSet.Tables["項目"].Rows[0]["特活の観点"] = ((Section)this.gcMultiRow4.Rows[0]).Cells["txtTokuKanten"].Value;
             }
             catch

@@ -24,13 +24,13 @@ namespace 要録シューターJH
                 {
                     if (this.gcMultiRow4.Rows[0][n].Value != null)
                     {
-                        string text = this.gcMultiRow4.Rows[0][n].Value.ToString();
+                        string cellText = this.gcMultiRow4.Rows[0][n].Value.ToString();
                         // Full-width digits typed through a Japanese IME are narrowed to ASCII
                         // here, because int.TryParse below reads only ASCII digits. For example,
                         // "５" becomes "5". This runs only while the grid is enabled, so a disabled
                         // grid's full-width entries count as 0.
-                        string text2 = Strings.StrConv(text, VbStrConv.Narrow, 0);
-                        this.gcMultiRow4.Rows[0][n].Value = text2;
+                        string narrowText = Strings.StrConv(cellText, VbStrConv.Narrow, 0);
+                        this.gcMultiRow4.Rows[0][n].Value = narrowText;
                     }
                 }
             }
@@ -201,48 +201,46 @@ namespace 要録シューターJH
 		{
 			// The navigator shows "0" when the list has no rows. In that case nothing is
 			// re-indexed, and the previous indices stay in place.
-			bool flag = this.bindingNavigatorPositionItem.Text != "0";
-			if (flag)
+			if (this.bindingNavigatorPositionItem.Text != "0")
 			{
 				// An empty binding source makes the indexer throw. The catch then stops the
 				// remaining lookups, so the indices not yet looked up, all but 学籍's, stay at -1.
 				try
 				{
 					this.mChosa = this.seiseki1nenRowIndex = this.seiseki2nenRowIndex = this.mSeiChosa = this.mShok1nen = this.mShok2nen = -1;
-					DataTable dataTable = this.dataJHDataSet.Tables["調査書"];
+					DataTable chosaTable = this.dataJHDataSet.Tables["調査書"];
 					// BindingSource positions count rows in the current view, which may be sorted
 					// or filtered. nowDataSave indexes Tables[...].Rows directly, so each current
 					// view row is turned into its index in the underlying table. IndexOf gives -1
 					// if the row is not in that table.
-					DataRow row = ((DataRowView)this.調査書BindingSource[this.調査書BindingSource.Position]).Row;
-					this.mChosa = dataTable.Rows.IndexOf(row);
-					DataTable dataTable2 = this.dataJHDataSet.Tables["学籍"];
-					DataRow row2 = ((DataRowView)this.学籍BindingSource[this.学籍BindingSource.Position]).Row;
-					this.gakusekiRowIndex = dataTable2.Rows.IndexOf(row2);
+					DataRow chosaRow = ((DataRowView)this.調査書BindingSource[this.調査書BindingSource.Position]).Row;
+					this.mChosa = chosaTable.Rows.IndexOf(chosaRow);
+					DataTable gakusekiTable = this.dataJHDataSet.Tables["学籍"];
+					DataRow gakusekiRow = ((DataRowView)this.学籍BindingSource[this.学籍BindingSource.Position]).Row;
+					this.gakusekiRowIndex = gakusekiTable.Rows.IndexOf(gakusekiRow);
 					// The grade and remark binding sources are read at whatever position they hold
 					// now. This relies on them having already moved to the rows that match the
 					// current student.
-					DataTable dataTable3 = this.dataJHDataSet.Tables["指導１年成績"];
-					DataRow row3 = ((DataRowView)this.指導１年成績BindingSource[this.指導１年成績BindingSource.Position]).Row;
-					this.seiseki1nenRowIndex = dataTable3.Rows.IndexOf(row3);
-					DataTable dataTable4 = this.dataJHDataSet.Tables["指導２年成績"];
-					DataRow row4 = ((DataRowView)this.指導２年成績BindingSource[this.指導２年成績BindingSource.Position]).Row;
-					this.seiseki2nenRowIndex = dataTable4.Rows.IndexOf(row4);
-					DataTable dataTable5 = this.dataJHDataSet.Tables["調査書成績"];
-					DataRow row5 = ((DataRowView)this.調査書成績BindingSource[this.調査書成績BindingSource.Position]).Row;
-					this.mSeiChosa = dataTable5.Rows.IndexOf(row5);
-					DataTable dataTable6 = this.dataJHDataSet.Tables["指導１年記述"];
-					DataRow row6 = ((DataRowView)this.指導１年記述BindingSource[this.指導１年記述BindingSource.Position]).Row;
-					this.mShok1nen = dataTable6.Rows.IndexOf(row6);
-					DataTable dataTable7 = this.dataJHDataSet.Tables["指導２年記述"];
-					DataRow row7 = ((DataRowView)this.指導２年記述BindingSource[this.指導２年記述BindingSource.Position]).Row;
-					this.mShok2nen = dataTable7.Rows.IndexOf(row7);
+					DataTable seiseki1nenTable = this.dataJHDataSet.Tables["指導１年成績"];
+					DataRow seiseki1nenRow = ((DataRowView)this.指導１年成績BindingSource[this.指導１年成績BindingSource.Position]).Row;
+					this.seiseki1nenRowIndex = seiseki1nenTable.Rows.IndexOf(seiseki1nenRow);
+					DataTable seiseki2nenTable = this.dataJHDataSet.Tables["指導２年成績"];
+					DataRow seiseki2nenRow = ((DataRowView)this.指導２年成績BindingSource[this.指導２年成績BindingSource.Position]).Row;
+					this.seiseki2nenRowIndex = seiseki2nenTable.Rows.IndexOf(seiseki2nenRow);
+					DataTable chosaSeisekiTable = this.dataJHDataSet.Tables["調査書成績"];
+					DataRow chosaSeisekiRow = ((DataRowView)this.調査書成績BindingSource[this.調査書成績BindingSource.Position]).Row;
+					this.mSeiChosa = chosaSeisekiTable.Rows.IndexOf(chosaSeisekiRow);
+					DataTable kijutsu1nenTable = this.dataJHDataSet.Tables["指導１年記述"];
+					DataRow kijutsu1nenRow = ((DataRowView)this.指導１年記述BindingSource[this.指導１年記述BindingSource.Position]).Row;
+					this.mShok1nen = kijutsu1nenTable.Rows.IndexOf(kijutsu1nenRow);
+					DataTable kijutsu2nenTable = this.dataJHDataSet.Tables["指導２年記述"];
+					DataRow kijutsu2nenRow = ((DataRowView)this.指導２年記述BindingSource[this.指導２年記述BindingSource.Position]).Row;
+					this.mShok2nen = kijutsu2nenTable.Rows.IndexOf(kijutsu2nenRow);
 					// Only the exact text "1" selects rdoTate. DBNull turns into an empty string
 					// and, like any other value, selects rdoYoko. CompareString with false
 					// compares as binary, which is case-sensitive.
-					string left = this.dataJHDataSet.Tables["調査書"].Rows[this.mChosa]["予備1（既受験校名チェック）"].ToString();
-					bool flag2 = Operators.CompareString(left, "1", false) == 0;
-					if (flag2)
+					string yobi1 = this.dataJHDataSet.Tables["調査書"].Rows[this.mChosa]["予備1（既受験校名チェック）"].ToString();
+					if (Operators.CompareString(yobi1, "1", false) == 0)
 					{
 						// Both buttons are set explicitly so the choice never depends on what the
 						// previous student had.

@@ -1110,7 +1110,6 @@ namespace 要録シューターJH {
         #region 全件印刷
         private void btnAllPrint_Click(object sender, EventArgs e) {
             canceled = false;
-            String strPrint = Convert.ToString(this.cmbPrinter.SelectedItem);
             if (MessageBox.Show("全てのページを印刷します。\n\nプリンタと給紙方法の指定はよろしいですか。",
                 "確認", MessageBoxButtons.OKCancel,
                 MessageBoxIcon.Asterisk) == DialogResult.OK) {

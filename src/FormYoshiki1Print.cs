@@ -189,9 +189,6 @@ namespace 要録シューターJH
             // Reset here so that a cancel from an earlier run does not stop this one at once.
             canceled = false;
 
-            //コンボボックスで選択したプリンタ名を取得
-            string picker = Convert.ToString(cmbPrinter.SelectedItem);
-
             if (MessageBox.Show(numBegin.Value + " ページ ～ " + numEnd.Value + " ページまでを印刷します。\n\nプリンタと給紙方法の指定はよろしいですか。", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
             {
                 PrintDialog pdlg = new PrintDialog();
@@ -276,8 +273,6 @@ namespace 要録シューターJH
         private void btnAllPrint_Click(object sender, EventArgs e)
         {
             canceled = false;
-            //コンボボックスで選択したプリンタ名を取得
-            string picker = Convert.ToString(cmbPrinter.SelectedItem);
 
             if (MessageBox.Show("全てのページを印刷します。\n\nプリンタと給紙方法の指定はよろしいですか。", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
             {

@@ -1553,7 +1553,6 @@ namespace 要録シューターJH
 			// Reset before the loop so a cancel left over from an earlier run does not stop this
 			// one.
 			this.canceled = false;
-			string printersx = Convert.ToString(this.cmbPrinter.SelectedItem);
 
 			if (MessageBox.Show(this.numBegin.Value + " ページ ～ " + this.numEnd.Value + " ページまでを印刷します。\n\nプリンタと給紙方法の指定はよろしいですか。", "確認",
 				MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
@@ -1648,7 +1647,6 @@ namespace 要録シューターJH
 		private void btnAllPrint_Click(object sender, EventArgs e)
 		{
 			this.canceled = false;
-			string printersx = Convert.ToString(this.cmbPrinter.SelectedItem);
 			if (MessageBox.Show("全てのページを印刷します。\n\nプリンタと給紙方法の指定はよろしいですか。", "確認",
 				MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
 			{

@@ -614,7 +614,6 @@ namespace 要録シューターJH
         private void btnPagePrint_Click(object sender, EventArgs e)
         { 
             canceled = false;
-            string sPri = Convert.ToString(this.cmbPrinter.SelectedItem);
             DialogResult result = MessageBox.Show(numBegin.Value + " ページ ～ " + numEnd.Value + " ページまでを印刷します。" + "\n\nプリンタと給紙方法の指定はよろしいですか。",    //本文
                                                                 "確認",                                                                           //標題
                                                                 MessageBoxButtons.OKCancel,                                           //ボタン
@@ -697,7 +696,6 @@ namespace 要録シューターJH
         private void btnAllPrint_Click(object sender, EventArgs e)
         {
             canceled = false;
-            string sPri = Convert.ToString(this.cmbPrinter.SelectedItem);
             DialogResult result = MessageBox.Show("全てのページを印刷します。" + "\n\nプリンタと給紙方法の指定はよろしいですか。",    //本文
                                                                 "確認",                                                                           //標題
                                                                 MessageBoxButtons.OKCancel,                                           //ボタン

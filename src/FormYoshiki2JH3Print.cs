@@ -1419,7 +1419,6 @@ namespace 要録シューターJH {
 
         private void btnPagePrint_Click(object sender, EventArgs e) {
             canceled = false;
-            string prName = Convert.ToString(cmbPrinter.SelectedItem);
             if (MessageBox.Show(
                 numBegin.Value + " ページ ～ " + numEnd.Value + " ページまでを印刷します。" + "\n\n" +
                 "プリンタと給紙方法の指定はよろしいですか。",
@@ -1478,7 +1477,6 @@ namespace 要録シューターJH {
 
         private void btnAllPrint_Click(object sender, EventArgs e) {
             canceled = false;
-            string prName = Convert.ToString(cmbPrinter.SelectedItem);
             if (MessageBox.Show(
                 "全てのページを印刷します。" + "\n\n" +
                 "プリンタと給紙方法の指定はよろしいですか。",

@@ -905,21 +905,14 @@ namespace 要録シューターJH
 
             // ボタンクリック後に、入力欄からフォーカスが外れるので
             // 例外処理  ---不要--- たぶんNullのときに代入でエラーが出るようだ
-            try
-            {
-                // Any failure, such as an empty table or a bad currentRowIndex, is passed on to the
-                // caller.
-                this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合学習1学習活動"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo1"].Value;
-                this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合学習2観点"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo2"].Value;
-                this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合学習3評価"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo3"].Value;
-                this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合所見"] = ((Section)this.gcMultiRow2.Rows[0]).Cells["txtShoken"].Value;
-                this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["欠席備考"] = ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value;
-                this.dataJHDataSet.Tables["項目"].Rows[0]["特活の観点"] = ((Section)this.gcMultiRow4.Rows[0]).Cells["txtTokuKanten"].Value;
-            }
-            catch
-            {
-                throw;
-            }
+            // Any failure, such as an empty table or a bad currentRowIndex, is passed on to the
+            // caller.
+            this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合学習1学習活動"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo1"].Value;
+            this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合学習2観点"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo2"].Value;
+            this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合学習3評価"] = ((Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo3"].Value;
+            this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["総合所見"] = ((Section)this.gcMultiRow2.Rows[0]).Cells["txtShoken"].Value;
+            this.dataJHDataSet.Tables["指導１年記述"].Rows[currentRowIndex]["欠席備考"] = ((Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value;
+            this.dataJHDataSet.Tables["項目"].Rows[0]["特活の観点"] = ((Section)this.gcMultiRow4.Rows[0]).Cells["txtTokuKanten"].Value;
         }
     }
 }

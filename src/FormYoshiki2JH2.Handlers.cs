@@ -598,19 +598,12 @@ namespace 要録シューターJH
 		/// </summary>
 		private void nowDataSave()
 		{
-			try
-			{
-				dataJHDataSet.Tables["指導２年記述"].Rows[currentRowIndex]["総合学習1学習活動"] = this.gcMultiRow1.Rows[0].Cells["txtSogo1"].Value;
-				dataJHDataSet.Tables["指導２年記述"].Rows[currentRowIndex]["総合学習2観点"] = this.gcMultiRow1.Rows[0].Cells["txtSogo2"].Value;
-				dataJHDataSet.Tables["指導２年記述"].Rows[currentRowIndex]["総合学習3評価"] = this.gcMultiRow1.Rows[0].Cells["txtSogo3"].Value;
-				dataJHDataSet.Tables["指導２年記述"].Rows[currentRowIndex]["総合所見"] = this.gcMultiRow2.Rows[0].Cells["txtShoken"].Value;
-				dataJHDataSet.Tables["指導２年記述"].Rows[currentRowIndex]["欠席備考"] = this.gcMultiRow3.Rows[0].Cells["txtKesskiBiko"].Value;
-				dataJHDataSet.Tables["項目"].Rows[0]["特活の観点"] = this.gcMultiRow4.Rows[0].Cells["txtTokuKanten"].Value;
-			}
-			catch
-			{
-				throw;
-			}
+			dataJHDataSet.Tables["指導２年記述"].Rows[currentRowIndex]["総合学習1学習活動"] = this.gcMultiRow1.Rows[0].Cells["txtSogo1"].Value;
+			dataJHDataSet.Tables["指導２年記述"].Rows[currentRowIndex]["総合学習2観点"] = this.gcMultiRow1.Rows[0].Cells["txtSogo2"].Value;
+			dataJHDataSet.Tables["指導２年記述"].Rows[currentRowIndex]["総合学習3評価"] = this.gcMultiRow1.Rows[0].Cells["txtSogo3"].Value;
+			dataJHDataSet.Tables["指導２年記述"].Rows[currentRowIndex]["総合所見"] = this.gcMultiRow2.Rows[0].Cells["txtShoken"].Value;
+			dataJHDataSet.Tables["指導２年記述"].Rows[currentRowIndex]["欠席備考"] = this.gcMultiRow3.Rows[0].Cells["txtKesskiBiko"].Value;
+			dataJHDataSet.Tables["項目"].Rows[0]["特活の観点"] = this.gcMultiRow4.Rows[0].Cells["txtTokuKanten"].Value;
 		}
 
 		/// <summary>

@@ -953,25 +953,17 @@ namespace 要録シューターJH
         private void nowDataSave()
         {
             //テキストボックスなどの内容をデータセットへ反映する処理
-            try
-            {
-                // 総合画面に記録したい部分を１つにして保存　20150224
-                this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex]["総合学習1学習活動"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo1"].Value;
-                this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex]["総合学習2観点"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo2"].Value;
-                this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex]["総合学習3評価"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo3"].Value;
-                // 総合所見をデータベースに格納
-                this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex]["総合所見"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow2.Rows[0]).Cells["txtShoken"].Value;
-                // 欠席の記録（備考）をデータベースに格納
-                this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex]["欠席備考"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value;
+            // 総合画面に記録したい部分を１つにして保存　20150224
+            this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex]["総合学習1学習活動"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo1"].Value;
+            this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex]["総合学習2観点"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo2"].Value;
+            this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex]["総合学習3評価"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow1.Rows[0]).Cells["txtSogo3"].Value;
+            // 総合所見をデータベースに格納
+            this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex]["総合所見"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow2.Rows[0]).Cells["txtShoken"].Value;
+            // 欠席の記録（備考）をデータベースに格納
+            this.dataJHDataSet.Tables["指導３年記述"].Rows[currentIndex]["欠席備考"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow3.Rows[0]).Cells["txtKesskiBiko"].Value;
 
-                //特活観点項目の反映
-                this.dataJHDataSet.Tables["項目"].Rows[0]["特活の観点"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow4.Rows[0]).Cells["txtTokuKanten"].Value;
-
-            }
-            catch
-            {
-                throw;
-            }
+            //特活観点項目の反映
+            this.dataJHDataSet.Tables["項目"].Rows[0]["特活の観点"] = ((GrapeCity.Win.MultiRow.Section)this.gcMultiRow4.Rows[0]).Cells["txtTokuKanten"].Value;
         }
 
         private void FormYoshiki2JH3_FormClosing(object sender, FormClosingEventArgs e)

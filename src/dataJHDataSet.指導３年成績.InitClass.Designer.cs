@@ -261,15 +261,6 @@ namespace 要録シューターJH {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.rowChangingHandler != null)) {
-                    this.rowChangingHandler(this, new 指導３年成績RowChangeEvent(((指導３年成績Row)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
                 if ((this.rowChangedHandler != null)) {
                     this.rowChangedHandler(this, new 指導３年成績RowChangeEvent(((指導３年成績Row)(e.Row)), e.Action));
                 }
@@ -277,10 +268,19 @@ namespace 要録シューターJH {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new 指導３年成績RowChangeEvent(((指導３年成績Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.rowDeletingHandler != null)) {
-                    this.rowDeletingHandler(this, new 指導３年成績RowChangeEvent(((指導３年成績Row)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new 指導３年成績RowChangeEvent(((指導３年成績Row)(e.Row)), e.Action));
                 }
             }
             
@@ -288,8 +288,8 @@ namespace 要録シューターJH {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new 指導３年成績RowChangeEvent(((指導３年成績Row)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new 指導３年成績RowChangeEvent(((指導３年成績Row)(e.Row)), e.Action));
                 }
             }
             

@@ -518,17 +518,22 @@ namespace 要録シューターJH
                 gcMultiRow1.Rows[0].Cells["txt094"].Value = this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["総合学習2観点"].ToString();
                 gcMultiRow1.Rows[0].Cells["txt095"].Value = this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["総合学習3評価"].ToString();
 
-                // int.Parse throws on an empty or non-numeric size. That ends the fill here, and
-                // the font and text of txt093 to txt096 keep their earlier values.
-                int i = int.Parse(this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["文字サイズ（総合)"].ToString());
-                // The size is in points, so a stored 10 gives ＭＳ 明朝 10pt for all three 総合学習 cells.
-                gcMultiRow1.Rows[0].Cells["txt093"].Style.Font = new System.Drawing.Font("ＭＳ 明朝", (float)i, System.Drawing.FontStyle.Regular);
-                gcMultiRow1.Rows[0].Cells["txt094"].Style.Font = new System.Drawing.Font("ＭＳ 明朝", (float)i, System.Drawing.FontStyle.Regular);
-                gcMultiRow1.Rows[0].Cells["txt095"].Style.Font = new System.Drawing.Font("ＭＳ 明朝", (float)i, System.Drawing.FontStyle.Regular);
+                // An empty size (none chosen on the card) keeps the cells' font, as the card does.
+                if (this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["文字サイズ（総合)"].ToString() != "")
+                {
+                    int i = int.Parse(this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["文字サイズ（総合)"].ToString());
+                    // The size is in points, so a stored 10 gives ＭＳ 明朝 10pt for all three 総合学習 cells.
+                    gcMultiRow1.Rows[0].Cells["txt093"].Style.Font = new System.Drawing.Font("ＭＳ 明朝", (float)i, System.Drawing.FontStyle.Regular);
+                    gcMultiRow1.Rows[0].Cells["txt094"].Style.Font = new System.Drawing.Font("ＭＳ 明朝", (float)i, System.Drawing.FontStyle.Regular);
+                    gcMultiRow1.Rows[0].Cells["txt095"].Style.Font = new System.Drawing.Font("ＭＳ 明朝", (float)i, System.Drawing.FontStyle.Regular);
+                }
 
                 gcMultiRow1.Rows[0].Cells["txt096"].Value = this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["総合所見"].ToString();
-                int j = int.Parse(this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["文字サイズ（所見)"].ToString());
-                gcMultiRow1.Rows[0].Cells["txt096"].Style.Font = new System.Drawing.Font("ＭＳ 明朝", (float)j, System.Drawing.FontStyle.Regular);
+                if (this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["文字サイズ（所見)"].ToString() != "")
+                {
+                    int j = int.Parse(this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["文字サイズ（所見)"].ToString());
+                    gcMultiRow1.Rows[0].Cells["txt096"].Style.Font = new System.Drawing.Font("ＭＳ 明朝", (float)j, System.Drawing.FontStyle.Regular);
+                }
 
             }
             catch

@@ -1340,18 +1340,20 @@ namespace 要録シューターJH {
                 gcMultiRow1.Rows[0].Cells["txt093"].Value = this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["総合学習1学習活動"].ToString();
                 gcMultiRow1.Rows[0].Cells["txt094"].Value = this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["総合学習2観点"].ToString();
                 gcMultiRow1.Rows[0].Cells["txt095"].Value = this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["総合学習3評価"].ToString();
-                // int.Parse throws when the stored size is empty or not a number. That exception
-                // is caught below, so the font and text of the cells after this line are not set
-                // for this student.
-                int p総合 = int.Parse(this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["文字サイズ（総合)"].ToString());
-                // The same size is applied to all three 総合学習 cells so they render at one
-                // consistent size.
-                gcMultiRow1.Rows[0].Cells["txt093"].Style.Font = new Font("ＭＳ 明朝", p総合, FontStyle.Regular);
-                gcMultiRow1.Rows[0].Cells["txt094"].Style.Font = new Font("ＭＳ 明朝", p総合, FontStyle.Regular);
-                gcMultiRow1.Rows[0].Cells["txt095"].Style.Font = new Font("ＭＳ 明朝", p総合, FontStyle.Regular);
+                // An empty size (none chosen on the card) keeps the cells' font, as the card does.
+                if (this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["文字サイズ（総合)"].ToString() != "") {
+                    int p総合 = int.Parse(this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["文字サイズ（総合)"].ToString());
+                    // The same size is applied to all three 総合学習 cells so they render at one
+                    // consistent size.
+                    gcMultiRow1.Rows[0].Cells["txt093"].Style.Font = new Font("ＭＳ 明朝", p総合, FontStyle.Regular);
+                    gcMultiRow1.Rows[0].Cells["txt094"].Style.Font = new Font("ＭＳ 明朝", p総合, FontStyle.Regular);
+                    gcMultiRow1.Rows[0].Cells["txt095"].Style.Font = new Font("ＭＳ 明朝", p総合, FontStyle.Regular);
+                }
                 gcMultiRow1.Rows[0].Cells["txt096"].Value = this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["総合所見"].ToString();
-                int p所見 = int.Parse(this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["文字サイズ（所見)"].ToString());
-                gcMultiRow1.Rows[0].Cells["txt096"].Style.Font = new Font("ＭＳ 明朝", p所見, FontStyle.Regular);
+                if (this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["文字サイズ（所見)"].ToString() != "") {
+                    int p所見 = int.Parse(this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["文字サイズ（所見)"].ToString());
+                    gcMultiRow1.Rows[0].Cells["txt096"].Style.Font = new Font("ＭＳ 明朝", p所見, FontStyle.Regular);
+                }
             } catch {
                 //情報の取得に失敗したとき
             }

@@ -49,7 +49,8 @@ namespace 要録シューターJH.Tests
 
         // The grade rows hang on 学籍 through the relation 学籍指導１年成績; they are stored in the
         // opposite order so that a page showing another student's row is seen. A third student has
-        // no rows of the year: the page shows the name with blank records.
+        // no rows of the year: the page shows the name with blank records. The first student's 総合所見,
+        // stored with its font sizes cleared on the card, is shown; the second's blank one does not keep it.
         [Fact]
         public void Yoshiki2JH1ShowsEachStudentsOwnGrades()
         {
@@ -58,7 +59,7 @@ namespace 要録シューターJH.Tests
             TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (2, '1', '4', 2, '鈴木花子')");
             TestDatabase.Exec("INSERT INTO 指導１年成績 (指導1成績ID, 学年, 学級, 番号, 国語評定) VALUES (2, '1', '4', 2, '3')");
             TestDatabase.Exec("INSERT INTO 指導１年成績 (指導1成績ID, 学年, 学級, 番号, 国語評定) VALUES (1, '1', '4', 1, '5')");
-            TestDatabase.Exec("INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号) VALUES (1, '1', '4', 1)");
+            TestDatabase.Exec("INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号, 総合所見, [文字サイズ（総合)], [文字サイズ（所見)]) VALUES (1, '1', '4', 1, 'よく発言する。', NULL, NULL)");
             TestDatabase.Exec("INSERT INTO 指導１年記述 (指導1記述ID, 学年, 学級, 番号) VALUES (2, '1', '4', 2)");
             TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (3, '1', '4', 3, '佐藤次郎')");
 
@@ -71,10 +72,12 @@ namespace 要録シューターJH.Tests
                 Row page = ((GcMultiRow)form.Controls.Find("gcMultiRow1", true)[0]).Rows[0];
                 Assert.Equal("山田太郎", page.Cells["txt004"].Value);
                 Assert.Equal("5", page.Cells["txt018"].Value);
+                Assert.Equal("よく発言する。", page.Cells["txt096"].Value);
 
                 ((BindingNavigator)form.Controls.Find("bindingNavigator1", true)[0]).MoveNextItem.PerformClick();
                 Assert.Equal("鈴木花子", page.Cells["txt004"].Value);
                 Assert.Equal("3", page.Cells["txt018"].Value);
+                Assert.Equal("", page.Cells["txt096"].Value);
 
                 ((BindingNavigator)form.Controls.Find("bindingNavigator1", true)[0]).MoveNextItem.PerformClick();
                 Assert.Equal("佐藤次郎", page.Cells["txt004"].Value);
@@ -135,7 +138,8 @@ namespace 要録シューターJH.Tests
 
         // A 様式2 print form of year 2 or 3 on a class of two whose rows of that year are stored in the
         // opposite order: each page shows the student's own 国語評定, and the page shown prints. A third
-        // student without rows of that year is shown with a blank 国語評定.
+        // student without rows of that year is shown with a blank 国語評定. The first student's 総合所見,
+        // stored with its font sizes cleared on the card, is shown, and not kept on the next page.
         private static void Yoshiki2PrintShowsEachStudentsOwnPageAndPrintsIt(Func<Form> create, int year)
         {
             string name = "様式" + year + "印刷" + DateTime.Now.Ticks % 100000;
@@ -143,6 +147,7 @@ namespace 要録シューターJH.Tests
             Yoshiki2Card.AddStudent(year, 2, name);
             Yoshiki2Card.AddStudent(year, 1, "山田太郎");
             TestDatabase.Exec("UPDATE 指導" + Yoshiki2Card.Z(year) + "年成績 SET 国語評定 = 番号 + 3");
+            TestDatabase.Exec("UPDATE 指導" + Yoshiki2Card.Z(year) + "年記述 SET 総合所見 = 'よく発言する。', [文字サイズ（総合)] = NULL, [文字サイズ（所見)] = NULL WHERE 番号 = 1");
             TestDatabase.Exec("INSERT INTO 学籍 (ID, 学年, 学級, 番号, [名前（生徒）]) VALUES (3, ?, '1', 3, '佐藤次郎')", year.ToString());
 
             using (DialogAnswerer answerer = new DialogAnswerer())
@@ -151,10 +156,12 @@ namespace 要録シューターJH.Tests
                 Row page = Yoshiki2Card.Field<GcMultiRow>(form, "gcMultiRow1").Rows[0];
                 Assert.Equal("山田太郎", page.Cells["txt004"].Value);
                 Assert.Equal("4", page.Cells["txt018"].Value);
+                Assert.Equal("よく発言する。", page.Cells["txt096"].Value);
 
                 Yoshiki2Card.Field<BindingNavigator>(form, "bindingNavigator1").MoveNextItem.PerformClick();
                 Assert.Equal(name, page.Cells["txt004"].Value);
                 Assert.Equal("5", page.Cells["txt018"].Value);
+                Assert.Equal("", page.Cells["txt096"].Value);
                 Assert.Equal("PDF", Yoshiki2Card.Field<ComboBox>(form, "cmbPrinter").Text);
                 Yoshiki2Card.Field<Button>(form, "btnPrintNow").PerformClick();
                 Assert.Equal(new[] { "確認" }, answerer.Captions);

@@ -262,6 +262,7 @@ namespace 要録シューターJH {
                 }
             }   //ループの終了
             readerShiboukou.Close();
+            cnn.Close();
         }
         #endregion
         #region 志願校リストの読み込み（条件なし
@@ -297,6 +298,7 @@ namespace 要録シューターJH {
                 }
             }   //ループの終了
             readerShiboukou.Close();
+            cnn.Close();
         }
         #endregion
         #region 全表示

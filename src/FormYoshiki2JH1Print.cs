@@ -1449,18 +1449,20 @@ namespace 要録シューターJH
 				gcMultiRow1.Rows[0].Cells["txt094"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["総合学習2観点"].ToString();
 				gcMultiRow1.Rows[0].Cells["txt095"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["総合学習3評価"].ToString();
 				// An empty font size (none chosen on the card) keeps the cells' font, as the card does.
-				if (this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["文字サイズ（総合)"].ToString() != "")
+				string sougakSize = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["文字サイズ（総合)"].ToString();
+				if (sougakSize != "")
 				{
-					int sougakFontSize = int.Parse(this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["文字サイズ（総合)"].ToString());
+					int sougakFontSize = int.Parse(sougakSize);
 					gcMultiRow1.Rows[0].Cells["txt093"].Style.Font = new Font("ＭＳ 明朝", sougakFontSize, System.Drawing.FontStyle.Regular);
 					gcMultiRow1.Rows[0].Cells["txt094"].Style.Font = new Font("ＭＳ 明朝", sougakFontSize, System.Drawing.FontStyle.Regular);
 					gcMultiRow1.Rows[0].Cells["txt095"].Style.Font = new Font("ＭＳ 明朝", sougakFontSize, System.Drawing.FontStyle.Regular);
 				}
 
 				gcMultiRow1.Rows[0].Cells["txt096"].Value = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["総合所見"].ToString();
-				if (this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["文字サイズ（所見)"].ToString() != "")
+				string shoSize = this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["文字サイズ（所見)"].ToString();
+				if (shoSize != "")
 				{
-					int shoFontSize = int.Parse(this.dataJHDataSet.Tables["指導１年記述"].Rows[mShok1nen]["文字サイズ（所見)"].ToString());
+					int shoFontSize = int.Parse(shoSize);
 					gcMultiRow1.Rows[0].Cells["txt096"].Style.Font = new Font("ＭＳ 明朝", shoFontSize, System.Drawing.FontStyle.Regular);
 				}
 

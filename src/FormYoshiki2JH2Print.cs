@@ -519,9 +519,10 @@ namespace 要録シューターJH
                 gcMultiRow1.Rows[0].Cells["txt095"].Value = this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["総合学習3評価"].ToString();
 
                 // An empty size (none chosen on the card) keeps the cells' font, as the card does.
-                if (this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["文字サイズ（総合)"].ToString() != "")
+                string sougakSize = this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["文字サイズ（総合)"].ToString();
+                if (sougakSize != "")
                 {
-                    int i = int.Parse(this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["文字サイズ（総合)"].ToString());
+                    int i = int.Parse(sougakSize);
                     // The size is in points, so a stored 10 gives ＭＳ 明朝 10pt for all three 総合学習 cells.
                     gcMultiRow1.Rows[0].Cells["txt093"].Style.Font = new System.Drawing.Font("ＭＳ 明朝", (float)i, System.Drawing.FontStyle.Regular);
                     gcMultiRow1.Rows[0].Cells["txt094"].Style.Font = new System.Drawing.Font("ＭＳ 明朝", (float)i, System.Drawing.FontStyle.Regular);
@@ -529,9 +530,10 @@ namespace 要録シューターJH
                 }
 
                 gcMultiRow1.Rows[0].Cells["txt096"].Value = this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["総合所見"].ToString();
-                if (this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["文字サイズ（所見)"].ToString() != "")
+                string shoSize = this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["文字サイズ（所見)"].ToString();
+                if (shoSize != "")
                 {
-                    int j = int.Parse(this.dataJHDataSet.Tables["指導２年記述"].Rows[mShok2nen]["文字サイズ（所見)"].ToString());
+                    int j = int.Parse(shoSize);
                     gcMultiRow1.Rows[0].Cells["txt096"].Style.Font = new System.Drawing.Font("ＭＳ 明朝", (float)j, System.Drawing.FontStyle.Regular);
                 }
 

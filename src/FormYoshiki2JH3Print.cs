@@ -1341,8 +1341,9 @@ namespace 要録シューターJH {
                 gcMultiRow1.Rows[0].Cells["txt094"].Value = this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["総合学習2観点"].ToString();
                 gcMultiRow1.Rows[0].Cells["txt095"].Value = this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["総合学習3評価"].ToString();
                 // An empty size (none chosen on the card) keeps the cells' font, as the card does.
-                if (this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["文字サイズ（総合)"].ToString() != "") {
-                    int p総合 = int.Parse(this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["文字サイズ（総合)"].ToString());
+                string sougakSize = this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["文字サイズ（総合)"].ToString();
+                if (sougakSize != "") {
+                    int p総合 = int.Parse(sougakSize);
                     // The same size is applied to all three 総合学習 cells so they render at one
                     // consistent size.
                     gcMultiRow1.Rows[0].Cells["txt093"].Style.Font = new Font("ＭＳ 明朝", p総合, FontStyle.Regular);
@@ -1350,8 +1351,9 @@ namespace 要録シューターJH {
                     gcMultiRow1.Rows[0].Cells["txt095"].Style.Font = new Font("ＭＳ 明朝", p総合, FontStyle.Regular);
                 }
                 gcMultiRow1.Rows[0].Cells["txt096"].Value = this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["総合所見"].ToString();
-                if (this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["文字サイズ（所見)"].ToString() != "") {
-                    int p所見 = int.Parse(this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["文字サイズ（所見)"].ToString());
+                string shoSize = this.dataJHDataSet.Tables["指導３年記述"].Rows[mShok3nen]["文字サイズ（所見)"].ToString();
+                if (shoSize != "") {
+                    int p所見 = int.Parse(shoSize);
                     gcMultiRow1.Rows[0].Cells["txt096"].Style.Font = new Font("ＭＳ 明朝", p所見, FontStyle.Regular);
                 }
             } catch {
